@@ -193,6 +193,7 @@ namespace Erp.UI.Proc.ReportCurrencyProcess
 			this.lblSchedule.Name = "lblSchedule";
 			this.lblSchedule.Size = new System.Drawing.Size(47, 20);
 			this.lblSchedule.TabIndex = 102;
+			resources.ApplyResources(this.lblSchedule, "lblSchedule");
 			// 
 			// DetailPanel
 			// 

@@ -1,0 +1,18 @@
+// Stand-in for the client session: who is signed in to which company
+using System;
+
+namespace Ice.Core
+{
+    public class Session
+    {
+        public Session(string userID, string companyID)
+        {
+            UserID = userID;
+            CompanyID = companyID;
+        }
+
+        public string UserID { get; private set; }
+
+        public string CompanyID { get; set; }
+    }
+}

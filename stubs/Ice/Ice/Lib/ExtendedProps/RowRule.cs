@@ -1,0 +1,73 @@
+// Stand-in for a row rule: while the current row's column meets the condition, the actions' settings hold
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+
+namespace Ice.Lib.ExtendedProps
+{
+    public class RowRule
+    {
+        private readonly List<RuleAction> actions = new List<RuleAction>();
+
+        public RowRule(string columnName, RuleCondition condition, object value)
+        {
+            ColumnName = columnName;
+            Condition = condition;
+            Value = value;
+        }
+
+        public RowRule(string columnName, RuleCondition condition, object value, params RuleAction[] actions)
+            : this(columnName, condition, value)
+        {
+            this.actions.AddRange(actions);
+        }
+
+        public string ColumnName { get; private set; }
+
+        public RuleCondition Condition { get; private set; }
+
+        public object Value { get; private set; }
+
+        public IList<RuleAction> Actions { get { return actions; } }
+
+        public void AddAction(RuleAction action)
+        {
+            actions.Add(action);
+        }
+
+        /// <summary>Whether the condition holds on this row; numbers compare as numbers, the rest as text.</summary>
+        public bool Holds(DataRowView row)
+        {
+            if (row == null || ColumnName == null || !row.Row.Table.Columns.Contains(ColumnName))
+                return false;
+            object current = row[ColumnName];
+            int compared;
+            decimal left, right;
+            if (decimal.TryParse(Convert.ToString(current, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out left)
+                && decimal.TryParse(Convert.ToString(Value, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out right))
+                compared = left.CompareTo(right);
+            else
+                compared = string.Compare(Convert.ToString(current, CultureInfo.InvariantCulture), Convert.ToString(Value, CultureInfo.InvariantCulture), StringComparison.OrdinalIgnoreCase);
+            switch (Condition)
+            {
+                case RuleCondition.Equals:
+                case RuleCondition.Equal:
+                case RuleCondition.Equality:
+                    return compared == 0;
+                case RuleCondition.NotEqual:
+                    return compared != 0;
+                case RuleCondition.GreaterThan:
+                    return compared > 0;
+                case RuleCondition.GreaterThanOrEqual:
+                    return compared >= 0;
+                case RuleCondition.LessThan:
+                    return compared < 0;
+                case RuleCondition.LessThanOrEqual:
+                    return compared <= 0;
+                default:
+                    return false;
+            }
+        }
+    }
+}

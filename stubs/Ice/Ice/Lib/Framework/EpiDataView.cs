@@ -1,0 +1,134 @@
+// Stand-in for the framework's data view: a table's rows, the current row, its row rules and the controls bound to it
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Ice.Lib.ExtendedProps;
+
+namespace Ice.Lib.Framework
+{
+    public class EpiDataView
+    {
+        private readonly List<RowRule> rowRules = new List<RowRule>();
+        private readonly List<KeyValuePair<IEpiBoundControl, string>> bound = new List<KeyValuePair<IEpiBoundControl, string>>();
+        private readonly HashSet<System.Windows.Forms.Control> hidden = new HashSet<System.Windows.Forms.Control>();
+        private DataView view;
+        private bool showing;
+
+        public event EpiViewNotification EpiViewNotification;
+
+        public string ViewName { get; set; }
+
+        public EpiTransaction Transaction { get; set; }
+
+        /// <summary>The view's rows; setting it follows the table's changes.</summary>
+        public DataView dataView
+        {
+            get { return view; }
+            set
+            {
+                if (view != null)
+                    view.ListChanged -= OnListChanged;
+                view = value;
+                if (view != null)
+                    view.ListChanged += OnListChanged;
+                Row = view != null && view.Count > 0 ? 0 : -1;
+            }
+        }
+
+        public int Row { get; set; }
+
+        public int Column { get; set; } = -1;
+
+        public DataRow CurrentDataRow
+        {
+            get { return view != null && Row >= 0 && Row < view.Count ? view[Row].Row : null; }
+        }
+
+        public void AddRowRule(RowRule rule)
+        {
+            rowRules.Add(rule);
+            Show();
+        }
+
+        /// <summary>Tells the view's handlers and controls that its rows or current row changed.</summary>
+        public void Notify(EpiNotifyArgs args)
+        {
+            if (view != null)
+                Row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+            if (EpiViewNotification != null)
+                EpiViewNotification(this, args);
+            Show();
+        }
+
+        /// <summary>Binds a control to a column of this view; it shows the current row from now on.</summary>
+        public void Bind(IEpiBoundControl control, string column)
+        {
+            bound.Add(new KeyValuePair<IEpiBoundControl, string>(control, column));
+            control.Attach(this, column);
+            Show();
+        }
+
+        /// <summary>What a bound control writes when the user changes it: the current row's column.</summary>
+        public void SetValue(string column, object value)
+        {
+            DataRow row = CurrentDataRow;
+            if (showing || row == null || !row.Table.Columns.Contains(column))
+                return;
+            object stored = value == null || (value is string && (string)value == "" && row.Table.Columns[column].DataType != typeof(string))
+                ? (object)DBNull.Value
+                : Convert.ChangeType(value, row.Table.Columns[column].DataType);
+            if (Equals(row[column], stored))
+                return;
+            Column = row.Table.Columns.IndexOf(column);
+            row.BeginEdit();
+            row[column] = stored;
+            row.EndEdit();
+        }
+
+        /// <summary>Whether the row rules now hold a setting of this style on the binding.</summary>
+        public bool HasSetting(string binding, SettingStyle style)
+        {
+            DataRowView row = view != null && Row >= 0 && Row < view.Count ? view[Row] : null;
+            return rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Binding == binding && a.Style == style);
+        }
+
+        private void OnListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            if (view.Count == 0)
+                Row = -1;
+            else if (Row < 0 || Row >= view.Count)
+                Row = 0;
+            Show();
+        }
+
+        /// <summary>Shows the current row in every bound control, read-only where the column or a row rule says so.</summary>
+        private void Show()
+        {
+            if (showing)
+                return;
+            showing = true;
+            try
+            {
+                DataRow row = CurrentDataRow;
+                foreach (var pair in bound)
+                {
+                    string binding = ViewName + "." + pair.Value;
+                    DataColumn column = view != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
+                    bool readOnly = row == null || column == null || true.Equals(column.ExtendedProperties["ReadOnly"])
+                        || HasSetting(binding, SettingStyle.ReadOnly) || HasSetting(binding, SettingStyle.Disabled);
+                    pair.Key.ShowValue(row == null || column == null ? null : row[column], readOnly);
+                    var control = pair.Key as System.Windows.Forms.Control;
+                    if (control != null && HasSetting(binding, SettingStyle.Invisible) && hidden.Add(control))
+                        control.Visible = false;
+                    else if (control != null && !HasSetting(binding, SettingStyle.Invisible) && hidden.Remove(control))
+                        control.Visible = true;
+                }
+            }
+            finally
+            {
+                showing = false;
+            }
+        }
+    }
+}

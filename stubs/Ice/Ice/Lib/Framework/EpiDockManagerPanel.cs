@@ -1,0 +1,19 @@
+// Stand-in for the framework's panel that docks other panels through its own dock manager
+using Infragistics.Win.UltraWinDock;
+
+namespace Ice.Lib.Framework
+{
+    public class EpiDockManagerPanel : EpiBasePanel
+    {
+        protected UltraDockManager baseDockManager;
+
+        public EpiDockManagerPanel()
+        {
+            baseDockManager = new UltraDockManager();
+            baseDockManager.HostControl = this;
+        }
+
+        /// <summary>The key of the pane shown first.</summary>
+        public string EpiSelectedSheet { get; set; }
+    }
+}

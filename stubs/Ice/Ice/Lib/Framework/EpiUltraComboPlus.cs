@@ -1,0 +1,14 @@
+// Stand-in for the framework's record navigation combo
+using Infragistics.Win.UltraWinGrid;
+
+namespace Ice.Lib.Framework
+{
+    public class EpiUltraComboPlus : UltraCombo
+    {
+        public string EpiGuid { get; set; }
+
+        public bool ChangesRows { get; set; }
+
+        public EpiStyleSettings EpiStyleSettings { get; set; }
+    }
+}

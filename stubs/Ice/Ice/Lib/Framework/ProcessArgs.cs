@@ -1,0 +1,12 @@
+// Stand-in for the arguments a launch from a process set carries
+
+namespace Ice.Lib.Framework
+{
+    public class ProcessArgs
+    {
+        public string processCompany;
+        public string processSystemCode;
+        public string processID;
+        public int taskNum;
+    }
+}

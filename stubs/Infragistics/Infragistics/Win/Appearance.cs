@@ -1,0 +1,14 @@
+// Stand-in for Infragistics.Win.Appearance: the look of a control or tool
+using System;
+using System.Drawing;
+
+namespace Infragistics.Win
+{
+    public class Appearance
+    {
+        public object Image { get; set; }
+        public string ForceApplyResources { get; set; }
+        public Color BackColor { get; set; }
+        public Color ForeColor { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for Infragistics.Win.UltraWinDock.ChildPaneStyle
+
+namespace Infragistics.Win.UltraWinDock
+{
+    public enum ChildPaneStyle
+    {
+        Default,
+        VerticalSplit,
+        HorizontalSplit,
+        TabGroup,
+        SlidingGroup
+    }
+}

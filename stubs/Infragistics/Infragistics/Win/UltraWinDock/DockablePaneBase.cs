@@ -1,0 +1,29 @@
+// Stand-in for Infragistics.Win.UltraWinDock.DockablePaneBase: a pane known by its key
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinDock
+{
+    public abstract class DockablePaneBase
+    {
+        public string Key { get; set; }
+
+        public string Text { get; set; }
+
+        public string TextTab { get; set; }
+
+        public Size Size { get; set; }
+
+        public PaneSettings Settings { get; } = new PaneSettings();
+
+        /// <summary>The tab page that shows this pane once its manager has laid it out.</summary>
+        internal TabPage Page { get; set; }
+
+        /// <summary>Brings the pane's tab to the front.</summary>
+        public void Activate()
+        {
+            if (Page != null && Page.Parent is TabControl)
+                ((TabControl)Page.Parent).SelectedTab = Page;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Infragistics.Win.UltraWinDock.Location
+
+namespace Infragistics.Win.UltraWinDock
+{
+    public enum Location
+    {
+        Top,
+        Bottom,
+        Left,
+        Right
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the settings of a dock manager's panes
+
+namespace Infragistics.Win.UltraWinDock
+{
+    public class PaneSettings
+    {
+        public Infragistics.Win.DefaultableBoolean ShowCaption { get; set; }
+
+        public Infragistics.Win.DefaultableBoolean AllowClose { get; set; }
+    }
+}

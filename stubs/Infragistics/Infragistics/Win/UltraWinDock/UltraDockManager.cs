@@ -1,0 +1,95 @@
+// Stand-in for Infragistics.Win.UltraWinDock.UltraDockManager: each dock area's panes become the tabs of one TabControl where the panes' windows stand
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinDock
+{
+    public class UltraDockManager : Component, ISupportInitialize
+    {
+        private bool initializing;
+
+        public UltraDockManager()
+        {
+            DockAreas = new List<DockAreaPane>();
+        }
+
+        public UltraDockManager(IContainer container) : this()
+        {
+            if (container != null)
+                container.Add(this);
+        }
+
+        public List<DockAreaPane> DockAreas { get; private set; }
+
+        public Control HostControl { get; set; }
+
+        public bool ShowCloseButton { get; set; }
+
+        public bool UseDefaultContextMenus { get; set; }
+
+        public GroupSettings DefaultGroupSettings { get; } = new GroupSettings();
+
+        public PaneSettings DefaultPaneSettings { get; } = new PaneSettings();
+
+        /// <summary>Every control pane of every area, by key.</summary>
+        public IDictionary<string, DockableControlPane> ControlPanes
+        {
+            get
+            {
+                return Flatten(DockAreas).OfType<DockableControlPane>().Where(p => p.Key != null)
+                    .GroupBy(p => p.Key).ToDictionary(g => g.Key, g => g.First());
+            }
+        }
+
+        public void BeginInit()
+        {
+            initializing = true;
+        }
+
+        public void EndInit()
+        {
+            initializing = false;
+            foreach (DockAreaPane area in DockAreas)
+                Lay(area);
+        }
+
+        private static IEnumerable<DockablePaneBase> Flatten(IEnumerable<DockablePaneBase> panes)
+        {
+            foreach (DockablePaneBase pane in panes)
+            {
+                yield return pane;
+                var area = pane as DockAreaPane;
+                if (area != null)
+                    foreach (DockablePaneBase child in Flatten(area.Panes))
+                        yield return child;
+            }
+        }
+
+        private void Lay(DockAreaPane area)
+        {
+            List<DockableControlPane> panes = Flatten(area.Panes).OfType<DockableControlPane>().Where(p => p.Control != null && p.Page == null).ToList();
+            if (panes.Count == 0)
+                return;
+            Control window = panes[0].Control.Parent;
+            Control where = window is DockableWindow && window.Parent != null ? window.Parent : window ?? HostControl;
+            if (where == null)
+                return;
+            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key };
+            foreach (DockableControlPane pane in panes)
+            {
+                Control oldWindow = pane.Control.Parent;
+                pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key };
+                pane.Control.Dock = DockStyle.Fill;
+                pane.Page.Controls.Add(pane.Control);
+                tabs.TabPages.Add(pane.Page);
+                if (oldWindow is DockableWindow)
+                    oldWindow.Visible = false;
+            }
+            where.Controls.Add(tabs);
+            tabs.BringToFront();
+        }
+    }
+}

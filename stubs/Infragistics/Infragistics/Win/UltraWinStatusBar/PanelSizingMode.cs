@@ -1,0 +1,13 @@
+// Stand-in for Infragistics.Win.UltraWinStatusBar.PanelSizingMode
+
+namespace Infragistics.Win.UltraWinStatusBar
+{
+    public enum PanelSizingMode
+    {
+        Default,
+        Fixed,
+        Automatic,
+        Adjustable,
+        Spring
+    }
+}

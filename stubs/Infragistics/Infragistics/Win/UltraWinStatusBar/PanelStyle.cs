@@ -1,0 +1,15 @@
+// Stand-in for Infragistics.Win.UltraWinStatusBar.PanelStyle
+
+namespace Infragistics.Win.UltraWinStatusBar
+{
+    public enum PanelStyle
+    {
+        Default,
+        Text,
+        Date,
+        Time,
+        Progress,
+        Button,
+        ControlContainer
+    }
+}

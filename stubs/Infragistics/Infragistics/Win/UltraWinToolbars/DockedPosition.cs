@@ -1,0 +1,13 @@
+// Stand-in for Infragistics.Win.UltraWinToolbars.DockedPosition
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public enum DockedPosition
+    {
+        Top,
+        Bottom,
+        Left,
+        Right,
+        Floating
+    }
+}

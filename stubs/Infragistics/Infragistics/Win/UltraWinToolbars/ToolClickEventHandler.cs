@@ -1,0 +1,6 @@
+// Stand-in for the tool click handler
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
+}

@@ -1,0 +1,14 @@
+// Stand-in for Infragistics.Win.UltraWinToolbars.ToolDisplayStyle
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public enum ToolDisplayStyle
+    {
+        Default,
+        DefaultForToolType,
+        ImageOnlyOnToolbars,
+        ImageAndText,
+        TextOnlyAlways,
+        TextOnlyInMenus
+    }
+}

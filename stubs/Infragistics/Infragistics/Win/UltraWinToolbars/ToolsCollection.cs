@@ -1,0 +1,51 @@
+// Stand-in for a collection of tools by key
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public class ToolsCollection : List<ToolBase>
+    {
+        private readonly UltraToolbarsManager manager;
+
+        internal ToolsCollection(UltraToolbarsManager manager)
+        {
+            this.manager = manager;
+        }
+
+        public ToolBase this[string key]
+        {
+            get
+            {
+                ToolBase tool = this.FirstOrDefault(t => t.Key == key);
+                if (tool == null)
+                    throw new KeyNotFoundException(key);
+                return tool;
+            }
+        }
+
+        public bool Exists(string key)
+        {
+            return this.Any(t => t.Key == key);
+        }
+
+        /// <summary>Set by the manager once it has built its bars, so a later change shows.</summary>
+        internal Action Changed { get; set; }
+
+        public new void Add(ToolBase tool)
+        {
+            if (manager != null)
+                tool.Manager = manager;
+            base.Add(tool);
+            if (Changed != null)
+                Changed();
+        }
+
+        public new void AddRange(IEnumerable<ToolBase> tools)
+        {
+            foreach (ToolBase tool in tools)
+                Add(tool);
+        }
+    }
+}
