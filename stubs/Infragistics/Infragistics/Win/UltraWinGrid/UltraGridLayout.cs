@@ -7,6 +7,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public List<UltraGridBand> BandsSerializer { get; } = new List<UltraGridBand>();
 
+        public List<UltraGridBand> Bands { get { return BandsSerializer; } }
+
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

@@ -1,0 +1,6 @@
+// Stand-in for the delegate of a context-menu entry a transaction registers
+
+namespace Ice.Lib.Framework
+{
+    public delegate void ContextClicked(object sender, object currentValue);
+}
