@@ -16,7 +16,7 @@ using Ice.Adapters;
 using Erp.Contracts.BO.MasterPack;
 using Erp.Lib;
 using Erp.Adapters;
-using Brironix.ServiceModel.Channels;
+using Epicor.ServiceModel.Channels;
 namespace Erp.Tablesets
 {
     /// <summary>
