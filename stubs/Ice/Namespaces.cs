@@ -4,3 +4,15 @@ namespace Ice.Lib.BinaryData { internal static class NamespaceMarker { } }
 namespace Ice.Contracts { internal static class NamespaceMarker { } }
 namespace Ice.Core { internal static class NamespaceMarker { } }
 namespace Ice.BO { internal static class NamespaceMarker { } }
+namespace Ice.Lib.Framework { internal static class NamespaceMarker { } }
+namespace Ice.Lib.ExtendedProperties { internal static class NamespaceMarker { } }
+namespace Ice.Lib.ExtendedProps { internal static class NamespaceMarker { } }
+namespace Ice.Lib.Searches { internal static class NamespaceMarker { } }
+namespace Ice.Bpm { internal static class NamespaceMarker { } }
+namespace Ice.Proxy { internal static class NamespaceMarker { } }
+namespace Ice.Services { internal static class NamespaceMarker { } }
+namespace Ice.Data { internal static class NamespaceMarker { } }
+namespace Ice.Adapters { internal static class NamespaceMarker { } }
+namespace Erp.Lib { internal static class NamespaceMarker { } }
+namespace Erp.Adapters { internal static class NamespaceMarker { } }
+namespace Erp.Contracts.BO.MasterPack { internal static class NamespaceMarker { } }
