@@ -137,7 +137,7 @@ namespace Erp.Services.BO
             return table.Rows.Cast<DataRow>().FirstOrDefault(row => keys.All(key => Equals(row[key], keyRow[key])));
         }
 
-        /// <summary>Stores one row the caller sent: RowMod D removes it, else it is added or replaces the stored row of its key; a sparse row changes only the columns it holds.</summary>
+        /// <summary>Stores one row the caller sent: RowMod D removes it, A adds it, U changes it; a sparse row (UpdateExt) is added or changed by its key, in the columns it holds.</summary>
         private static void Save(DataRow source, bool sparse)
         {
             DataTable table = store.Tables[source.Table.TableName];
@@ -146,7 +146,7 @@ namespace Erp.Services.BO
             if (table.TableName != "MasterPack" && Pack((int)source["PackNum"], null) == null)
                 throw Fault(table.TableName + ": master pack " + source["PackNum"] + " is not on file.");
             DataRow target = Find(table, source);
-            if (target != null && Text(source, "RowMod") == "A")
+            if (target != null && !sparse && Text(source, "RowMod") == "A")
                 throw Fault(table.TableName + " " + string.Join(", ", Keys[table.TableName].Select(key => source[key])) + " already exists.");
             if (Text(source, "RowMod") == "D")
             {
@@ -174,7 +174,7 @@ namespace Erp.Services.BO
             target["RowMod"] = string.Empty;
             if (target.RowState == DataRowState.Detached)
             {
-                if (Text(source, "RowMod") == "U")
+                if (!sparse && Text(source, "RowMod") == "U")
                     throw Fault(table.TableName + " " + string.Join(", ", Keys[table.TableName].Select(key => source[key])) + " is not on file.");
                 if (table.TableName == "MasterPack" && Text(target, "ShipStatus") == string.Empty)
                     SetStatus(target, "OPEN");
