@@ -72,15 +72,13 @@ namespace Ice
                 if (dataTable == null)
                     continue;
                 dataTable.Clear();
-                Type columnNames = table.RowType.GetNestedTypes().FirstOrDefault(type => type.IsEnum && type.Name.EndsWith("ColumnName", StringComparison.Ordinal));
                 foreach (IceRow row in table.Rows)
                 {
                     DataRow dataRow = dataTable.NewRow();
                     foreach (DataColumn column in dataTable.Columns)
                     {
                         PropertyInfo property = FindProperty(table.RowType, column.ColumnName);
-                        if (property == null || sparse && columnNames != null && Enum.IsDefined(columnNames, property.Name)
-                            && !row.IsPropertySpecified(Convert.ToInt32(Enum.Parse(columnNames, property.Name), CultureInfo.InvariantCulture)))
+                        if (property == null || sparse && !row.IsPropertySpecified(property.Name))
                             continue;
                         dataRow[column] = property.GetValue(row, null) ?? DBNull.Value;
                     }

@@ -1,7 +1,9 @@
 // Stand-in for the base of the service's wire rows: which columns were set (one bit a column) and the key delegates.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization;
 
 namespace Ice
@@ -28,8 +30,13 @@ namespace Ice
                 SpecifiedProperties[index / 8] &= (byte)~(1 << (index % 8));
         }
 
-        internal bool IsPropertySpecified(int index)
+        /// <summary>Whether the column was set since the row was made; a row without a column list counts every column as set.</summary>
+        public bool IsPropertySpecified(string columnName)
         {
+            Type names = GetType().GetNestedTypes().FirstOrDefault(type => type.IsEnum && type.Name.EndsWith("ColumnName", StringComparison.Ordinal));
+            if (names == null || !Enum.IsDefined(names, columnName))
+                return true;
+            int index = Convert.ToInt32(Enum.Parse(names, columnName), CultureInfo.InvariantCulture);
             return (SpecifiedProperties[index / 8] & (1 << (index % 8))) != 0;
         }
 
