@@ -9,11 +9,12 @@ namespace Erp.BO
     /// <summary>
     /// Builds a client DataSet's tables from the wire tableset it travels as: a table per tableset
     /// table and a column per row column, under the same names (DatasetAdapter copies by name),
-    /// with the row's defaults, and the tableset's parent/child relations.
+    /// with the row's defaults (none for an update-ext set, where an empty column is one the
+    /// caller leaves alone), and the tableset's parent/child relations.
     /// </summary>
     internal static class TablesetSchema
     {
-        internal static void AddTables(DataSet dataSet, Ice.IceTableset tableset)
+        internal static void AddTables(DataSet dataSet, Ice.IceTableset tableset, bool withDefaults = true)
         {
             foreach (Ice.IIceTable table in tableset.Tables)
             {
@@ -22,7 +23,8 @@ namespace Erp.BO
                 foreach (PropertyInfo property in table.RowType.GetProperties().Where(p => p.IsDefined(typeof(DataMemberAttribute), true) && p.Name != "SpecifiedProperties"))
                 {
                     DataColumn column = dataTable.Columns.Add(property.Name, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
-                    column.DefaultValue = property.GetValue(row, null) ?? DBNull.Value;
+                    if (withDefaults)
+                        column.DefaultValue = property.GetValue(row, null) ?? DBNull.Value;
                 }
             }
             foreach (Ice.Tableset.TableRelation relation in tableset.Tables.SelectMany(table => table.ChildRelations))

@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public UpdExtDynAttrValueSetDataSet() : base("UpdExtDynAttrValueSetDataSet")
         {
-            TablesetSchema.AddTables(this, new Erp.Tablesets.UpdExtDynAttrValueSetTableset());
+            TablesetSchema.AddTables(this, new Erp.Tablesets.UpdExtDynAttrValueSetTableset(), false);
         }
     }
 }
