@@ -37,6 +37,18 @@ namespace Examples
             bool morePages;
             Print("GetList(AttrClassID = 'FABRIC')", proxy.GetList("AttrClassID = 'FABRIC'", 10, 1, out morePages).Tables["DynAttrValueSetList"], "AttributeSetID", "ShortDescription", "Description");
             Print("GetByID(" + id + ")", proxy.GetByID(id).Tables["DynAttrValue"], "AttributeID", "FieldValue");
+            Guid setRow = (Guid)ds.Tables["DynAttrValueSet"].Rows[0]["SysRowID"];
+            Print("GetBySysRowID", proxy.GetBySysRowID(setRow).Tables["DynAttrValueSet"], "AttributeSetID", "SysRowID");
+            Print("GetBySysRowIDs", proxy.GetBySysRowIDs(new List<Guid> { setRow, Guid.NewGuid() }).Tables["DynAttrValueSet"], "AttributeSetID");
+            Print("GetRows(values: AttributeID = 'Width')", proxy.GetRows("AttrClassID = 'FABRIC'", "AttributeID = 'Width'", "", "", 0, 0, out morePages).Tables["DynAttrValue"], "AttributeID", "FieldValue");
+
+            var other = new DynAttrValueSetDataSet();
+            proxy.GetNewDynAttrValueSet(other);
+            Print("GetNewDynAttrValueSet", other.Tables["DynAttrValueSet"], "Company", "AttrClassID", "RowMod");
+            proxy.GetNewDynAttrValue(other, "Erp", "PartLot", Guid.NewGuid(), "FABRIC");
+            DataSet lotValues = other;
+            proxy.GetDefaultsFromSelectedTemplate(ref lotValues, id);
+            Print("GetNewDynAttrValue(PartLot) + GetDefaultsFromSelectedTemplate(" + id + ")", lotValues.Tables["DynAttrValue"], "RelatedToTableName", "AttributeID", "FieldValue");
 
             try
             {
@@ -60,6 +72,9 @@ namespace Examples
             DataSet values;
             proxy.GetInventoryDynAttrValueParams("FABRIC", "Erp", "RcvDtl", receiptLine, transfer, parameters, out values);
             Print("GetInventoryDynAttrValueParams", parameters.Tables["InventoryDynAttrValueSummary"], "PartNum", "OurQty", "NeedToUpdate");
+            DataSet twinValues;
+            proxy.GetInventoryDynAttrValueParamsWithTransfer("FABRIC", "Erp", "RcvDtl", receiptLine, transfer, new InventoryDynAttrValueParamsDataSet(), out twinValues);
+            Print("GetInventoryDynAttrValueParamsWithTransfer(a transfer given)", twinValues.Tables["DynAttrValue"], "AttributeID");
             values.Tables["DynAttrValue"].Select("AttributeID = 'Color'")[0]["DataCharacter"] = "BLUE";
             parameters.Tables["InventoryDynAttrValueSummary"].Rows[0]["EnteredOurQty"] = 15m;
             DataSet updated;
@@ -70,6 +85,13 @@ namespace Examples
             string qtyMessage, attributeMessage;
             proxy.CheckAttributeChange(20m, id, receiptLine, out qtyMessage, out attributeMessage);
             Console.WriteLine("CheckAttributeChange(20, set " + id + "):\n  " + qtyMessage + "\n  " + attributeMessage);
+            proxy.UpdateSalesOrderComponentAttribute(receiptLine, 30m);
+            var reread = new InventoryDynAttrValueParamsDataSet();
+            proxy.GetInventoryDynAttrValueParams("FABRIC", "Erp", "RcvDtl", receiptLine, new InvTransParamsDataSet(), reread, out values);
+            Print("UpdateSalesOrderComponentAttribute(30), line read back", reread.Tables["InventoryDynAttrValueSummary"], "OurQty", "RemainingOurQty", "NeedToUpdate");
+            reread.Tables["InventoryDynAttrValueSummary"].Rows[0]["EnteredOurQty"] = 30m;
+            proxy.UpdateInventoryAttributesWithTransfer(false, reread, values, transfer, out updated);
+            Print("UpdateInventoryAttributesWithTransfer(entered 30, no commit)", reread.Tables["InventoryDynAttrValueSummary"], "OurQty", "RemainingOurQty", "NeedToUpdate");
 
             var ext = new UpdExtDynAttrValueSetDataSet();
             DataRow extSet = ext.Tables["DynAttrValueSet"].NewRow();
