@@ -1,18 +1,56 @@
-// Stand-ins for namespaces that the parts import and take nothing from: one marker class each.
-namespace Ice.Lib { internal static class NamespaceMarker { } }
-namespace Ice.Lib.BinaryData { internal static class NamespaceMarker { } }
-namespace Ice.Contracts { internal static class NamespaceMarker { } }
-namespace Ice.Core { internal static class NamespaceMarker { } }
-namespace Ice.BO { internal static class NamespaceMarker { } }
-namespace Ice.Lib.Framework { internal static class NamespaceMarker { } }
-namespace Ice.Lib.ExtendedProperties { internal static class NamespaceMarker { } }
-namespace Ice.Lib.ExtendedProps { internal static class NamespaceMarker { } }
-namespace Ice.Lib.Searches { internal static class NamespaceMarker { } }
-namespace Ice.Bpm { internal static class NamespaceMarker { } }
-namespace Ice.Proxy { internal static class NamespaceMarker { } }
-namespace Ice.Services { internal static class NamespaceMarker { } }
-namespace Ice.Data { internal static class NamespaceMarker { } }
-namespace Ice.Adapters { internal static class NamespaceMarker { } }
-namespace Erp.Lib { internal static class NamespaceMarker { } }
-namespace Erp.Adapters { internal static class NamespaceMarker { } }
-namespace Erp.Contracts.BO.MasterPack { internal static class NamespaceMarker { } }
+// Markers for namespaces that the parts import and take nothing from (one internal class each).
+namespace Erp.BO { internal class NamespaceMarker { } }
+namespace Erp.Lib { internal class NamespaceMarker { } }
+namespace Ice.Adapters { internal class NamespaceMarker { } }
+namespace Ice.BO { internal class NamespaceMarker { } }
+namespace Ice.Blls { internal class NamespaceMarker { } }
+namespace Ice.Blls.Tables { internal class NamespaceMarker { } }
+namespace Ice.Client { internal class NamespaceMarker { } }
+namespace Ice.Client.Tasks { internal class NamespaceMarker { } }
+namespace Ice.Lib.Async { internal class NamespaceMarker { } }
+namespace Ice.Lib.Async.Controllers { internal class NamespaceMarker { } }
+namespace Ice.Lib.Async.Jobs { internal class NamespaceMarker { } }
+namespace Ice.Lib.Async.Mocks { internal class NamespaceMarker { } }
+namespace Ice.Lib.Async.Subscribers { internal class NamespaceMarker { } }
+namespace Ice.Lib.Async.Tasks { internal class NamespaceMarker { } }
+namespace Ice.Lib.Broker { internal class NamespaceMarker { } }
+namespace Ice.Lib.BusinessFlowEngineLib { internal class NamespaceMarker { } }
+namespace Ice.Lib.ClientTasks { internal class NamespaceMarker { } }
+namespace Ice.Lib.Common { internal class NamespaceMarker { } }
+namespace Ice.Lib.ComponentTracking { internal class NamespaceMarker { } }
+namespace Ice.Lib.Compression { internal class NamespaceMarker { } }
+namespace Ice.Lib.Customization { internal class NamespaceMarker { } }
+namespace Ice.Lib.Dashboard { internal class NamespaceMarker { } }
+namespace Ice.Lib.DataCapture { internal class NamespaceMarker { } }
+namespace Ice.Lib.DiagnosticService { internal class NamespaceMarker { } }
+namespace Ice.Lib.DynamicQuery { internal class NamespaceMarker { } }
+namespace Ice.Lib.Environment { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExtMessaging { internal class NamespaceMarker { } }
+namespace Ice.Lib.Performance { internal class NamespaceMarker { } }
+namespace Ice.Lib.Report { internal class NamespaceMarker { } }
+namespace Ice.Lib.Reporting.RequestPublishing { internal class NamespaceMarker { } }
+namespace Ice.Lib.Versioning { internal class NamespaceMarker { } }
+namespace Ice.Notifications { internal class NamespaceMarker { } }
+namespace Ice.Security { internal class NamespaceMarker { } }
+namespace Ice.ServiceContracts { internal class NamespaceMarker { } }
+namespace Ice.Services { internal class NamespaceMarker { } }
+namespace Ice.Services.Bindings { internal class NamespaceMarker { } }
+namespace Ice.Services.Modules { internal class NamespaceMarker { } }
+namespace Ice.Services.Support { internal class NamespaceMarker { } }
+namespace Ice.Services.WCF { internal class NamespaceMarker { } }
+namespace Ice.Services.WCF.Helper { internal class NamespaceMarker { } }
+namespace Ice.Transports { internal class NamespaceMarker { } }
+namespace Ice.UI.EpiUIFunctionLib { internal class NamespaceMarker { } }
+namespace Ice.UI.FormFunctions { internal class NamespaceMarker { } }
+namespace Microsoft.Office.Core { internal class NamespaceMarker { } }
+namespace Microsoft.Office.Interop.Excel { internal class NamespaceMarker { } }
+namespace Ice.Utility { internal class NamespaceMarker { } }
+namespace Ice.Lib.Searches { internal class NamespaceMarker { } }
+namespace Ice.Lib.BinaryData { internal class NamespaceMarker { } }
+namespace Ice.Contracts { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExtendedProperties { internal class NamespaceMarker { } }
+namespace Ice.Bpm { internal class NamespaceMarker { } }
+namespace Ice.Proxy { internal class NamespaceMarker { } }
+namespace Ice.Data { internal class NamespaceMarker { } }
+namespace Erp.Adapters { internal class NamespaceMarker { } }
+namespace Erp.Contracts.BO.MasterPack { internal class NamespaceMarker { } }
