@@ -46,3 +46,11 @@ namespace Microsoft.Office.Core { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Interop.Excel { internal class NamespaceMarker { } }
 namespace Ice.Utility { internal class NamespaceMarker { } }
 namespace Ice.Lib.Searches { internal class NamespaceMarker { } }
+namespace Ice.Lib.BinaryData { internal class NamespaceMarker { } }
+namespace Ice.Contracts { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExtendedProperties { internal class NamespaceMarker { } }
+namespace Ice.Bpm { internal class NamespaceMarker { } }
+namespace Ice.Proxy { internal class NamespaceMarker { } }
+namespace Ice.Data { internal class NamespaceMarker { } }
+namespace Erp.Adapters { internal class NamespaceMarker { } }
+namespace Erp.Contracts.BO.MasterPack { internal class NamespaceMarker { } }
