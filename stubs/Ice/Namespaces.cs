@@ -54,3 +54,14 @@ namespace Ice.Proxy { internal class NamespaceMarker { } }
 namespace Ice.Data { internal class NamespaceMarker { } }
 namespace Erp.Adapters { internal class NamespaceMarker { } }
 namespace Erp.Contracts.BO.MasterPack { internal class NamespaceMarker { } }
+namespace Erp.UI.Adapters { internal class NamespaceMarker { } }
+namespace Ice.Contracts.BO { internal class NamespaceMarker { } }
+namespace Ice.Proxy.BO { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExceptionHandler { internal class NamespaceMarker { } }
+namespace Ice.Lib.Expressions { internal class NamespaceMarker { } }
+namespace Erp.Internal.Tax { internal class NamespaceMarker { } }
+namespace Erp.UI.QuickShipLib { internal class NamespaceMarker { } }
+namespace Erp.UI.Shared { internal class NamespaceMarker { } }
+namespace Infragistics.Shared { internal class NamespaceMarker { } }
+namespace Erp.UI.Tools { internal class NamespaceMarker { } }
+namespace Infragistics.Win.UltraWinEditors { internal class NamespaceMarker { } }

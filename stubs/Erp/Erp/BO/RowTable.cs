@@ -23,6 +23,11 @@ namespace Erp.BO
             get { return Rows[index]; }
         }
 
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return Rows.GetEnumerator();
+        }
+
         protected override DataTable CreateInstance()
         {
             return new RowTable();

@@ -28,6 +28,10 @@ namespace Erp.BO
             DataSetBuilder.Table(this, "SubShipUPS", "Company PackNum:i UPSQVSeq:i EmailAddress ShipmentNotify:b FailureNotify:b DeliveryNotify:b EnableQuantumView:b ShipStatus");
             DataSetBuilder.Table(this, "ShipCOO", "Company RelatedToFile PackNum:i PackLine:i OrigCountry:i OrigCountryDescription QtyPerc:i ValuePerc:i Primary:b");
             DataSetBuilder.Table(this, "LegalNumGenOpts", "Company LegalNumberID TransYear:i TransYearSuffix DspTransYear ShowDspTransYear:b Prefix PrefixList NumberSuffix EnablePrefix:b EnableSuffix:b NumberOption DocumentDate:t GenerationType Description TransPeriod:i PeriodPrefix ShowTransPeriod:b LegalNumber TranDocTypeID GenerationOption");
+            SubShipH.PrimaryKey = new[] { SubShipH.Columns["PackNum"] };
+            SubShipD.PrimaryKey = new[] { SubShipD.Columns["PackNum"], SubShipD.Columns["PackLine"] };
+            SubShipUPS.PrimaryKey = new[] { SubShipUPS.Columns["PackNum"], SubShipUPS.Columns["UPSQVSeq"] };
+            ShipCOO.PrimaryKey = new[] { ShipCOO.Columns["PackNum"], ShipCOO.Columns["PackLine"], ShipCOO.Columns["SysRowID"] };
             DataSetBuilder.Table(this, "SNFormat", "Company PartNum SerialNumberFormat NumberOfDigits:i SNMask SNMaskPrefix SNMaskSuffix SNBaseDataType");
         }
 

@@ -14,5 +14,8 @@ namespace Ice.Core
         public string UserID { get; private set; }
 
         public string CompanyID { get; set; }
+
+        /// <summary>The workstation the client runs on ("" when none is set up).</summary>
+        public string WorkstationID { get; set; } = "";
     }
 }

@@ -14,6 +14,7 @@ namespace Infragistics.Win
         Dotted,
         Rounded1,
         Rounded4,
-        TwoColor
+        TwoColor,
+        InsetSoft
     }
 }

@@ -23,6 +23,24 @@ namespace Ice.Lib.ExtendedProps
             this.actions.AddRange(actions);
         }
 
+        /// <summary>A rule on a constant rather than a column: it holds while the constant meets the condition.</summary>
+        public RowRule(object constant, RuleCondition condition, object value, params RuleAction[] actions)
+            : this((string)null, condition, value, actions)
+        {
+            Constant = constant;
+        }
+
+        /// <summary>A rule whose condition is a method of the screen.</summary>
+        public RowRule(string columnName, RowRuleConditionDelegate2 conditionMethod, object value, params RuleAction[] actions)
+            : this(columnName, RuleCondition.Equality, value, actions)
+        {
+            ConditionMethod = conditionMethod;
+        }
+
+        public object Constant { get; private set; }
+
+        public RowRuleConditionDelegate2 ConditionMethod { get; private set; }
+
         public string ColumnName { get; private set; }
 
         public RuleCondition Condition { get; private set; }
@@ -36,12 +54,19 @@ namespace Ice.Lib.ExtendedProps
             actions.Add(action);
         }
 
+        public void AddActionRange(RuleAction[] range)
+        {
+            actions.AddRange(range);
+        }
+
         /// <summary>Whether the condition holds on this row; numbers compare as numbers, the rest as text.</summary>
         public bool Holds(DataRowView row)
         {
-            if (row == null || ColumnName == null || !row.Row.Table.Columns.Contains(ColumnName))
+            if (ConditionMethod != null)
+                return ConditionMethod(new RowRuleDelegateArgs(row));
+            if (row == null || (ColumnName == null && Constant == null) || ColumnName != null && !row.Row.Table.Columns.Contains(ColumnName))
                 return false;
-            object current = row[ColumnName];
+            object current = ColumnName == null ? Constant : row[ColumnName];
             int compared;
             decimal left, right;
             if (decimal.TryParse(Convert.ToString(current, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out left)

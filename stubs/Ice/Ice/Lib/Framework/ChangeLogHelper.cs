@@ -7,13 +7,13 @@ namespace Ice.Lib.Framework
     {
         public ChangeLogHelper(EpiBaseForm form)
         {
-            Groups = new Dictionary<string, EpiDataView>();
+            Groups = new Dictionary<string, EpiDataView[]>();
             form.ChangeLogHelper = this;
         }
 
-        public IDictionary<string, EpiDataView> Groups { get; private set; }
+        public IDictionary<string, EpiDataView[]> Groups { get; private set; }
 
-        public void AddChangeLogViewGroup(string groupKey, EpiDataView view)
+        public void AddChangeLogViewGroup(string groupKey, EpiDataView[] view)
         {
             Groups[groupKey] = view;
         }

@@ -2,5 +2,5 @@
 
 namespace Ice.Lib.Framework
 {
-    public delegate void ContextClicked(object sender, object currentValue);
+    public delegate object ContextClicked(object sender, object currentValue);
 }

@@ -19,6 +19,65 @@ namespace Ice.Lib.Framework
         public EpiBaseForm(EpiTransaction trans)
         {
             this.trans = trans;
+            if (trans != null && trans.EpiBaseForm == null)
+                trans.EpiBaseForm = this;
+        }
+
+        public EpiTransaction Transaction
+        {
+            get { return trans; }
+        }
+
+        public Ice.Core.Session Session
+        {
+            get { return trans == null ? null : trans.Session; }
+        }
+
+        /// <summary>Whether the screen was launched read-only, as a tracker.</summary>
+        public bool IsTracker { get; set; }
+
+        public string SearchName { get; set; }
+
+        public MemoHelper MemoHelper { get; set; }
+
+        public ChangeLogHelper ChangeLogHelper { get; set; }
+
+        protected virtual void OnFormLoad()
+        {
+        }
+
+        /// <summary>Called by the transaction once a record is read.</summary>
+        public virtual void OnAfterGetByID()
+        {
+        }
+
+        protected virtual void OnClickSearch(Ice.Lib.Searches.SearchOptions options)
+        {
+        }
+
+        public void EnableTool(string key)
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+                if (manager.Tools.Exists(key))
+                    manager.Tools[key].SharedProps.Enabled = true;
+        }
+
+        public void DisableTool(string key)
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+                if (manager.Tools.Exists(key))
+                    manager.Tools[key].SharedProps.Enabled = false;
+        }
+
+        /// <summary>Adds the tools the form's handlers expect and its designer does not make (called by the launch before the transaction loads, and on load).</summary>
+        public void PrepareTools()
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+            {
+                AddStandardTools(manager);
+                if (trans != null)
+                    AddNewTools(manager);
+            }
         }
 
         public string EpiGuid { get; set; }
@@ -31,6 +90,8 @@ namespace Ice.Lib.Framework
             foreach (UltraToolbarsManager manager in Managers())
             {
                 AddStandardTools(manager);
+                if (trans != null)
+                    AddNewTools(manager);
                 manager.ToolClick += (s, args) => { if (args.Tool != null) OnToolClick(args.Tool.Key); };
             }
             base.OnLoad(e);
@@ -96,7 +157,14 @@ namespace Ice.Lib.Framework
                 case "ClearTool": OnClickClear(); break;
                 case "RefreshTool": OnClickRefresh(); break;
                 case "ExitTool": Close(); break;
-                default: OnClickMiscTool(key); break;
+                case "PrimarySearchTool": OnClickSearch(new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog)); break;
+                case "MemoTool": if (MemoHelper != null) MemoHelper.Launch(); break;
+                default:
+                    if (key.StartsWith("EpiAddNew"))
+                        OnClickNew(key.Substring("EpiAddNew".Length));
+                    else
+                        OnClickMiscTool(key);
+                    break;
             }
         }
 
@@ -112,7 +180,7 @@ namespace Ice.Lib.Framework
         /// <summary>The tools every form has though its designer does not make them: Clear and Refresh in the File menu.</summary>
         private static void AddStandardTools(UltraToolbarsManager manager)
         {
-            foreach (string key in new[] { "ClearTool", "RefreshTool" })
+            foreach (string key in new[] { "ClearTool", "RefreshTool", "ChangeLogTool", "MemoTool" })
                 if (!manager.Tools.Exists(key))
                 {
                     var tool = new ButtonTool(key);
@@ -123,19 +191,38 @@ namespace Ice.Lib.Framework
                 }
         }
 
+        /// <summary>A New-menu tool (EpiAddNew + key) for each of the transaction's views made with a new-record key.</summary>
+        private void AddNewTools(UltraToolbarsManager manager)
+        {
+            foreach (FieldInfo field in trans.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                var view = field.GetValue(trans) as EpiDataView;
+                if (view == null || view.AddNewKey == null || manager.Tools.Exists("EpiAddNew" + view.AddNewKey))
+                    continue;
+                var tool = new ButtonTool("EpiAddNew" + view.AddNewKey);
+                tool.SharedPropsInternal.Caption = System.Text.RegularExpressions.Regex.Replace(view.AddNewKey, "(?<=[a-z])(?=[A-Z])", " ");
+                manager.Tools.Add(tool);
+                if (manager.Tools.Exists("NewMenuTool"))
+                    ((PopupMenuTool)manager.Tools["NewMenuTool"]).Tools.Add(new ButtonTool(tool.Key));
+            }
+        }
+
         /// <summary>Binds every control with an EpiBinding "View.Column" to that view of the transaction.</summary>
         private void Bind(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
                 var bound = control as IEpiBoundControl;
-                if (bound != null && !string.IsNullOrEmpty(bound.EpiBinding) && bound.EpiBinding.Contains("."))
+                if (bound != null && !string.IsNullOrEmpty(bound.EpiBinding))
                 {
                     string[] parts = bound.EpiBinding.Split(new[] { '.' }, 2);
                     var view = trans.EpiDataViews[parts[0]] as EpiDataView;
                     if (view != null)
-                        view.Bind(bound, parts[1]);
+                        view.Bind(bound, parts.Length > 1 ? parts[1] : null);
                 }
+                var tree = control as EpiTreeView;
+                if (tree != null)
+                    tree.Transaction = trans;
                 Bind(control);
             }
         }

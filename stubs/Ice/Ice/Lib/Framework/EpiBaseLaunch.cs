@@ -19,6 +19,7 @@ namespace Ice.Lib.Framework
         {
             InitializeLaunch();
             lForm.LaunchFormOpts = LaunchFormOptions;
+            lForm.PrepareTools();
             lTrans.TransactionLoad();
             return lForm;
         }

@@ -19,6 +19,8 @@ namespace Ice.Lib.Framework
 
         public string EpiLabel { get; set; }
 
+        public string EpiContextMenuKey { get; set; }
+
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
 
         public void Attach(EpiDataView view, string column)

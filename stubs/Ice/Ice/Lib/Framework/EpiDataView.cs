@@ -12,10 +12,120 @@ namespace Ice.Lib.Framework
         private readonly List<RowRule> rowRules = new List<RowRule>();
         private readonly List<KeyValuePair<IEpiBoundControl, string>> bound = new List<KeyValuePair<IEpiBoundControl, string>>();
         private readonly HashSet<System.Windows.Forms.Control> hidden = new HashSet<System.Windows.Forms.Control>();
+        private readonly List<EpiDataView> children = new List<EpiDataView>();
+        private readonly Dictionary<string, SettingStyle> manual = new Dictionary<string, SettingStyle>();
         private DataView view;
         private bool showing;
+        private EpiDataView parent;
+        private string[] parentColumns;
+        private string[] childColumns;
+
+        public EpiDataView()
+        {
+        }
+
+        /// <summary>A view the user adds rows to with the New menu's entry of this key.</summary>
+        public EpiDataView(bool addNew, string addNewKey, string addNewCaption)
+        {
+            AddNewKey = addNew ? addNewKey : null;
+            AddNewCaption = addNewCaption;
+        }
+
+        public EpiDataView(bool addNew, string addNewKey) : this(addNew, addNewKey, null)
+        {
+        }
+
+        public string AddNewKey { get; private set; }
+
+        public string AddNewCaption { get; private set; }
 
         public event EpiViewNotification EpiViewNotification;
+
+        public event EpiRowChanging EpiRowChanging;
+
+        public event EpiRowChanged EpiRowChanged;
+
+        public bool HasRow
+        {
+            get { return view != null && Row >= 0 && Row < view.Count; }
+        }
+
+        /// <summary>What the user does when picking another row (grid, list, tree): the handlers may refuse it with an exception.</summary>
+        public void MoveTo(int row)
+        {
+            int previous = Row;
+            if (EpiRowChanging != null)
+                EpiRowChanging(new EpiRowChangingArgs(this, previous, row));
+            Row = row;
+            if (Transaction != null)
+                Transaction.LastView = this;
+            Refilter();
+            if (EpiRowChanged != null)
+                EpiRowChanged(new EpiRowChangedArgs(this, row, previous));
+            Show();
+        }
+
+        /// <summary>This view shows the rows of its parent's current row: its columns equal to the parent's.</summary>
+        public void SetParentView(EpiDataView parentView, string parentColumn, string childColumn)
+        {
+            SetParentView(parentView, new[] { parentColumn }, new[] { childColumn });
+        }
+
+        public void SetParentView(EpiDataView parentView, string column)
+        {
+            SetParentView(parentView, column, column);
+        }
+
+        public void SetParentView(EpiDataView parentView, string[] parentColumns, string[] childColumns)
+        {
+            parent = parentView;
+            this.parentColumns = parentColumns;
+            this.childColumns = childColumns;
+            parentView.children.Add(this);
+            Follow();
+        }
+
+        /// <summary>Shows the current row again in the bound controls.</summary>
+        public void EpiDataChanged()
+        {
+            Show();
+        }
+
+        public void ClearManualRowProps()
+        {
+            manual.Clear();
+            Show();
+        }
+
+        public void SetCurrentRowPropertyManually(string column, SettingStyle style)
+        {
+            manual[column] = style;
+            Show();
+        }
+
+        /// <summary>The children follow this view's current row.</summary>
+        private void Refilter()
+        {
+            foreach (EpiDataView child in children)
+                child.Follow();
+        }
+
+        private void Follow()
+        {
+            if (view == null || parent == null || parent.view == null)
+                return;
+            DataRowView at = parent.HasRow ? parent.view[parent.Row] : null;
+            view.RowFilter = at == null ? "1 = 0" : string.Join(" AND ", childColumns.Select((c, i) => c + " = " + Literal(at[parentColumns[i]])));
+            if (Row >= view.Count || Row < 0)
+                Row = view.Count > 0 ? 0 : -1;
+            Refilter();
+            Show();
+        }
+
+        private static string Literal(object value)
+        {
+            return value is string ? "'" + ((string)value).Replace("'", "''") + "'" : value == DBNull.Value ? "NULL" : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+        }
 
         public string ViewName { get; set; }
 
@@ -33,6 +143,7 @@ namespace Ice.Lib.Framework
                 if (view != null)
                     view.ListChanged += OnListChanged;
                 Row = view != null && view.Count > 0 ? 0 : -1;
+                Follow();
             }
         }
 
@@ -56,6 +167,7 @@ namespace Ice.Lib.Framework
         {
             if (view != null)
                 Row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+            Refilter();
             if (EpiViewNotification != null)
                 EpiViewNotification(this, args);
             Show();
@@ -81,6 +193,8 @@ namespace Ice.Lib.Framework
             if (Equals(row[column], stored))
                 return;
             Column = row.Table.Columns.IndexOf(column);
+            if (Transaction != null)
+                Transaction.LastView = this;
             row.BeginEdit();
             row[column] = stored;
             row.EndEdit();
@@ -90,7 +204,10 @@ namespace Ice.Lib.Framework
         public bool HasSetting(string binding, SettingStyle style)
         {
             DataRowView row = view != null && Row >= 0 && Row < view.Count ? view[Row] : null;
-            return rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Binding == binding && a.Style == style);
+            SettingStyle set;
+            if (binding.StartsWith(ViewName + ".") && manual.TryGetValue(binding.Substring(ViewName.Length + 1), out set) && set == style)
+                return true;
+            return rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Covers(binding) && a.Style == style);
         }
 
         private void OnListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
@@ -99,6 +216,7 @@ namespace Ice.Lib.Framework
                 Row = -1;
             else if (Row < 0 || Row >= view.Count)
                 Row = 0;
+            Refilter();
             Show();
         }
 

@@ -5,7 +5,7 @@ namespace Ice.Lib.Framework
 {
     public class EpiDockManagerPanel : EpiBasePanel
     {
-        protected UltraDockManager baseDockManager;
+        public UltraDockManager baseDockManager;
 
         public EpiDockManagerPanel()
         {
@@ -15,5 +15,12 @@ namespace Ice.Lib.Framework
 
         /// <summary>The key of the pane shown first.</summary>
         public string EpiSelectedSheet { get; set; }
+
+        /// <summary>Brings the pane of this key to the front.</summary>
+        public void ActivateSheet(string key)
+        {
+            EpiSelectedSheet = key;
+            baseDockManager.PaneFromKey(key).Activate();
+        }
     }
 }

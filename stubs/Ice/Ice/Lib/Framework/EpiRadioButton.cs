@@ -18,6 +18,10 @@ namespace Ice.Lib.Framework
 
         public string EpiRadioText { get; set; }
 
+        public object EpiLabel { get; set; }
+
+        public bool UseAppStyling { get; set; }
+
         public Infragistics.Win.Appearance Appearance { get; set; }
 
         public void Attach(EpiDataView view, string column)

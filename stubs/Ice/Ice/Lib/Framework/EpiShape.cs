@@ -10,6 +10,8 @@ namespace Ice.Lib.Framework
 
         public string EpiGuid { get; set; }
 
+        public string DBColumn { get; set; }
+
         public EpiTransaction EpiTransaction { get; set; }
 
         public void Attach(EpiDataView view, string column)

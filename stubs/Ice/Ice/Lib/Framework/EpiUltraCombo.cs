@@ -22,6 +22,12 @@ namespace Ice.Lib.Framework
 
         public bool RetrieveOnActivate { get; set; }
 
+        public string DescColumnName { get; set; }
+
+        public object IDataViewer { get; set; }
+
+        public string RowFilter { get; set; }
+
         public Size PreferredDropDownSize { get; set; }
 
         /// <summary>The columns the drop-down shows; the list shows its display member.</summary>
@@ -33,6 +39,38 @@ namespace Ice.Lib.Framework
         {
             this.view = view;
             this.column = column;
+            OnBound();
+        }
+
+        protected bool IsBound
+        {
+            get { return view != null; }
+        }
+
+        protected EpiDataView BoundView
+        {
+            get { return view; }
+        }
+
+        protected string BoundColumn
+        {
+            get { return column; }
+        }
+
+        /// <summary>Done once the control is bound to its view.</summary>
+        protected virtual void OnBound()
+        {
+        }
+
+        /// <summary>Shows the same list as this combo in the other one.</summary>
+        public void AssociateCombo(EpiUltraCombo other)
+        {
+            if (DataSource != null && other.DataSource == null)
+            {
+                other.ValueMember = ValueMember;
+                other.DisplayMember = DisplayMember;
+                other.DataSource = DataSource;
+            }
         }
 
         public void ShowValue(object value, bool readOnly)

@@ -14,13 +14,15 @@ namespace Ice.Lib.Framework
 
         public string EpiGuid { get; set; }
 
-        public string DocCurrencyCols { get; set; }
+        public object EpiLabel { get; set; }
 
-        public string BaseCurrencyCols { get; set; }
+        public string[] DocCurrencyCols { get; set; }
 
-        public string DisabledColumns { get; set; }
+        public string[] BaseCurrencyCols { get; set; }
 
-        public bool PreserveColSettings { get; set; }
+        public string[] DisabledColumns { get; set; }
+
+        public string[] PreserveColSettings { get; set; }
 
         public void Attach(EpiDataView view, string column)
         {

@@ -17,6 +17,9 @@ namespace Ice.Lib.Framework
             get { return launched; }
         }
 
+        /// <summary>How the user closed the last program launched.</summary>
+        public static System.Windows.Forms.DialogResult LastDialogResult { get; private set; }
+
         /// <summary>Opens the program as a modal window; what the user answers there comes back ("" when cancelled).</summary>
         public static object LaunchForm(object sender, string program, object valueIn)
         {
@@ -24,7 +27,8 @@ namespace Ice.Lib.Framework
             var opts = valueIn as LaunchFormOptions;
             using (var form = new ProcessCallerForm(program, opts == null ? valueIn : opts.ValueIn))
             {
-                string answer = form.ShowDialog() == System.Windows.Forms.DialogResult.OK ? form.Answer : "";
+                LastDialogResult = form.ShowDialog();
+                string answer = LastDialogResult == System.Windows.Forms.DialogResult.OK ? form.Answer : "";
                 if (opts != null)
                     opts.ValueOut = answer;
                 return answer;

@@ -8,6 +8,7 @@ namespace Infragistics.Win.UltraWinDock
         VerticalSplit,
         HorizontalSplit,
         TabGroup,
-        SlidingGroup
+        SlidingGroup,
+        HorizontalWithXYSplitters
     }
 }

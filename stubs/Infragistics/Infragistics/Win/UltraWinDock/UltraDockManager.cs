@@ -44,6 +44,12 @@ namespace Infragistics.Win.UltraWinDock
             }
         }
 
+        /// <summary>The pane of this key in any of the areas.</summary>
+        public DockablePaneBase PaneFromKey(string key)
+        {
+            return Flatten(DockAreas).First(p => p.Key == key);
+        }
+
         public void BeginInit()
         {
             initializing = true;
@@ -91,5 +97,7 @@ namespace Infragistics.Win.UltraWinDock
             where.Controls.Add(tabs);
             tabs.BringToFront();
         }
+
+        public DockAreaLayoutStyle LayoutStyle { get; set; }
     }
 }

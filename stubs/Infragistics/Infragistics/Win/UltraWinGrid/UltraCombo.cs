@@ -33,5 +33,11 @@ namespace Infragistics.Win.UltraWinGrid
         public void EndInit()
         {
         }
+
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+
+        public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+
+        public CharacterCasing CharacterCasing { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGrid grid;
 
-        internal UltraGridRow(UltraGrid grid, int index)
+        public UltraGridRow(UltraGrid grid, int index)
         {
             this.grid = grid;
             ListIndex = index;

@@ -5,6 +5,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     {
         None,
         Month,
-        MonthAndYear
+        MonthAndYear,
+        Year
     }
 }

@@ -40,5 +40,7 @@ namespace Infragistics.Win.UltraWinToolbars
             if (Changed != null)
                 Changed(this, EventArgs.Empty);
         }
+
+        public string Category { get; set; }
     }
 }

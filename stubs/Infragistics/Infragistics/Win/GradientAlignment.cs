@@ -1,0 +1,10 @@
+// Stand-in for what a background gradient spans
+namespace Infragistics.Win
+{
+    public enum GradientAlignment
+    {
+        Default,
+        Element,
+        Container
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for how a grid scrolls
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum ScrollStyle
+    {
+        Deferred,
+        Immediate
+    }
+}
