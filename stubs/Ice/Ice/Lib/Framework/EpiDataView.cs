@@ -232,7 +232,7 @@ namespace Ice.Lib.Framework
                 foreach (var pair in bound)
                 {
                     string binding = ViewName + "." + pair.Value;
-                    DataColumn column = view != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
+                    DataColumn column = pair.Value != null && view != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
                     bool readOnly = row == null || column == null || true.Equals(column.ExtendedProperties["ReadOnly"])
                         || HasSetting(binding, SettingStyle.ReadOnly) || HasSetting(binding, SettingStyle.Disabled);
                     pair.Key.ShowValue(row == null || column == null ? null : row[column], readOnly);

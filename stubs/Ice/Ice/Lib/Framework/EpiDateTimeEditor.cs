@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiDateTimeEditor : DateTimePicker, IEpiBoundControl
+    public class EpiDateTimeEditor : DateTimePicker, System.ComponentModel.ISupportInitialize, IEpiBoundControl
     {
         private EpiDataView view;
         private string column;
@@ -61,6 +61,14 @@ namespace Ice.Lib.Framework
             base.OnValueChanged(e);
             if (view != null && !showing)
                 view.SetValue(column, Value);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiNumericEditor : TextBox, IEpiBoundControl
+    public class EpiNumericEditor : TextBox, System.ComponentModel.ISupportInitialize, IEpiBoundControl
     {
         private EpiDataView view;
         private string column;
@@ -56,6 +56,14 @@ namespace Ice.Lib.Framework
             base.OnValidated(e);
             if (view != null && !ReadOnly)
                 view.SetValue(column, Value);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiTextBox : TextBox, IEpiBoundControl
+    public class EpiTextBox : TextBox, System.ComponentModel.ISupportInitialize, IEpiBoundControl
     {
         private EpiDataView view;
         private string column;
@@ -38,6 +38,14 @@ namespace Ice.Lib.Framework
             base.OnValidated(e);
             if (view != null && !ReadOnly)
                 view.SetValue(column, Text);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }

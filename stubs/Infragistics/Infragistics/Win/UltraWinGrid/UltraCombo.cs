@@ -23,7 +23,15 @@ namespace Infragistics.Win.UltraWinGrid
         public object Value
         {
             get { return SelectedValue; }
-            set { SelectedValue = value ?? System.DBNull.Value; }
+            set
+            {
+                if (DataSource == null)
+                    return;
+                if (value == null || value == System.DBNull.Value)
+                    SelectedIndex = -1;
+                else
+                    SelectedValue = value;
+            }
         }
 
         public void BeginInit()
