@@ -746,7 +746,7 @@ private int currentPackLine()
         subShipUPSView.AddRowRule(rule);
         subConShipEntryAdapter.SubConShipEntryData.SubShipUPS.Columns["UPSQVSeq"].ExtendedProperties["ReadOnly"] = "True";
         //If we don't pay to BT.
-        action = RuleAction.DisableColumns(this, "SubShipH", new string[] { "PayAccount", "PayBTAddress1", "PayBTAddress2", "PayBTAddress3", "PayBTCity", "PayBTState", "PayBTZip1", "PayBTCountry", "PayBTCountryNum",  "PayBTPhone" });
+        action = RuleAction.DisableColumns(this, "SubShipH", new string[] { "PayAccount", "PayBTAddress1", "PayBTAddress2", "PayBTAddress3", "PayBTCity", "PayBTState", "PayBTZip", "PayBTCountry", "PayBTCountryNum",  "PayBTPhone" });
         rule = new RowRule("PayBTFlag", RuleCondition.Equality, "", action);
         subShipHView.AddRowRule(rule);
         //No tracking link without a Tracking Nbr.
@@ -1362,7 +1362,7 @@ private int currentPackLine()
          this.tc["CancelVoidTool"].SharedProps.Enabled = false;
          this.tc["GetWeight"].SharedProps.Enabled = false;
          this.tc["FreightTool"].SharedProps.Enabled = false;
-         this.tc["UnFreightTool"].SharedProps.Enabled = false;
+         this.tc["UnfreightTool"].SharedProps.Enabled = false;
          this.tc["VoidTool"].SharedProps.Enabled = false;
       }
 
@@ -2022,7 +2022,7 @@ private int currentPackLine()
 			  e.Row.BeginEdit();
 				e.Row["CertOfOrigin"] = false;
 				e.Row["CommercialInvoice"] = false;
-				e.Row["Hazmat"] = false;
+				e.Row["HazardousShipment"] = false;
 				e.Row["ShipExprtDeclartn"] = false;
 				e.Row["LetterOfInstr"] = false;
 				e.Row["FFID"] = "";
@@ -3084,7 +3084,7 @@ private int currentPackLine()
                tc["OpenCartonTool"].SharedProps.Enabled = false;
                tc["CloseTool"].SharedProps.Enabled = false;
                this.tc["FreightTool"].SharedProps.Enabled = false;
-               var unfreightCartonSharedProp = tc["UnFreightTool"].SharedProps;
+               var unfreightCartonSharedProp = tc["UnfreightTool"].SharedProps;
                if (enable && UseManifest && !CapturePoint.Equals("M",StringComparison.OrdinalIgnoreCase))
                     unfreightCartonSharedProp.Enabled = Convert.ToBoolean(this.workstationView.dataView[0]["UseManifest"]);
                else

@@ -30,16 +30,11 @@ namespace Ice.Lib.Framework
 
         public object EpiAltSearchMethod { get; set; }
 
-        /// <summary>More filters on the records listed; setting them lists the records again.</summary>
+        /// <summary>More filters on the records listed (from the next retrieve: when the list drops down).</summary>
         public string[] EpiFiltersAppend
         {
             get { return filtersAppend; }
-            set
-            {
-                filtersAppend = value;
-                if (IsBound)
-                    Retrieve();
-            }
+            set { filtersAppend = value; }
         }
 
         /// <summary>The name of the server's list: the field's, else the business object's.</summary>
@@ -71,6 +66,12 @@ namespace Ice.Lib.Framework
         protected override void OnBound()
         {
             Retrieve();
+        }
+
+        protected override void OnDropDown(EventArgs e)
+        {
+            Retrieve();
+            base.OnDropDown(e);
         }
     }
 }

@@ -167,6 +167,8 @@ namespace Ice.Lib.Framework
         {
             if (view != null)
                 Row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+            if (args.NotifyType == EpiTransaction.NotifyType.AddNew && Transaction != null)
+                Transaction.LastView = this;
             Refilter();
             if (EpiViewNotification != null)
                 EpiViewNotification(this, args);

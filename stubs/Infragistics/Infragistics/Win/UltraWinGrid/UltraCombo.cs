@@ -27,10 +27,12 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (DataSource == null)
                     return;
-                if (value == null || value == System.DBNull.Value)
-                    SelectedIndex = -1;
-                else
-                    SelectedValue = value;
+                int found = -1;
+                for (int i = 0; i < Items.Count && value != null && value != System.DBNull.Value; i++)
+                    if (System.Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == System.Convert.ToString(value))
+                        found = i;
+                if (found != SelectedIndex)
+                    SelectedIndex = found;
             }
         }
 
