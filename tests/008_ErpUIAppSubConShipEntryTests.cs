@@ -39,7 +39,7 @@ namespace Erp.Tests
                 {
                     if (form != null)
                     {
-                        Answering(f => Press(f, "No") || Press(f, "OK"));
+                        Answering(dialog => Press(dialog, "No") || Press(dialog, "OK"));
                         form.Close();
                         form.Dispose();
                     }
@@ -83,7 +83,7 @@ namespace Erp.Tests
         /// <summary>The bound control of this binding ("View.Column") on the panel of this name.</summary>
         private static T Bound<T>(Control form, string panel, string binding) where T : Control
         {
-            return Descendants(Descendants(form).First(c => string.Equals(c.Name, panel, StringComparison.OrdinalIgnoreCase))).OfType<T>().First(c => (string)c.GetType().GetProperty("EpiBinding").GetValue(c, null) == binding);
+            return Descendants(Descendants(form).First(c => string.Equals(c.Name, panel, StringComparison.OrdinalIgnoreCase))).OfType<T>().First(c => c is IEpiBoundControl && ((IEpiBoundControl)c).EpiBinding == binding);
         }
 
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
@@ -96,17 +96,23 @@ namespace Erp.Tests
             }
         }
 
-        /// <summary>Answers the next modal windows (message boxes, searches, launched programs) from here: the action returns true once it answered.</summary>
-        private static void Answering(Func<Form, bool> answer)
+        /// <summary>Answers the next modal windows (message boxes, searches, launched programs) from here, one answer each in turn: an answer returns true once it answered.</summary>
+        private static void Answering(params Func<Form, bool>[] answers)
         {
+            int next = 0;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog != null && answer(dialog))
+                if (dialog != null && answers[next](dialog) && ++next == answers.Length)
                     timer.Dispose();
             };
             timer.Start();
+        }
+
+        private static Func<Form, bool> Pressing(string button)
+        {
+            return dialog => Press(dialog, button);
         }
 
         /// <summary>Presses the dialog's button with this text (or name).</summary>
@@ -119,6 +125,11 @@ namespace Erp.Tests
             return true;
         }
 
+        private static EpiDataView View(SubConTransaction trans, string name)
+        {
+            return (EpiDataView)trans.EpiDataViews[name];
+        }
+
         private static DataRow Stored(int packNum)
         {
             return SubConShipEntrySvc.Stored.SubShipH.Select("PackNum = " + packNum).Single();
@@ -127,7 +138,7 @@ namespace Erp.Tests
         /// <summary>A new pack slip for supplier PLATECO, saved, with one line for job J1001's plating operation.</summary>
         private static int NewSlipWithLine(EpiBaseForm form, SubConTransaction trans)
         {
-            Click(form, "NewTool");
+            Click(form, "EpiAddNewnewCarton");
             Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID"), "PLATECO");
             Click(form, "SaveTool");
             int packNum = (int)trans.subShipHView.dataView[trans.subShipHView.Row]["PackNum"];
@@ -161,6 +172,147 @@ namespace Erp.Tests
                 Assert.Equal("dock@plateco.example", SubConShipEntrySvc.Stored.SubShipUPS.Select("PackNum = " + packNum).Single()["EmailAddress"]);
                 DataRow origin = SubConShipEntrySvc.Stored.ShipCOO.Select("PackNum = " + packNum).Single();
                 Assert.Equal(new object[] { 1, 2, 100, true }, new[] { origin["PackLine"], origin["OrigCountry"], origin["QtyPerc"], origin["Primary"] });
+            });
+        }
+
+        [Fact]
+        public void SaveAsksItsQuestionsLotAttributesAndGivesTheLegalNumber()
+        {
+            Screen("", (form, trans) =>
+            {
+                Click(form, "NewTool");
+                Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID"), "PLATECO");
+                Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.TranDocTypeID").SelectedIndex = 1;
+                Answering(Pressing("OK"));
+                Click(form, "SaveTool");
+                int packNum = (int)trans.subShipHView.dataView[0]["PackNum"];
+                Assert.StartsWith("SC-", (string)Stored(packNum)["LegalNumber"]);
+
+                Click(form, "EpiAddNewnewLine");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1001");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "20");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.LotNum"), "SHAFT-10-NEW");
+                int launched = ProcessCaller.Launched.Count;
+                Answering(Pressing("No"));
+                Click(form, "SaveTool");
+                Assert.Empty(SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum));
+                Answering(Pressing("Yes"), Pressing("OK"));
+                Click(form, "SaveTool");
+                Assert.Equal("Erp.UI.LotNumberEntry", ProcessCaller.Launched.Skip(launched).Single().Key);
+                Assert.Equal("SHAFT-10-NEW", SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum).Single()["LotNum"]);
+            });
+        }
+
+        [Fact]
+        public void UndoDeleteRefreshAndClear()
+        {
+            Screen("", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "5");
+                Click(form, "UndoTool");
+                Assert.Equal(10m, View(trans, "SubShipD").dataView[0]["ShipQty"]);
+
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.LineDesc"), "Shafts for plating");
+                Click(form, "SaveTool");
+                Answering(Pressing("Yes"));
+                Click(form, "DeleteTool");
+                Assert.Empty(SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum));
+
+                Stored(packNum)["ShipComment"] = "changed elsewhere";
+                Click(form, "RefreshTool");
+                Assert.Equal("changed elsewhere", trans.subShipHView.dataView[0]["ShipComment"]);
+                Click(form, "ClearTool");
+                Assert.False(trans.subShipHView.HasRow);
+            });
+        }
+
+        [Fact]
+        public void FindByTheSearchByTypingTheKeyByTheListAndTheTree()
+        {
+            Screen("", (form, trans) =>
+            {
+                int first = NewSlipWithLine(form, trans);
+                int second = NewSlipWithLine(form, trans);
+                Click(form, "ClearTool");
+                Answering(dialog =>
+                {
+                    var grid = Descendants(dialog).OfType<DataGridView>().Single();
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["PackNum"].Value == first).Cells["PackNum"];
+                    return Press(dialog, "OK");
+                });
+                Click(form, "PrimarySearchTool");
+                Assert.Equal(first, trans.subShipHView.dataView[0]["PackNum"]);
+
+                TextBox key = Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.PackNum");
+                Type(key, second.ToString());
+                Assert.Equal(second, trans.subShipHView.dataView[0]["PackNum"]);
+
+                ComboBox list = Descendants(form).OfType<EpiUltraComboPlus>().Single(c => c.EpiBinding == "SubShipHList.PackNum");
+                list.SelectedIndex = Enumerable.Range(0, list.Items.Count).Single(i => list.GetItemText(list.Items[i]) == first.ToString());
+                Assert.Equal(first, trans.subShipHView.dataView[0]["PackNum"]);
+
+                TreeView tree = Descendants(form).OfType<EpiTreeView>().Single();
+                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                Assert.Equal(View(trans, "SubShipD"), trans.LastView);
+
+                Type(key, "999999");
+                Assert.Equal(0, trans.subShipHView.dataView[0]["PackNum"]);
+            });
+        }
+
+        [Fact]
+        public void PrintThePackingSlipAndLabels()
+        {
+            Screen("", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                int launched = ProcessCaller.Launched.Count;
+                Answering(dialog =>
+                {
+                    foreach (CheckBox box in Descendants(dialog).OfType<CheckBox>())
+                        box.Checked = true;
+                    return Press(dialog, "btnOK");
+                }, Pressing("OK"), Pressing("OK"));
+                Click(form, "PrintPackingTool");
+                Assert.Equal(new[] { "Erp.UIRpt.SubCPack " + packNum, "Erp.UIRpt.SubShipLabl " + packNum },
+                    ProcessCaller.Launched.Skip(launched).Select(l => l.Key + " " + l.Value));
+            });
+        }
+
+        [Fact]
+        public void CartonWeighedClosedOpenedFreightedUnfreightedStagedVoided()
+        {
+            Screen("SHIP01", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.ShipViaCode").SelectedIndex = 0;
+                Click(form, "GetWeight");
+                Assert.Equal(15m, trans.subShipHView.dataView[0]["Weight"]);
+                Click(form, "SaveTool");
+                Click(form, "CloseTool");
+                Assert.Equal("CLOSED", Stored(packNum)["ShipStatus"]);
+                Click(form, "OpenCartonTool");
+                Assert.Equal("OPEN", Stored(packNum)["ShipStatus"]);
+                Click(form, "CloseTool");
+                Click(form, "FreightTool");
+                Assert.Equal("FREIGHTED", Stored(packNum)["ShipStatus"]);
+                Assert.Equal(16.25m, trans.subShipHView.dataView[0]["MFFreightAmt"]);
+                Assert.Equal("UPSG" + packNum.ToString("00000000"), Bound<TextBox>(form, "ManifestResponsePanel", "SubShipH.TrackingNumber").Text);
+                Click(form, "UnfreightTool");
+                Assert.Equal("CLOSED", Stored(packNum)["ShipStatus"]);
+                Assert.Equal("", Stored(packNum)["TrackingNumber"]);
+                Click(form, "StageTool");
+                Assert.Equal("STAGED", Stored(packNum)["ShipStatus"]);
+
+                Click(form, "EpiAddNewnewCarton");
+                Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID"), "GRINDPRO");
+                Click(form, "SaveTool");
+                int empty = (int)trans.subShipHView.dataView[0]["PackNum"];
+                Click(form, "VoidTool");
+                Assert.Equal("VOID", Stored(empty)["ShipStatus"]);
+                Click(form, "CancelVoidTool");
+                Assert.Equal("OPEN", Stored(empty)["ShipStatus"]);
             });
         }
     }

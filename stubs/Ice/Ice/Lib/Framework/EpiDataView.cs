@@ -43,6 +43,9 @@ namespace Ice.Lib.Framework
 
         public event EpiRowChanging EpiRowChanging;
 
+        /// <summary>Raised once the bound controls show the view's current state (stand-in helper for the tree).</summary>
+        internal event EventHandler Shown;
+
         public event EpiRowChanged EpiRowChanged;
 
         public bool HasRow
@@ -249,6 +252,8 @@ namespace Ice.Lib.Framework
             {
                 showing = false;
             }
+            if (Shown != null)
+                Shown(this, EventArgs.Empty);
         }
     }
 }

@@ -14,7 +14,24 @@ namespace Ice.Lib.Framework
 
         public EpiTreeBinding[] EpiTreeBindings { get; set; }
 
-        internal EpiTransaction Transaction { get; set; }
+        private EpiTransaction transaction;
+
+        /// <summary>The transaction whose views the tree shows; it is built again whenever they show a change.</summary>
+        internal EpiTransaction Transaction
+        {
+            get { return transaction; }
+            set
+            {
+                transaction = value;
+                foreach (EpiTreeBinding binding in EpiTreeBindings ?? new EpiTreeBinding[0])
+                {
+                    EpiDataView view = View(binding);
+                    if (view != null)
+                        view.Shown += (s, e) => Rebuild();
+                }
+                Rebuild();
+            }
+        }
 
         /// <summary>Builds the nodes again from the views' rows.</summary>
         public void Rebuild()
@@ -56,10 +73,12 @@ namespace Ice.Lib.Framework
             building = true;
             try
             {
-                at.Item1.Row = at.Item2;
-                at.Item1.Notify(new EpiNotifyArgs(this, at.Item2, EpiTransaction.NotifyType.Initialize));
+                at.Item1.MoveTo(at.Item2);
                 if (EpiNodeChanged != null)
                     EpiNodeChanged(new EpiNodeChangedArgs(at.Item1, at.Item2));
+            }
+            catch (UIException)
+            {
             }
             finally
             {

@@ -43,6 +43,10 @@ namespace Ice.Lib.Framework
                 if (view.Row >= 0 && view.Row < base.Rows.Count && (CurrentRow == null || CurrentRow.Index != view.Row))
                     new UltraGridRow(this, view.Row).Activate();
             }
+            catch (ArgumentOutOfRangeException)
+            {
+                // the grid has not taken the view's new rows yet; it shows them on its next change
+            }
             finally
             {
                 showing = false;

@@ -13,8 +13,7 @@ namespace Ice.Lib.Framework
             Control at = panel;
             while (at != null)
             {
-                TabControl tabs = at.Controls.OfType<Control>().SelectMany(Descendants).OfType<TabControl>()
-                    .FirstOrDefault(t => t.SelectedTab != null && t.SelectedTab.Name != "");
+                TabControl tabs = Nearest(at);
                 if (tabs == null)
                     break;
                 key = tabs.SelectedTab.Name;
@@ -28,12 +27,18 @@ namespace Ice.Lib.Framework
             return false;
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        /// <summary>The tab control nearest below this control (level by level) that shows a keyed pane.</summary>
+        private static TabControl Nearest(Control control)
         {
-            yield return control;
-            foreach (Control child in control.Controls)
-                foreach (Control inner in Descendants(child))
-                    yield return inner;
+            var level = control.Controls.Cast<Control>().ToList();
+            while (level.Count > 0)
+            {
+                TabControl tabs = level.OfType<TabControl>().FirstOrDefault(t => t.SelectedTab != null && !string.IsNullOrEmpty(t.SelectedTab.Name));
+                if (tabs != null)
+                    return tabs;
+                level = level.SelectMany(c => c.Controls.Cast<Control>()).ToList();
+            }
+            return null;
         }
     }
 }

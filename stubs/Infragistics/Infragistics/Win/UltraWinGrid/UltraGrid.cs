@@ -38,7 +38,14 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Starts editing the active cell.</summary>
         public bool PerformAction(UltraGridAction action)
         {
-            return action == UltraGridAction.EnterEditMode && CurrentCell != null && BeginEdit(true);
+            try
+            {
+                return action == UltraGridAction.EnterEditMode && CurrentCell != null && BeginEdit(true);
+            }
+            catch (ArgumentException)
+            {
+                return false;
+            }
         }
 
         public bool PerformAction(UltraGridAction action, bool shift, bool control)

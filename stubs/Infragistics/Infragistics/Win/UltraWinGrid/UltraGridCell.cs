@@ -20,8 +20,15 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Makes this the grid's current cell.</summary>
         public void Activate()
         {
-            if (cell != null && cell.Visible)
-                cell.DataGridView.CurrentCell = cell;
+            try
+            {
+                if (cell != null && cell.Visible)
+                    cell.DataGridView.CurrentCell = cell;
+            }
+            catch (System.ArgumentOutOfRangeException)
+            {
+                // the grid has not yet taken the row its data source just added
+            }
         }
     }
 }
