@@ -86,6 +86,17 @@ namespace Erp.Tests
             return Descendants(Descendants(form).First(c => string.Equals(c.Name, panel, StringComparison.OrdinalIgnoreCase))).OfType<T>().First(c => c is IEpiBoundControl && ((IEpiBoundControl)c).EpiBinding == binding);
         }
 
+        /// <summary>Brings the button's sheet to the front and clicks it.</summary>
+        private static void Push(Button button)
+        {
+            for (Control at = button; at != null; at = at.Parent)
+                if (at is TabPage)
+                    ((TabControl)at.Parent).SelectedTab = (TabPage)at;
+            Application.DoEvents();
+            button.PerformClick();
+            Application.DoEvents();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
         {
             foreach (Control child in control.Controls)
@@ -113,6 +124,33 @@ namespace Erp.Tests
         private static Func<Form, bool> Pressing(string button)
         {
             return dialog => Press(dialog, button);
+        }
+
+        /// <summary>In a search: picks the listed record that matches, then OK.</summary>
+        private static Func<Form, bool> Picking(Func<DataRowView, bool> match)
+        {
+            return dialog =>
+            {
+                DataGridView grid = Descendants(dialog).OfType<DataGridView>().Single();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => match((DataRowView)r.DataBoundItem)).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                return Press(dialog, "OK");
+            };
+        }
+
+        /// <summary>In a launched program: types the answer, then OK.</summary>
+        private static Func<Form, bool> Answer(string text)
+        {
+            return dialog =>
+            {
+                Descendants(dialog).OfType<TextBox>().Single().Text = text;
+                return Press(dialog, "OK");
+            };
+        }
+
+        private static object Launched(int from, string program)
+        {
+            object value = ProcessCaller.Launched.Skip(from).Single(l => l.Key == program).Value;
+            return value is LaunchFormOptions ? ((LaunchFormOptions)value).ValueIn : value;
         }
 
         /// <summary>Presses the dialog's button with this text (or name).</summary>
@@ -235,12 +273,7 @@ namespace Erp.Tests
                 int first = NewSlipWithLine(form, trans);
                 int second = NewSlipWithLine(form, trans);
                 Click(form, "ClearTool");
-                Answering(dialog =>
-                {
-                    var grid = Descendants(dialog).OfType<DataGridView>().Single();
-                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["PackNum"].Value == first).Cells["PackNum"];
-                    return Press(dialog, "OK");
-                });
+                Answering(Picking(r => (int)r["PackNum"] == first));
                 Click(form, "PrimarySearchTool");
                 Assert.Equal(first, trans.subShipHView.dataView[0]["PackNum"]);
 
@@ -313,6 +346,109 @@ namespace Erp.Tests
                 Assert.Equal("VOID", Stored(empty)["ShipStatus"]);
                 Click(form, "CancelVoidTool");
                 Assert.Equal("OPEN", Stored(empty)["ShipStatus"]);
+            });
+        }
+
+        [Fact]
+        public void LegalNumberAssignedAndVoidedMemoAndChangeLog()
+        {
+            Screen("", (form, trans) =>
+            {
+                Click(form, "EpiAddNewnewCarton");
+                Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID"), "HEATTREAT");
+                Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.TranDocTypeID").SelectedIndex = 2;
+                Click(form, "SaveTool");
+                int packNum = (int)trans.subShipHView.dataView[0]["PackNum"];
+                Assert.Equal("", Stored(packNum)["LegalNumber"]);
+
+                Answering(Answer("SCB-"), Pressing("OK"));
+                Click(form, "AssignLegalNumberTool");
+                string legalNumber = (string)Stored(packNum)["LegalNumber"];
+                Assert.StartsWith("SCB-", legalNumber);
+                Answering(Answer("Printed on the wrong form"));
+                Click(form, "VoidLegalNumberTool");
+                Assert.Equal("", Stored(packNum)["LegalNumber"]);
+                Assert.EndsWith(legalNumber + " voided: Printed on the wrong form", (string)Stored(packNum)["ShipLog"]);
+
+                int launched = ProcessCaller.Launched.Count;
+                Answering(Pressing("OK"), Pressing("OK"));
+                Click(form, "MemoTool");
+                Click(form, "ChangeLogTool");
+                Assert.Equal("SubShipH:" + packNum + "~memoTitle", Launched(launched, "Ice.UI.MemoEntry"));
+                Assert.Equal("SubShipH:" + packNum, Launched(launched, "Ice.UI.ChangeLog"));
+            });
+        }
+
+        [Fact]
+        public void FieldButtonsSearchAndFillTheFields()
+        {
+            Screen("", (form, trans) =>
+            {
+                Click(form, "EpiAddNewnewCarton");
+                Answering(Picking(r => (string)r["PurPoint"] == "EAST"));
+                Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.SupplierIDButton"));
+                DataRowView head = trans.subShipHView.dataView[0];
+                Assert.Equal(new object[] { "PLATECO", "EAST", "Columbus" }, new[] { head["VendorNumVendorID"], head["PurPoint"], head["VendorNumCity"] });
+                Answering(Picking(r => (string)r["VendorID"] == "PLATECO"));
+                Push(Bound<Button>(form, "SubConCommentsPanel", "SubShipH.SupplierAddressButton"));
+                Assert.Contains("12 Anode Way", (string)head["ShipComment"]);
+                Answering(Picking(r => (string)r["PkgCode"] == "BOX-L"));
+                Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.PackageTypeBtn"));
+                Assert.Equal(new object[] { "BOX-L", 24m }, new[] { head["PkgCode"], head["PkgLength"] });
+                Click(form, "SaveTool");
+
+                Click(form, "EpiAddNewnewLine");
+                Answering(Picking(r => (string)r["JobNum"] == "J1001"));
+                Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.JobButton"));
+                Answering(Picking(r => (int)r["AssemblySeq"] == 1));
+                Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.AsmOprButton"));
+                DataRowView line = View(trans, "SubShipD").dataView[0];
+                Assert.Equal(new object[] { "J1001", 1, 10, "COLLAR-10", 5002 }, new[] { line["JobNum"], line["AssemblySeq"], line["OprSeq"], line["PartNum"], line["PONum"] });
+                Answering(Picking(r => (int)r["PONum"] == 5002));
+                Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.POLineRelButton"));
+                Assert.Equal(1, line["PORelNum"]);
+                Answering(Answer("C0001, C0002"));
+                Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.SerialNumBtn"));
+                Assert.Equal("C0001,C0002", trans.SubEntryAdapter.SubConShipEntryData.SNFormat.Rows[0]["SerialNumberFormat"]);
+            });
+        }
+
+        [Fact]
+        public void FieldRulesFollowTheUsersChanges()
+        {
+            Screen("SHIP01", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                DataRowView head = trans.subShipHView.dataView[0];
+                Assert.Contains("Dayton", Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID").Parent.Controls.OfType<TextBox>().Select(t => t.Text).Aggregate((a, b) => a + b));
+                Click(form, "GetWeight");
+                Assert.Equal(15m, head["Weight"]);
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "4");
+                Assert.Equal(6m, head["Weight"]);
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "10");
+                Assert.Equal(20, View(trans, "SubShipD").dataView[0]["OprSeq"]);
+
+                Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.COD").Checked = true;
+                Type(Bound<TextBox>(form, "ManifestGeneralPanel", "SubShipH.CODAmount"), "40");
+                Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.COD").Checked = false;
+                Assert.Equal(0m, head["CODAmount"]);
+                Bound<CheckBox>(form, "HeaderDockPanel", "SubShipH.IntrntlShip").Checked = true;
+                Bound<CheckBox>(form, "HeaderDockPanel", "SubShipH.HazardousShipment").Checked = true;
+                Bound<CheckBox>(form, "HeaderDockPanel", "SubShipH.IntrntlShip").Checked = false;
+                Assert.Equal(false, head["HazardousShipment"]);
+                Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.SatDelivery").Checked = true;
+                Assert.Equal(true, head["ServSatDelivery"]);
+                Bound<ComboBox>(form, "ManifestBillingInfoPanel", "SubShipH.PayFlag").SelectedIndex = 1;
+                Assert.Equal("12 Anode Way", head["PayBTAddress1"]);
+                Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.PkgCode"), "BOX-S");
+                Assert.Equal(12m, head["PkgLength"]);
+
+                Click(form, "EpiAddNewNewShipCOO");
+                Type(Bound<TextBox>(form, "cooDetail", "ShipCOO.QtyPerc"), "60");
+                Assert.Equal(60, View(trans, "TotalPerc").dataView[0]["QtyPercTotal"]);
+                Answering(Pressing("OK"));
+                Click(form, "ClearTool");
+                Assert.True(trans.subShipHView.HasRow);
             });
         }
     }

@@ -329,7 +329,7 @@ namespace Erp.Adapters
             DataRow oper = SeedData.Table("JobOper").Select(job).FirstOrDefault();
             if (oper != null)
                 SetPart(line, oper["PartNum"].ToString(), oper["Description"].ToString());
-            DataRow release = SeedData.Table("PORel").Select(job + " AND JobSeqType = 'S'").FirstOrDefault();
+            DataRow release = SeedData.Table("PORel").Select(job.Replace("OprSeq", "JobSeq") + " AND JobSeqType = 'S'").FirstOrDefault();
             if (release != null)
                 foreach (string column in new[] { "PONum", "POLine", "PORelNum" })
                     Set(line, column, release[column]);
@@ -343,8 +343,9 @@ namespace Erp.Adapters
             DataRow release = SeedData.Table("PORel").Select("PONum = " + line["PONum"] + " AND JobSeqType = 'S'", "POLine, PORelNum").FirstOrDefault();
             if (release == null)
                 return true;
-            foreach (string column in new[] { "POLine", "PORelNum", "JobNum", "AssemblySeq", "OprSeq" })
+            foreach (string column in new[] { "POLine", "PORelNum", "JobNum", "AssemblySeq" })
                 Set(line, column, release[column]);
+            Set(line, "OprSeq", release["JobSeq"]);
             return true;
         }
 

@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public PORelSearchDataSet()
         {
-            DataSetBuilder.Table(this, "PORel", "PONum:i POLine:i PORelNum:i VendorNum:i VendorNumVendorID JobNum AssemblySeq:i OprSeq:i JobSeqType PartNum RelQty:d");
+            DataSetBuilder.Table(this, "PORel", "PONum:i POLine:i PORelNum:i VendorNum:i VendorNumVendorID JobNum AssemblySeq:i JobSeq:i JobSeqType PartNum RelQty:d");
         }
 
         public RowTable PORel { get { return (RowTable)Tables["PORel"]; } }

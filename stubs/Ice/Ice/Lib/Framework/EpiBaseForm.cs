@@ -159,6 +159,7 @@ namespace Ice.Lib.Framework
                 case "ExitTool": Close(); break;
                 case "PrimarySearchTool": OnClickSearch(new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog)); break;
                 case "MemoTool": if (MemoHelper != null) MemoHelper.Launch(); break;
+                case "ChangeLogTool": if (ChangeLogHelper != null) ChangeLogHelper.Launch(); break;
                 default:
                     if (key.StartsWith("EpiAddNew"))
                         OnClickNew(key.Substring("EpiAddNew".Length));

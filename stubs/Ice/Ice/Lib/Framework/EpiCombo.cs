@@ -56,6 +56,8 @@ namespace Ice.Lib.Framework
             var ds = new DataSet();
             ds.Tables.Add(records.ToTable());
             object value = Value;
+            if (string.IsNullOrEmpty(ValueMember))
+                ValueMember = string.IsNullOrEmpty(DisplayMember) ? ListName : DisplayMember;
             DataSource = ds.Tables[0];
             if (value != null && value != DBNull.Value)
                 Value = value;

@@ -200,9 +200,18 @@ namespace Ice.Lib.Framework
             Column = row.Table.Columns.IndexOf(column);
             if (Transaction != null)
                 Transaction.LastView = this;
-            row.BeginEdit();
-            row[column] = stored;
-            row.EndEdit();
+            try
+            {
+                row.BeginEdit();
+                row[column] = stored;
+                row.EndEdit();
+            }
+            catch (UIException)
+            {
+                // the screen refused the value: the row and the control keep the old one
+                row.CancelEdit();
+                Show();
+            }
         }
 
         /// <summary>Whether the row rules now hold a setting of this style on the binding.</summary>

@@ -1,5 +1,6 @@
 // Stand-in for the framework's memo helper: watches a form's views and opens the memo editor for the current record
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Ice.Lib.Framework
 {
@@ -39,7 +40,7 @@ namespace Ice.Lib.Framework
         /// <summary>Opens the memo editor for the record with this key.</summary>
         protected void LaunchMemoEditor(string key, string title)
         {
-            ProcessCaller.LaunchForm(Transaction, "Ice.UI.MemoEntry", new LaunchFormOptions { ValueIn = key, IsModal = true });
+            ProcessCaller.LaunchForm(Transaction, "Ice.UI.MemoEntry", new LaunchFormOptions { ValueIn = string.Join("~", watched.Select(v => v.ViewName)) + ":" + key + "~" + title, IsModal = true });
         }
     }
 }
