@@ -1061,7 +1061,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             }
             catch (Exception ex)
             {
-                Ice.Lib.ExceptionBox.Show(ex);
+                ExceptionBox.Show(ex);
             }
         }
 
@@ -1090,7 +1090,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             }
             catch (Exception ex)
             {
-                Ice.Lib.ExceptionBox.Show(ex);
+                ExceptionBox.Show(ex);
             }
 
             // LastView is read even after a failed delete. When it is the header view, focus
@@ -1130,7 +1130,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             }
             catch (Exception ex)
             {
-                Ice.Lib.ExceptionBox.Show(ex);
+                ExceptionBox.Show(ex);
             }
 
 
@@ -1330,7 +1330,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
 					}
 					catch (Exception ex)
 					{
-						Ice.Lib.ExceptionBox.Show(ex);
+						ExceptionBox.Show(ex);
 					}
 					break;
                 case "CalculateTaxes":

@@ -10,6 +10,11 @@ namespace Ice.Lib
             return MessageBox.Show(text);
         }
 
+        public static DialogResult Show(string text, string caption)
+        {
+            return MessageBox.Show(text, caption);
+        }
+
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
         {
             return MessageBox.Show(text, caption, buttons);

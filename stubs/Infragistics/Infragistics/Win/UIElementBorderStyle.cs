@@ -14,6 +14,8 @@ namespace Infragistics.Win
         Dotted,
         Rounded1,
         Rounded4,
-        TwoColor
+        TwoColor,
+        Rounded,
+        RaisedSoft
     }
 }

@@ -23,6 +23,16 @@ namespace Ice.Lib.ExtendedProps
             this.actions.AddRange(actions);
         }
 
+        /// <summary>A rule whose condition the screen computes.</summary>
+        public RowRule(string columnName, RowRuleConditionDelegate2 condition, object argument)
+        {
+            ColumnName = columnName;
+            ConditionDelegate = condition;
+            Value = argument;
+        }
+
+        public RowRuleConditionDelegate2 ConditionDelegate { get; private set; }
+
         public string ColumnName { get; private set; }
 
         public RuleCondition Condition { get; private set; }
@@ -39,6 +49,8 @@ namespace Ice.Lib.ExtendedProps
         /// <summary>Whether the condition holds on this row; numbers compare as numbers, the rest as text.</summary>
         public bool Holds(DataRowView row)
         {
+            if (ConditionDelegate != null)
+                return ConditionDelegate(new RowRuleDelegateArgs(row, ColumnName, Value));
             if (row == null || ColumnName == null || !row.Row.Table.Columns.Contains(ColumnName))
                 return false;
             object current = row[ColumnName];

@@ -5,8 +5,9 @@ namespace Ice.Lib.ExtendedProps
 {
     public class RuleAction
     {
-        private RuleAction(EpiTransaction trans, string binding, SettingStyle style)
+        private RuleAction(EpiTransaction trans, string binding, SettingStyle style, string[] columns = null)
         {
+            Columns = columns;
             Transaction = trans;
             Binding = binding;
             Style = style;
@@ -18,6 +19,29 @@ namespace Ice.Lib.ExtendedProps
         public string Binding { get; private set; }
 
         public SettingStyle Style { get; private set; }
+
+        /// <summary>For an action on a whole view (Binding is the view): the columns it covers, null for all.</summary>
+        public string[] Columns { get; private set; }
+
+        /// <summary>Whether the action covers the control bound to "View.Column".</summary>
+        public bool Applies(string binding)
+        {
+            if (string.Equals(Binding, binding, System.StringComparison.OrdinalIgnoreCase))
+                return true;
+            string[] parts = binding.Split(new[] { '.' }, 2);
+            return !Binding.Contains(".") && Binding == parts[0] && parts.Length == 2
+                && (Columns == null || System.Array.Exists(Columns, c => string.Equals(c, parts[1], System.StringComparison.OrdinalIgnoreCase)));
+        }
+
+        public static RuleAction DisableRow(EpiTransaction trans, string viewName)
+        {
+            return new RuleAction(trans, viewName, SettingStyle.Disabled);
+        }
+
+        public static RuleAction DisableColumns(EpiTransaction trans, string viewName, string[] columns)
+        {
+            return new RuleAction(trans, viewName, SettingStyle.Disabled, columns);
+        }
 
         public static RuleAction AddControlSettings(EpiTransaction trans, string binding, SettingStyle style)
         {

@@ -23,6 +23,32 @@ namespace Ice.Lib.Framework
 
         public string EpiGuid { get; set; }
 
+        /// <summary>The transaction the form shows.</summary>
+        public EpiTransaction Transaction { get { return trans; } }
+
+        /// <summary>The name of the search the form's search tool opens.</summary>
+        public string SearchName { get; set; }
+
+        /// <summary>The currency the form shows amounts in.</summary>
+        public CurrencyToggleCode CurrencyToggleCode { get; set; }
+
+        internal MemoHelper MemoHelper { get; set; }
+
+        internal ChangeLogHelper ChangeLogHelper { get; set; }
+
+        public CurrencyToggleCode GetCurrentCurrencyToggleCode()
+        {
+            return CurrencyToggleCode;
+        }
+
+        /// <summary>Enables the tool of that key in the form's toolbars.</summary>
+        public void EnableTool(string key)
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+                if (manager.Tools.Exists(key))
+                    manager.Tools[key].SharedProps.Enabled = true;
+        }
+
         /// <summary>The arguments the form was launched with.</summary>
         public object LaunchFormOpts { get; set; }
 
@@ -34,6 +60,7 @@ namespace Ice.Lib.Framework
                 manager.ToolClick += (s, args) => { if (args.Tool != null) OnToolClick(args.Tool.Key); };
             }
             base.OnLoad(e);
+            OnFormLoad();
             if (trans != null)
                 Bind(this);
             SetDisplay();
@@ -42,6 +69,22 @@ namespace Ice.Lib.Framework
 
         protected virtual void OnFormLoaded()
         {
+        }
+
+        protected virtual void OnFormLoad()
+        {
+        }
+
+        protected virtual void OnClickSearch(Ice.Lib.Searches.SearchOptions options)
+        {
+        }
+
+        /// <summary>Saves the transaction's changes.</summary>
+        protected virtual void performUpdate(bool silent)
+        {
+            var records = trans as EpiMultiViewTransaction;
+            if (records != null)
+                records.Update();
         }
 
         protected virtual void SetDisplay()
@@ -54,6 +97,7 @@ namespace Ice.Lib.Framework
 
         protected virtual void OnClickNew()
         {
+            OnClickNew("");
         }
 
         protected virtual void OnClickNew(string newButtonText)
@@ -96,31 +140,53 @@ namespace Ice.Lib.Framework
                 case "ClearTool": OnClickClear(); break;
                 case "RefreshTool": OnClickRefresh(); break;
                 case "ExitTool": Close(); break;
-                default: OnClickMiscTool(key); break;
+                case "PrimarySearchTool": OnClickSearch(new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog)); break;
+                case "MemoTool": if (MemoHelper != null) MemoHelper.Launch(); break;
+                case "ChangeLogTool": if (ChangeLogHelper != null) ChangeLogHelper.Show(); break;
+                default:
+                    if (key.StartsWith("EpiAddNew", StringComparison.Ordinal))
+                        OnClickNew(key.Substring("EpiAddNew".Length));
+                    else
+                        OnClickMiscTool(key);
+                    break;
             }
         }
 
         /// <summary>The toolbars managers the form holds in its fields (the designer's baseToolbarsManager).</summary>
         private IEnumerable<UltraToolbarsManager> Managers()
         {
-            for (Type type = GetType(); type != typeof(EpiBaseForm); type = type.BaseType)
+            for (System.Type type = GetType(); type != typeof(EpiBaseForm); type = type.BaseType)
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
                     if (field.FieldType == typeof(UltraToolbarsManager) && field.GetValue(this) != null)
                         yield return (UltraToolbarsManager)field.GetValue(this);
         }
 
-        /// <summary>The tools every form has though its designer does not make them: Clear and Refresh in the File menu.</summary>
-        private static void AddStandardTools(UltraToolbarsManager manager)
+        /// <summary>The tools every form has though its designer does not make them: Clear and Refresh in the File menu,
+        /// Memo and Change Log in the Tools menu, EpiAddNew{name} in the New menu for each view with a new-record action;
+        /// the Actions menu shows when it holds tools.</summary>
+        private void AddStandardTools(UltraToolbarsManager manager)
         {
+            IEnumerable<EpiDataView> views = trans == null ? new EpiDataView[0] : trans.Views().Where(v => v.AddNewName != null).OrderBy(v => v.AddNewName.Length);
             foreach (string key in new[] { "ClearTool", "RefreshTool" })
-                if (!manager.Tools.Exists(key))
-                {
-                    var tool = new ButtonTool(key);
-                    tool.SharedPropsInternal.Caption = key.Substring(0, key.Length - 4);
-                    manager.Tools.Add(tool);
-                    if (manager.Tools.Exists("FileMenu"))
-                        ((PopupMenuTool)manager.Tools["FileMenu"]).Tools.Add(new ButtonTool(key));
-                }
+                AddTool(manager, key, key.Substring(0, key.Length - 4), "FileMenu");
+            if (MemoHelper != null || ChangeLogHelper != null || trans is EpiMultiViewTransaction)
+                foreach (string key in new[] { "MemoTool", "ChangeLogTool" })
+                    AddTool(manager, key, key.Substring(0, key.Length - 4), "ToolsMenu");
+            foreach (EpiDataView view in views)
+                AddTool(manager, "EpiAddNew" + view.AddNewName, view.AddNewText + " " + view.ViewName, "NewMenuTool");
+            if (manager.Tools.Exists("ActionsMenu") && ((PopupMenuTool)manager.Tools["ActionsMenu"]).Tools.Count > 0)
+                manager.Tools["ActionsMenu"].SharedPropsInternal.Visible = true;
+        }
+
+        private static void AddTool(UltraToolbarsManager manager, string key, string caption, string menu)
+        {
+            if (manager.Tools.Exists(key))
+                return;
+            var tool = new ButtonTool(key);
+            tool.SharedPropsInternal.Caption = caption;
+            manager.Tools.Add(tool);
+            if (manager.Tools.Exists(menu))
+                ((PopupMenuTool)manager.Tools[menu]).Tools.Add(new ButtonTool(key));
         }
 
         /// <summary>Binds every control with an EpiBinding "View.Column" to that view of the transaction.</summary>
@@ -129,13 +195,18 @@ namespace Ice.Lib.Framework
             foreach (Control control in parent.Controls)
             {
                 var bound = control as IEpiBoundControl;
-                if (bound != null && !string.IsNullOrEmpty(bound.EpiBinding) && bound.EpiBinding.Contains("."))
+                if (bound != null && !string.IsNullOrEmpty(bound.EpiBinding))
                 {
                     string[] parts = bound.EpiBinding.Split(new[] { '.' }, 2);
                     var view = trans.EpiDataViews[parts[0]] as EpiDataView;
                     if (view != null)
-                        view.Bind(bound, parts[1]);
+                    {
+                        view.Bind(bound, parts.Length > 1 ? parts[1] : null);
+                        control.Enter += (s, e) => trans.LastView = view;
+                    }
                 }
+                if (control is EpiTreeView)
+                    ((EpiTreeView)control).Transaction = trans;
                 Bind(control);
             }
         }

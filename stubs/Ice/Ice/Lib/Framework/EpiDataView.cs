@@ -15,7 +15,113 @@ namespace Ice.Lib.Framework
         private DataView view;
         private bool showing;
 
+        private readonly List<EpiDataView> children = new List<EpiDataView>();
+        private readonly Dictionary<string, SettingStyle> manualSettings = new Dictionary<string, SettingStyle>();
+        private EpiDataView parent;
+        private string[] parentColumns;
+        private string[] childColumns;
+        private string staticFilter;
+        private int row = -1;
+
+        public EpiDataView()
+        {
+        }
+
+        /// <summary>A view whose records the user adds with the form's EpiAddNew{newName} tool.</summary>
+        public EpiDataView(bool addNew, string newName, string newText)
+        {
+            AddNewName = addNew ? newName : null;
+            AddNewText = newText;
+        }
+
         public event EpiViewNotification EpiViewNotification;
+
+        public event EpiRowChanging EpiRowChanging;
+
+        public event EpiRowChanged EpiRowChanged;
+
+        public string AddNewName { get; private set; }
+
+        public string AddNewText { get; private set; }
+
+        public bool HasRow
+        {
+            get { return view != null && Row >= 0 && Row < view.Count; }
+        }
+
+        /// <summary>A filter the view always keeps, beside its parent's keys.</summary>
+        public string StaticFilter
+        {
+            get { return staticFilter; }
+            set { staticFilter = value; Filter(); }
+        }
+
+        /// <summary>The view shows only the rows whose columns hold the parent's current row's keys.</summary>
+        public void SetParentView(EpiDataView parentView, string parentColumn, string childColumn)
+        {
+            SetParentView(parentView, new[] { parentColumn }, new[] { childColumn });
+        }
+
+        public void SetParentView(EpiDataView parentView, string[] parentColumns, string[] childColumns)
+        {
+            parent = parentView;
+            this.parentColumns = parentColumns;
+            this.childColumns = childColumns;
+            parentView.children.Add(this);
+            Filter();
+        }
+
+        /// <summary>Puts a setting on a column of the current row, beside what the row rules say.</summary>
+        public void SetCurrentRowPropertyManually(string column, SettingStyle style)
+        {
+            manualSettings[column] = style;
+            Show();
+        }
+
+        /// <summary>The data changed: the bound controls show it again.</summary>
+        public void EpiDataChanged()
+        {
+            Show();
+        }
+
+        private void Filter()
+        {
+            if (view == null)
+                return;
+            var parts = new List<string>();
+            if (!string.IsNullOrEmpty(staticFilter))
+                parts.Add("(" + staticFilter + ")");
+            if (parent != null)
+            {
+                DataRow parentRow = parent.CurrentDataRow;
+                for (int i = 0; i < childColumns.Length; i++)
+                    parts.Add(parentRow == null ? "1 = 0" : "[" + childColumns[i] + "] = " + Literal(parentRow[parentColumns[i]]));
+            }
+            string filter = string.Join(" AND ", parts);
+            if (view.RowFilter != filter)
+                view.RowFilter = filter;
+        }
+
+        private static string Literal(object value)
+        {
+            if (value is string || value is Guid)
+                return "'" + value.ToString().Replace("'", "''") + "'";
+            if (value is DateTime)
+                return "#" + ((DateTime)value).ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "#";
+            if (value == null || value is DBNull)
+                return "NULL";
+            return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        private void ChildrenFollow()
+        {
+            foreach (EpiDataView child in children)
+            {
+                child.Filter();
+                child.ChildrenFollow();
+                child.Show();
+            }
+        }
 
         public string ViewName { get; set; }
 
@@ -32,11 +138,28 @@ namespace Ice.Lib.Framework
                 view = value;
                 if (view != null)
                     view.ListChanged += OnListChanged;
-                Row = view != null && view.Count > 0 ? 0 : -1;
+                row = view != null && view.Count > 0 ? 0 : -1;
             }
         }
 
-        public int Row { get; set; }
+        /// <summary>The current row; a change is offered to EpiRowChanging (a handler throws to refuse it), then told by EpiRowChanged.</summary>
+        public int Row
+        {
+            get { return row; }
+            set
+            {
+                if (value == row)
+                    return;
+                int last = row;
+                if (EpiRowChanging != null)
+                    EpiRowChanging(new EpiRowChangingArgs(this, last, value));
+                row = value;
+                if (EpiRowChanged != null)
+                    EpiRowChanged(new EpiRowChangedArgs(this, last, value));
+                ChildrenFollow();
+                Show();
+            }
+        }
 
         public int Column { get; set; } = -1;
 
@@ -55,7 +178,8 @@ namespace Ice.Lib.Framework
         public void Notify(EpiNotifyArgs args)
         {
             if (view != null)
-                Row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+                row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+            ChildrenFollow();
             if (EpiViewNotification != null)
                 EpiViewNotification(this, args);
             Show();
@@ -89,16 +213,20 @@ namespace Ice.Lib.Framework
         /// <summary>Whether the row rules now hold a setting of this style on the binding.</summary>
         public bool HasSetting(string binding, SettingStyle style)
         {
-            DataRowView row = view != null && Row >= 0 && Row < view.Count ? view[Row] : null;
-            return rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Binding == binding && a.Style == style);
+            DataRowView current = HasRow ? view[Row] : null;
+            string column = binding.Substring(binding.IndexOf('.') + 1);
+            SettingStyle manual;
+            return manualSettings.TryGetValue(column, out manual) && manual == style
+                || rowRules.Where(r => r.Holds(current)).SelectMany(r => r.Actions).Any(a => a.Style == style && a.Applies(binding));
         }
 
         private void OnListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             if (view.Count == 0)
-                Row = -1;
-            else if (Row < 0 || Row >= view.Count)
-                Row = 0;
+                row = -1;
+            else if (row < 0 || row >= view.Count)
+                row = 0;
+            ChildrenFollow();
             Show();
         }
 
@@ -114,7 +242,7 @@ namespace Ice.Lib.Framework
                 foreach (var pair in bound)
                 {
                     string binding = ViewName + "." + pair.Value;
-                    DataColumn column = view != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
+                    DataColumn column = view != null && pair.Value != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
                     bool readOnly = row == null || column == null || true.Equals(column.ExtendedProperties["ReadOnly"])
                         || HasSetting(binding, SettingStyle.ReadOnly) || HasSetting(binding, SettingStyle.Disabled);
                     pair.Key.ShowValue(row == null || column == null ? null : row[column], readOnly);

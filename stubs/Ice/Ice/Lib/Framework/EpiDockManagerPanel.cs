@@ -5,7 +5,7 @@ namespace Ice.Lib.Framework
 {
     public class EpiDockManagerPanel : EpiBasePanel
     {
-        protected UltraDockManager baseDockManager;
+        public UltraDockManager baseDockManager;
 
         public EpiDockManagerPanel()
         {
@@ -13,7 +13,17 @@ namespace Ice.Lib.Framework
             baseDockManager.HostControl = this;
         }
 
-        /// <summary>The key of the pane shown first.</summary>
+        /// <summary>The key of the pane shown (last activated).</summary>
         public string EpiSelectedSheet { get; set; }
+
+        /// <summary>Brings the pane of that key to the front.</summary>
+        public void ActivateSheet(string key)
+        {
+            var pane = baseDockManager.PaneFromKey(key);
+            if (pane == null)
+                return;
+            pane.Activate();
+            EpiSelectedSheet = key;
+        }
     }
 }

@@ -21,6 +21,11 @@ namespace Ice.Lib.Framework
             NotifyType = notifyType;
         }
 
+        public EpiNotifyArgs(object sender, bool newData, int row, int column)
+            : this(sender, row, column)
+        {
+        }
+
         public object Sender { get; private set; }
 
         public int Row { get; private set; }

@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Linq;
 using Infragistics.Win.UltraWinStatusBar;
 
 namespace Ice.Lib.Framework
@@ -38,6 +39,73 @@ namespace Ice.Lib.Framework
 
         public TransactionEvent CurrentEvent { get; private set; }
 
+        /// <summary>Raised when the user moves to another view (LastView changes).</summary>
+        public event EpiViewChanged EpiViewChanged;
+
+        private EpiDataView lastView;
+
+        /// <summary>The view the user worked in last.</summary>
+        public EpiDataView LastView
+        {
+            get { return lastView; }
+            set
+            {
+                EpiDataView old = lastView;
+                lastView = value;
+                if (old != null && value != null && old != value && EpiViewChanged != null)
+                    EpiViewChanged(new EpiViewChangedArgs(old, value));
+            }
+        }
+
+        /// <summary>The form the launch made with this transaction.</summary>
+        public EpiBaseForm EpiBaseForm { get; internal set; }
+
+        public string WhoAmI { get { return GetType().FullName; } }
+
+        public string Name { get { return GetType().Name; } }
+
+        public TransactionEvent GetCurrentEvent()
+        {
+            return CurrentEvent;
+        }
+
+        /// <summary>The screen's views, in no order.</summary>
+        public System.Collections.Generic.IEnumerable<EpiDataView> Views()
+        {
+            return EpiDataViews.Values.OfType<EpiDataView>();
+        }
+
+        /// <summary>Tells every view (and its controls) to show its rows again.</summary>
+        public void NotifyAll()
+        {
+            foreach (EpiDataView view in Views().ToList())
+                view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
+        }
+
+        public void NotifyAll(bool refreshAll)
+        {
+            NotifyAll();
+        }
+
+        public void NotifyAll(NotifyType notifyType, EpiDataView startView)
+        {
+            NotifyAll();
+        }
+
+        /// <summary>A bound button was clicked: the screen's transaction handles it by its binding.</summary>
+        protected virtual void OnButtonClick(string epiBinding)
+        {
+        }
+
+        internal void ButtonClick(string epiBinding)
+        {
+            OnButtonClick(epiBinding);
+        }
+
+        public virtual void Dispose(bool disposing)
+        {
+        }
+
         /// <summary>The status bar panel the screen's status texts show in.</summary>
         public UltraStatusPanel StatusPanel { get; set; }
 
@@ -62,34 +130,42 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>Shows the text on the status panel until the returned object is disposed.</summary>
-        public IDisposable PushDisposableStatusText(string text, bool showWaitCursor)
+        public StatusDisposer PushDisposableStatusText(string text, bool showWaitCursor)
         {
-            string before = StatusPanel == null ? null : StatusPanel.Text;
             PushStatusText(text, showWaitCursor);
-            return new StatusRestore(this, before);
+            return new StatusDisposer(this);
         }
+
+        private readonly System.Collections.Generic.Stack<string> statusTexts = new System.Collections.Generic.Stack<string>();
 
         public void PushStatusText(string text, bool showWaitCursor)
         {
             if (StatusPanel != null)
+            {
+                statusTexts.Push(StatusPanel.Text);
                 StatusPanel.Text = text;
+            }
         }
 
-        private sealed class StatusRestore : IDisposable
+        /// <summary>Shows again the status text from before the last PushStatusText.</summary>
+        public void PopStatus()
+        {
+            if (StatusPanel != null && statusTexts.Count > 0)
+                StatusPanel.Text = statusTexts.Pop();
+        }
+
+        public sealed class StatusDisposer : IDisposable
         {
             private readonly EpiTransaction trans;
-            private readonly string text;
 
-            public StatusRestore(EpiTransaction trans, string text)
+            internal StatusDisposer(EpiTransaction trans)
             {
                 this.trans = trans;
-                this.text = text;
             }
 
             public void Dispose()
             {
-                if (trans.StatusPanel != null)
-                    trans.StatusPanel.Text = text;
+                trans.PopStatus();
             }
         }
     }

@@ -10,5 +10,10 @@ namespace Ice.Lib.Framework
         {
             MessageBox.Show(exception.Message, exception.GetType().Name);
         }
+
+        public static void Show(Exception exception, string caption)
+        {
+            MessageBox.Show(exception.Message, caption);
+        }
     }
 }

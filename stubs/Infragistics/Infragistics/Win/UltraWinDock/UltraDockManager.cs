@@ -28,6 +28,8 @@ namespace Infragistics.Win.UltraWinDock
 
         public bool ShowCloseButton { get; set; }
 
+        public DockAreaLayoutStyle LayoutStyle { get; set; }
+
         public bool UseDefaultContextMenus { get; set; }
 
         public GroupSettings DefaultGroupSettings { get; } = new GroupSettings();
@@ -42,6 +44,12 @@ namespace Infragistics.Win.UltraWinDock
                 return Flatten(DockAreas).OfType<DockableControlPane>().Where(p => p.Key != null)
                     .GroupBy(p => p.Key).ToDictionary(g => g.Key, g => g.First());
             }
+        }
+
+        /// <summary>The pane of that key, in any area.</summary>
+        public DockablePaneBase PaneFromKey(string key)
+        {
+            return Flatten(DockAreas).FirstOrDefault(p => p.Key == key);
         }
 
         public void BeginInit()

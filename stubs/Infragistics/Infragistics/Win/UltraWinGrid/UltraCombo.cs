@@ -8,12 +8,21 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public UltraCombo()
         {
-            DropDownStyle = ComboBoxStyle.DropDownList;
+            base.DropDownStyle = ComboBoxStyle.DropDownList;
             DisplayLayout = new UltraGridLayout();
             CheckedListSettings = new CheckedListSettings();
         }
 
         public UltraGridLayout DisplayLayout { get; private set; }
+
+        /// <summary>DropDownList lets the user only pick; DropDown lets them type too.</summary>
+        public new UltraComboStyle DropDownStyle
+        {
+            get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; }
+            set { base.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
 
         public CheckedListSettings CheckedListSettings { get; private set; }
 

@@ -8,6 +8,8 @@ namespace Infragistics.Win.UltraWinTabs
         Standard,
         Flat,
         Office2003,
-        VisualStudio
+        VisualStudio,
+        Excel,
+        HotTrack
     }
 }

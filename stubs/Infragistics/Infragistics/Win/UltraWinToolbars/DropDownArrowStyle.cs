@@ -7,6 +7,8 @@ namespace Infragistics.Win.UltraWinToolbars
         Default,
         None,
         Standard,
-        Segmented
+        Segmented,
+        SegmentedSubItems,
+        ToolsOnly
     }
 }

@@ -6,6 +6,7 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         Default,
         DisplayCheckmark,
-        DisplayToolImage
+        DisplayToolImage,
+        AlwaysShowMenu
     }
 }

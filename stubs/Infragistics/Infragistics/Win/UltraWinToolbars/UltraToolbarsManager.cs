@@ -16,7 +16,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public UltraToolbarsManager()
         {
-            Tools = new ToolsCollection(this);
+            Tools = new RootToolsCollection(this);
             Toolbars = new UltraToolbarsCollection();
         }
 
@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public event ToolClickEventHandler ToolClick;
 
-        public ToolsCollection Tools { get; private set; }
+        public RootToolsCollection Tools { get; private set; }
 
         public UltraToolbarsCollection Toolbars { get; private set; }
 

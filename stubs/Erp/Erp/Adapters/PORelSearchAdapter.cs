@@ -1,0 +1,34 @@
+// Stand-in for the PO release search client adapter
+using System.Data;
+using System.Linq;
+using Erp.Services.BO;
+using Ice.Lib.Framework;
+using Ice.Lib.Searches;
+
+namespace Erp.Adapters
+{
+    public class PORelSearchAdapter : EpiBaseAdapter
+    {
+        public PORelSearchAdapter(object trans) : base(trans)
+        {
+        }
+
+        public Erp.BO.PORelSearchDataSet PORelSearchData { get; } = new Erp.BO.PORelSearchDataSet();
+
+        public Erp.BO.PORelSearchListDataSet PORelSearchList { get; } = new Erp.BO.PORelSearchListDataSet();
+
+        /// <summary>The releases picked in the search form are read and listed.</summary>
+        public void InvokeSearch(SearchOptions options)
+        {
+            PORelSearchData.Clear();
+            PORelSearchList.Clear();
+            string company = Transaction != null && Transaction.Session != null ? Transaction.Session.CompanyID : "";
+            foreach (DataRow release in (SearchForm ?? new Erp.UI.Searches.PORelSearchForm()).Pick(ContainerTrackingSvc.Seed("PORel"), options).Rows)
+            {
+                PORelSearchData.PORel.ImportRow(release);
+                PORelSearchData.PORel.Rows[PORelSearchData.PORel.Rows.Count - 1]["Company"] = company;
+                PORelSearchList.PORelList.Rows.Add(release["PONum"], release["POLine"], release["PORelNum"], company, System.Guid.NewGuid().ToString());
+            }
+        }
+    }
+}

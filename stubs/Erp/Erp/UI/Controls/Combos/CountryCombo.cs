@@ -1,0 +1,10 @@
+// Stand-in for the country combo
+namespace Erp.UI.Controls.Combos
+{
+    public class CountryCombo : ListCombo
+    {
+        public CountryCombo() : base("ComboList", "Country", "Code", "Description")
+        {
+        }
+    }
+}

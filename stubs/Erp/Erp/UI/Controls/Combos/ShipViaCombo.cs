@@ -1,0 +1,10 @@
+// Stand-in for the ship via combo
+namespace Erp.UI.Controls.Combos
+{
+    public class ShipViaCombo : ListCombo
+    {
+        public ShipViaCombo() : base("ComboList", "ShipVia", "Code", "Description")
+        {
+        }
+    }
+}

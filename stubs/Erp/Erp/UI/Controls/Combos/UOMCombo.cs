@@ -1,0 +1,10 @@
+// Stand-in for the unit of measure combo
+namespace Erp.UI.Controls.Combos
+{
+    public class UOMCombo : ListCombo
+    {
+        public UOMCombo() : base("ComboList", "UOM", "Code", "Description")
+        {
+        }
+    }
+}

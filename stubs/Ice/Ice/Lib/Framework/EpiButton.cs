@@ -1,0 +1,38 @@
+// Stand-in for the framework's button: a click on a bound button goes to the transaction's OnButtonClick before the form's own handlers
+using System;
+using System.Windows.Forms;
+
+namespace Ice.Lib.Framework
+{
+    public class EpiButton : Button, IEpiBoundControl
+    {
+        private EpiDataView view;
+
+        public string EpiBinding { get; set; }
+
+        public string DBColumn { get; set; }
+
+        public string EpiGuid { get; set; }
+
+        public bool EpiKeyField { get; set; }
+
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+
+        public void Attach(EpiDataView view, string column)
+        {
+            this.view = view;
+        }
+
+        public void ShowValue(object value, bool readOnly)
+        {
+            Enabled = !readOnly || !(value is DBNull || value == null) && view.dataView.Table.Columns.Contains(EpiBinding.Split('.')[1]);
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (view != null && view.Transaction != null)
+                view.Transaction.ButtonClick(EpiBinding);
+            base.OnClick(e);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Infragistics.Win.GradientAlignment
+namespace Infragistics.Win
+{
+    public enum GradientAlignment
+    {
+        Default,
+        Element,
+        Form,
+        Container
+    }
+}

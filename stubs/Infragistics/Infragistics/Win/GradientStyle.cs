@@ -1,0 +1,12 @@
+// Stand-in for Infragistics.Win.GradientStyle
+namespace Infragistics.Win
+{
+    public enum GradientStyle
+    {
+        None,
+        Vertical,
+        Horizontal,
+        BackwardDiagonal,
+        ForwardDiagonal
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Infragistics.Win.TextTrimming
+namespace Infragistics.Win
+{
+    public enum TextTrimming
+    {
+        None,
+        Character,
+        EllipsisCharacter
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for Infragistics.Win.UltraWinGrid.BeforeRowInsertEventArgs
+using System.ComponentModel;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class BeforeRowInsertEventArgs : CancelEventArgs
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Infragistics.Win.UltraWinGrid.CellClickAction
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum CellClickAction
+    {
+        Default,
+        Edit,
+        RowSelect,
+        CellSelect
+    }
+}

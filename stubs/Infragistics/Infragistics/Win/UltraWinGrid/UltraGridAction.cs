@@ -1,0 +1,9 @@
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridAction
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum UltraGridAction
+    {
+        EnterEditMode,
+        ExitEditMode
+    }
+}

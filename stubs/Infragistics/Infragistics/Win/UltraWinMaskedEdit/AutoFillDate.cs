@@ -1,0 +1,10 @@
+// Stand-in for Infragistics.Win.UltraWinMaskedEdit.AutoFillDate
+namespace Infragistics.Win.UltraWinMaskedEdit
+{
+    public enum AutoFillDate
+    {
+        None,
+        Year,
+        MonthAndYear
+    }
+}
