@@ -23,9 +23,10 @@ namespace Ice.Lib.Framework
             this.view = view;
         }
 
+        /// <summary>A button is enabled unless a row rule disables it.</summary>
         public void ShowValue(object value, bool readOnly)
         {
-            Enabled = !readOnly || !(value is DBNull || value == null) && view.dataView.Table.Columns.Contains(EpiBinding.Split('.')[1]);
+            Enabled = !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.Disabled) && !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.ReadOnly);
         }
 
         protected override void OnClick(EventArgs e)
