@@ -77,6 +77,14 @@ namespace Infragistics.Win.UltraWinDock
             Control where = window is DockableWindow && window.Parent != null ? window.Parent : window ?? HostControl;
             if (where == null)
                 return;
+            if (DockAreas.Count == 1 && where is WindowDockingArea)
+                where.Dock = DockStyle.Fill;
+            if (panes.Count == 1 && window is DockableWindow)
+            {
+                window.Dock = DockStyle.Fill;
+                panes[0].Control.Dock = DockStyle.Fill;
+                return;
+            }
             var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key };
             foreach (DockableControlPane pane in panes)
             {

@@ -48,6 +48,12 @@ namespace Infragistics.Win.UltraWinToolbars
             set
             {
                 dockWithinContainer = value;
+                var form = value as Form;
+                if (form != null)
+                {
+                    form.KeyPreview = true;
+                    form.KeyDown += OnShortcut;
+                }
                 if (!initializing)
                     Build();
             }
@@ -71,6 +77,18 @@ namespace Infragistics.Win.UltraWinToolbars
                 ToolClick(this, new ToolClickEventArgs(Tools.Exists(key) ? Tools[key] : null));
         }
 
+        /// <summary>A tool's shortcut clicks it, on a bar or not.</summary>
+        private void OnShortcut(object sender, KeyEventArgs e)
+        {
+            ToolBase tool = Tools.FirstOrDefault(t => t.SharedPropsInternal.Shortcut != Shortcut.None
+                && (Keys)t.SharedPropsInternal.Shortcut == e.KeyData && t.SharedPropsInternal.Enabled);
+            if (tool != null)
+            {
+                e.Handled = true;
+                OnToolClick(tool.Key);
+            }
+        }
+
         private void Build()
         {
             if (dockWithinContainer == null)
@@ -90,13 +108,13 @@ namespace Infragistics.Win.UltraWinToolbars
             int height = 0;
             foreach (UltraToolbar toolbar in Toolbars.OrderByDescending(t => t.DockedRow).ThenByDescending(t => t.DockedColumn))
             {
-                var strip = new MenuStrip { Name = toolbar.Key, Text = toolbar.Text, Dock = DockStyle.Top, Visible = toolbar.Visible };
+                var strip = new MenuStrip { Name = toolbar.Key, Text = toolbar.Text, Dock = DockStyle.Top, Visible = toolbar.Visible && toolbar.NonInheritedTools.Count > 0 };
                 toolbar.NonInheritedTools.Changed = Build;
                 foreach (ToolBase tool in toolbar.NonInheritedTools)
                     strip.Items.Add(MakeItem(tool));
                 host.Controls.Add(strip);
                 strips.Add(strip);
-                height += strip.PreferredSize.Height;
+                height += strip.Visible ? strip.PreferredSize.Height : 0;
             }
             if (host != dockWithinContainer)
                 host.Height = height;

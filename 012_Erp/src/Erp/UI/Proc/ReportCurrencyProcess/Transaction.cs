@@ -137,6 +137,7 @@ namespace Erp.UI.Proc.ReportCurrencyProcess
 
 		protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
 		{
+			adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
 		}
 
 		private void preSubmit()
@@ -206,7 +207,7 @@ namespace Erp.UI.Proc.ReportCurrencyProcess
 		/// </summary>
 		protected override void adapterGetParamTaskDef()
 		{
-
+			adapter.GetParamTaskDef();
 		}
 
 
