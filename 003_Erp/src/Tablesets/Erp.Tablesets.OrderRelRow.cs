@@ -576,7 +576,7 @@ namespace Erp.Tablesets {
         public override void InitializeRow() {
             base.InitializeRow();
             base.CreateSpecificProperties(273);
-            this.InitializeValues(this);
+            InitializeValues(this);
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]

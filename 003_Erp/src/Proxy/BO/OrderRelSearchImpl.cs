@@ -6,7 +6,7 @@ namespace Erp.Proxy.BO
 	using System.ServiceModel;
 	using System.ServiceModel.Channels;
 	using System.ComponentModel;
-	using Brironix.ServiceModel.Channels;
+	using Epicor.ServiceModel.Channels;
 	using System.Data;
 	
 	/// <summary>
@@ -14,7 +14,7 @@ namespace Erp.Proxy.BO
 	/// </summary>
 	[System.Diagnostics.DebuggerNonUserCode()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("ServiceGenerator", "3.2.600.0")]
-	public class OrderRelSearchImpl : Brironix.ServiceModel.Channels.ImplBase<Erp.Contracts.OrderRelSearchSvcContract>
+	public class OrderRelSearchImpl : Epicor.ServiceModel.Channels.ImplBase<Erp.Contracts.OrderRelSearchSvcContract>
 	{
 		/// <summary>
 		/// Initializes a new instance of the OrderRelSearchImpl class.
