@@ -25,27 +25,29 @@ namespace Examples
             Print("GetByID 5001/1/2", byId.OrderRel);
             Guid id = (Guid)byId.OrderRel.Rows[0]["SysRowID"];
             Print("GetBySysRowID " + id, service.GetBySysRowID(id).OrderRel);
-            Print("GetBySysRowIDs", service.GetBySysRowIDs(new List<Guid> { id, (Guid)rows.OrderRel.Rows[0]["SysRowID"] }).OrderRel);
+            Print("GetBySysRowIDs", service.GetBySysRowIDs(new List<Guid> { id, (Guid)rows.OrderRel.Rows[1]["SysRowID"] }).OrderRel);
 
             var ds = new OrderRelSearchDataSet();
             service.GetNewOrderRel(ds, 5001, 1);
             DataRow added = ds.OrderRel.Rows[0];
             Print("GetNewOrderRel 5001/1", ds.OrderRel);
+            string company = (string)added["Company"];
+            int relNum = (int)added["OrderRelNum"];
             added["OurReqQty"] = 15m;
             added["ReqDate"] = new DateTime(2027, 3, 1);
             service.Update(ds);
-            Print("Update, then GetByID 5001/1/" + added["OrderRelNum"], service.GetByID(5001, 1, (int)added["OrderRelNum"]).OrderRel);
+            Print("Update, then GetByID 5001/1/" + relNum, service.GetByID(5001, 1, relNum).OrderRel);
 
             var ext = new UpdExtOrderRelSearchDataSet();
             DataRow change = ext.Tables["OrderRel"].NewRow();
-            change["Company"] = added["Company"];
+            change["Company"] = company;
             change["OrderNum"] = 5001;
             change["OrderLine"] = 1;
-            change["OrderRelNum"] = added["OrderRelNum"];
+            change["OrderRelNum"] = relNum;
             change["OurReqQty"] = 18m;
             ext.Tables["OrderRel"].Rows.Add(change);
             DataRow gone = ext.Tables["OrderRel"].NewRow();
-            gone["Company"] = added["Company"];
+            gone["Company"] = company;
             gone["OrderNum"] = 5001;
             gone["OrderLine"] = 9;
             gone["OrderRelNum"] = 1;
@@ -57,9 +59,9 @@ namespace Examples
             foreach (DataTable table in errors.Tables)
                 foreach (DataRow error in table.Rows)
                     Console.WriteLine("  " + error["ErrorText"]);
-            Print("after UpdateExt, GetByID 5001/1/" + added["OrderRelNum"], service.GetByID(5001, 1, (int)added["OrderRelNum"]).OrderRel);
+            Print("after UpdateExt, GetByID 5001/1/" + relNum, service.GetByID(5001, 1, relNum).OrderRel);
 
-            service.DeleteByID(5001, 1, (int)added["OrderRelNum"]);
+            service.DeleteByID(5001, 1, relNum);
             Print("DeleteByID, then GetList OrderNum = 5001", service.GetList("OrderNum = 5001", 0, 0, out morePages).Tables["OrderRelList"]);
         }
 

@@ -4,3 +4,8 @@ namespace Ice.Lib.BinaryData { internal static class NamespaceMarker { } }
 namespace Ice.Contracts { internal static class NamespaceMarker { } }
 namespace Ice.Core { internal static class NamespaceMarker { } }
 namespace Ice.BO { internal static class NamespaceMarker { } }
+namespace Ice.Lib.Framework { internal static class NamespaceMarker { } }
+namespace Ice.Lib.ExtendedProps { internal static class NamespaceMarker { } }
+namespace Ice.Tablesets { internal static class NamespaceMarker { } }
+namespace Erp.Lib { internal static class NamespaceMarker { } }
+namespace Erp.Adapters { internal static class NamespaceMarker { } }

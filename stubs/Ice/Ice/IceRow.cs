@@ -28,7 +28,7 @@ namespace Ice
                 SpecifiedProperties[index / 8] &= (byte)~(1 << (index % 8));
         }
 
-        internal bool IsPropertySpecified(int index)
+        public bool IsPropertySpecified(int index)
         {
             return (SpecifiedProperties[index / 8] & (1 << (index % 8))) != 0;
         }

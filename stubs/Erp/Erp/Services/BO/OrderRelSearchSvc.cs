@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using Erp.Tablesets;
 
 namespace Erp.Services.BO
@@ -115,7 +116,7 @@ namespace Erp.Services.BO
                 }
                 catch (Exception ex)
                 {
-                    errors.BOUpdError.Add(new Ice.Tablesets.BOUpdErrorRow { TableName = "OrderRel", ErrorLevel = "Error", ErrorType = "Exception", ErrorText = ex.Message, ErrorSysRowID = row.SysRowID });
+                    errors.BOUpdError.Add(new Ice.BOUpdErrorRow { TableName = "OrderRel", ErrorText = ex.Message, ErrorSysRowID = row.SysRowID });
                     if (!continueProcessingOnError)
                         break;
                 }
@@ -147,7 +148,7 @@ namespace Erp.Services.BO
             else if (row.RowMod == "A" || upsert)
             {
                 if (stored != null)
-                    throw new InvalidOperationException("Release " + row + " already exists.");
+                    throw Fault("Release " + row + " already exists.");
                 if (values.SysRowID == Guid.Empty)
                     values.SysRowID = Guid.NewGuid();
                 releases.Rows.Add(ToDataRow(values, releases.NewRow()));
@@ -159,9 +160,9 @@ namespace Erp.Services.BO
         {
             DataRow stored = releases.Rows.Find(new object[] { row.Company, row.OrderNum, row.OrderLine, row.OrderRelNum });
             OrderRelRow merged = stored != null ? ToIceRow<OrderRelRow>(stored) : new OrderRelRow();
-            foreach (PropertyInfo property in typeof(OrderRelRow).GetProperties())
-                if (property.CanWrite && row.IsPropertySpecified(property.Name))
-                    property.SetValue(merged, property.GetValue(row));
+            foreach (OrderRelRow.OrderRelRowColumnName column in Enum.GetValues(typeof(OrderRelRow.OrderRelRowColumnName)))
+                if (column != OrderRelRow.OrderRelRowColumnName.SpecifiedProperties && row.IsPropertySpecified((int)column))
+                    typeof(OrderRelRow).GetProperty(column.ToString()).SetValue(merged, typeof(OrderRelRow).GetProperty(column.ToString()).GetValue(row));
             return merged;
         }
 
@@ -230,7 +231,13 @@ namespace Erp.Services.BO
 
         private static Exception NotFound(string what)
         {
-            return new KeyNotFoundException(what + " not found.");
+            return Fault(what + " not found.");
+        }
+
+        /// <summary>A business error as the service reports it to the client: a fault carrying its detail.</summary>
+        private static Exception Fault(string message)
+        {
+            return new FaultException<Ice.Common.EpicorFaultDetail>(new Ice.Common.EpicorFaultDetail { Message = message }, message);
         }
     }
 }
