@@ -161,7 +161,7 @@ namespace Erp.Services.BO
             DataRow stored = releases.Rows.Find(new object[] { row.Company, row.OrderNum, row.OrderLine, row.OrderRelNum });
             OrderRelRow merged = stored != null ? ToIceRow<OrderRelRow>(stored) : new OrderRelRow();
             foreach (OrderRelRow.OrderRelRowColumnName column in Enum.GetValues(typeof(OrderRelRow.OrderRelRowColumnName)))
-                if (column != OrderRelRow.OrderRelRowColumnName.SpecifiedProperties && row.IsPropertySpecified((int)column))
+                if (column != OrderRelRow.OrderRelRowColumnName.SpecifiedProperties && row.IsPropertySpecified(column.ToString()))
                     typeof(OrderRelRow).GetProperty(column.ToString()).SetValue(merged, typeof(OrderRelRow).GetProperty(column.ToString()).GetValue(row));
             return merged;
         }
