@@ -1,4 +1,5 @@
 // Markers for namespaces that the parts import and take nothing from (one internal class each).
+// Stand-ins for namespaces that the parts import and take nothing from: one marker class each.
 namespace Erp.BO { internal class NamespaceMarker { } }
 namespace Erp.Lib { internal class NamespaceMarker { } }
 namespace Ice.Adapters { internal class NamespaceMarker { } }
@@ -29,6 +30,7 @@ namespace Ice.Lib.ExtMessaging { internal class NamespaceMarker { } }
 namespace Ice.Lib.Performance { internal class NamespaceMarker { } }
 namespace Ice.Lib.Report { internal class NamespaceMarker { } }
 namespace Ice.Lib.Reporting.RequestPublishing { internal class NamespaceMarker { } }
+namespace Ice.Lib.Searches { internal class NamespaceMarker { } }
 namespace Ice.Lib.Versioning { internal class NamespaceMarker { } }
 namespace Ice.Notifications { internal class NamespaceMarker { } }
 namespace Ice.Security { internal class NamespaceMarker { } }
@@ -44,5 +46,3 @@ namespace Ice.UI.EpiUIFunctionLib { internal class NamespaceMarker { } }
 namespace Ice.UI.FormFunctions { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Core { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Interop.Excel { internal class NamespaceMarker { } }
-namespace Ice.Utility { internal class NamespaceMarker { } }
-namespace Ice.Lib.Searches { internal class NamespaceMarker { } }
