@@ -1,0 +1,18 @@
+using System;
+using System.Data;
+
+namespace Erp.BO
+{
+    /// <summary>
+    /// DataSet of the UpdExtResourceType tableset: table ResourceType, key Company + ResourceTypeID.
+    /// </summary>
+    [Serializable]
+    public class UpdExtResourceTypeDataSet : DataSet
+    {
+        public UpdExtResourceTypeDataSet()
+        {
+            DataSetName = "UpdExtResourceTypeDataSet";
+            ResourceTypeDataSet.AddResourceTypeTable(this);
+        }
+    }
+}
