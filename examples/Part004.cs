@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.ServiceModel;
+using Erp.BO;
+using Erp.Proxy.BO;
+
+namespace Examples
+{
+    /// <summary>Part 004: the ResourceType service through its proxy, as a client calls it.</summary>
+    public static class Part004
+    {
+        public static void Run()
+        {
+            var resourceType = new ResourceTypeImpl(new BasicHttpBinding(), new Uri("http://localhost/ERP/" + ResourceTypeImpl.UriPath + ".svc"));
+            Erp.Services.ServerSession.SitesWithExternalMES.Add(Erp.Services.ServerSession.PlantID);
+            Console.WriteLine("Current site " + Erp.Services.ServerSession.PlantID + " has an external MES: " + resourceType.GetIfCurrentSiteHasExternalMES());
+
+            var ds = new ResourceTypeDataSet();
+            foreach (string id in new[] { "WELD", "PAINT", "CNC" })
+            {
+                resourceType.GetNewResourceType(ds);
+                DataRow added = ds.Tables["ResourceType"].Rows[ds.Tables["ResourceType"].Rows.Count - 1];
+                added["ResourceTypeID"] = id;
+                added["Description"] = id.ToLowerInvariant() + " stations";
+            }
+            resourceType.Update(ds);
+            Print("Update (3 new)", ds);
+
+            ResourceTypeDataSet weld = resourceType.GetByID("WELD");
+            Print("GetByID WELD", weld);
+            Guid weldRowID = (Guid)weld.Tables["ResourceType"].Rows[0]["SysRowID"];
+            Print("GetBySysRowID", resourceType.GetBySysRowID(weldRowID));
+            Print("GetBySysRowIDs", resourceType.GetBySysRowIDs(new List<Guid> { weldRowID, (Guid)ds.Tables["ResourceType"].Rows[1]["SysRowID"] }));
+
+            bool morePages;
+            Print("GetRows page 0 of 2", resourceType.GetRows("", 2, 0, out morePages));
+            Console.WriteLine("  morePages: " + morePages);
+            Print("GetList Description LIKE 'p*'", resourceType.GetList("Description LIKE 'p*'", 0, 0, out morePages));
+
+            weld.Tables["ResourceType"].Rows[0]["Inactive"] = true;
+            weld.Tables["ResourceType"].Rows[0]["RowMod"] = "U";
+            resourceType.Update(weld);
+            Print("Update WELD inactive", weld);
+
+            var ext = new UpdExtResourceTypeDataSet();
+            ext.Tables["ResourceType"].Rows.Add("", "CNC", "milling centres");
+            ext.Tables["ResourceType"].Rows.Add("", "", "no ID");
+            bool errorsOccurred;
+            Ice.BOUpdErrorDataSet errors = resourceType.UpdateExt(ext, true, false, out errorsOccurred);
+            Console.WriteLine("UpdateExt errorsOccurred: " + errorsOccurred);
+            Print("  errors", errors);
+            Print("  saved", ext);
+
+            resourceType.DeleteByID("PAINT");
+            Print("GetList after DeleteByID PAINT", resourceType.GetList("", 0, 0, out morePages));
+        }
+
+        private static void Print(string title, DataSet ds)
+        {
+            Console.WriteLine(title + ":");
+            foreach (DataTable table in ds.Tables)
+                foreach (DataRow row in table.Rows)
+                    Console.WriteLine("  " + table.TableName + ": " + string.Join(" | ", row.ItemArray));
+        }
+    }
+}
