@@ -13,8 +13,9 @@ namespace Examples
         public static void Run()
         {
             var resourceType = new ResourceTypeImpl(new BasicHttpBinding(), new Uri("http://localhost/ERP/" + ResourceTypeImpl.UriPath + ".svc"));
-            Erp.Services.ServerSession.SitesWithExternalMES.Add(Erp.Services.ServerSession.PlantID);
             Console.WriteLine("Current site " + Erp.Services.ServerSession.PlantID + " has an external MES: " + resourceType.GetIfCurrentSiteHasExternalMES());
+            Erp.Services.ServerSession.SitesWithExternalMES.Add(Erp.Services.ServerSession.PlantID);
+            Console.WriteLine("After the site setting is on: " + resourceType.GetIfCurrentSiteHasExternalMES());
 
             var ds = new ResourceTypeDataSet();
             foreach (string id in new[] { "WELD", "PAINT", "CNC" })

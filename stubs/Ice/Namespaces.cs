@@ -4,3 +4,6 @@ namespace Ice.Lib.BinaryData { internal static class NamespaceMarker { } }
 namespace Ice.Contracts { internal static class NamespaceMarker { } }
 namespace Ice.Core { internal static class NamespaceMarker { } }
 namespace Ice.BO { internal static class NamespaceMarker { } }
+namespace Ice.Lib.ExtendedProperties { internal static class NamespaceMarker { } }
+namespace Ice.Lib.Searches { internal static class NamespaceMarker { } }
+namespace Ice.Bpm { internal static class NamespaceMarker { } }

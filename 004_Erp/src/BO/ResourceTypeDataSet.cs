@@ -12,11 +12,11 @@ namespace Erp.BO
         public ResourceTypeDataSet()
         {
             DataSetName = "ResourceTypeDataSet";
-            AddResourceTypeTable(this);
+            SetDefaults(AddResourceTypeTable(this));
         }
 
         /// <summary>
-        /// Adds the ResourceType table (the columns of ResourceTypeRow, with its defaults) to ds.
+        /// Adds the ResourceType table (the columns of ResourceTypeRow) to ds.
         /// </summary>
         internal static DataTable AddResourceTypeTable(DataSet ds)
         {
@@ -30,7 +30,6 @@ namespace Erp.BO
             table.Columns.Add("SysRowID", typeof(Guid));
             table.Columns.Add("BitFlag", typeof(int));
             table.Columns.Add("RowMod", typeof(string));
-            SetDefaults(table);
             table.PrimaryKey = new DataColumn[] { company, resourceTypeID };
             return table;
         }

@@ -58,19 +58,29 @@ namespace Erp.Services.BO
             return ToTableset(Store.Rows.Cast<DataRow>().Where(r => ids.Contains((Guid)r["SysRowID"])));
         }
 
-        /// <summary>Saves the rows marked added, updated or deleted; hands back the saved rows as stored.</summary>
+        /// <summary>Saves the rows marked added, updated or deleted, all or none; hands back the others and the saved rows as stored.</summary>
         public void Update(ref ResourceTypeTableset ds)
         {
-            var saved = new List<DataRow>();
-            foreach (ResourceTypeRow row in ds.ResourceType.ToList())
+            var result = new ResourceTypeTableset();
+            try
             {
-                if (row.RowMod == "D")
-                    Find(row.ResourceTypeID).Delete();
-                else if (row.RowMod == "A" || row.RowMod == "U")
-                    saved.Add(Save(row, row.RowMod == "A" ? null : Find(row.ResourceTypeID), false));
+                foreach (ResourceTypeRow row in ds.ResourceType)
+                {
+                    if (row.RowMod == "D")
+                        Find(row.ResourceTypeID).Delete();
+                    else if (row.RowMod == "A" || row.RowMod == "U")
+                        result.ResourceType.Add(ToRow(Save(row, row.RowMod == "A" ? null : Find(row.ResourceTypeID), false), new ResourceTypeRow()));
+                    else
+                        result.ResourceType.Add(row);
+                }
+            }
+            catch
+            {
+                Store.RejectChanges();
+                throw;
             }
             Store.AcceptChanges();
-            ds = ToTableset(saved);
+            ds = result;
         }
 
         /// <summary>
@@ -94,7 +104,7 @@ namespace Erp.Services.BO
                 catch (Exception ex)
                 {
                     Store.RejectChanges();
-                    errors.BOUpdError.Add(new BOUpdErrorRow { TableName = "ResourceType", ErrorLevel = "Error", ErrorType = "Exception", ErrorText = ex.Message, ErrorSysRowID = row.SysRowID });
+                    errors.BOUpdError.Add(new BOUpdErrorRow { TableName = "ResourceType", ErrorText = ex.Message, ErrorSysRowID = row.SysRowID });
                     if (!continueProcessingOnError)
                         break;
                 }
@@ -125,7 +135,7 @@ namespace Erp.Services.BO
                 record = Store.NewRow();
             foreach (DataColumn column in Store.Columns)
             {
-                if (adding || !sparse || row.IsPropertySpecified(column.Ordinal))
+                if (adding || !sparse || row.IsPropertySpecified(column.ColumnName))
                     record[column] = typeof(ResourceTypeRow).GetProperty(column.ColumnName).GetValue(row);
             }
             record["Company"] = ServerSession.CompanyID;
