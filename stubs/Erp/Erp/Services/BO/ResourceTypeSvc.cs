@@ -94,11 +94,10 @@ namespace Erp.Services.BO
             {
                 try
                 {
-                    DataRow record = Store.Rows.Find(new object[] { ServerSession.CompanyID, row.ResourceTypeID });
                     if (row.RowMod == "D")
                         Find(row.ResourceTypeID).Delete();
                     else
-                        ToRow(Save(row, record, true), row);
+                        ToRow(Save(row, Store.Rows.Find(new object[] { ServerSession.CompanyID, row.ResourceTypeID }), true), row);
                     Store.AcceptChanges();
                 }
                 catch (Exception ex)
