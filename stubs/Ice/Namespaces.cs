@@ -1,19 +1,25 @@
 // Markers for namespaces that the parts import and take nothing from (one internal class each).
 // Stand-ins for namespaces that the parts import and take nothing from: one marker class each.
+namespace Erp.Adapters { internal class NamespaceMarker { } }
 namespace Erp.BO { internal class NamespaceMarker { } }
+namespace Erp.Contracts.BO.MasterPack { internal class NamespaceMarker { } }
 namespace Erp.Lib { internal class NamespaceMarker { } }
 namespace Ice.Adapters { internal class NamespaceMarker { } }
 namespace Ice.BO { internal class NamespaceMarker { } }
 namespace Ice.Blls { internal class NamespaceMarker { } }
 namespace Ice.Blls.Tables { internal class NamespaceMarker { } }
+namespace Ice.Bpm { internal class NamespaceMarker { } }
 namespace Ice.Client { internal class NamespaceMarker { } }
 namespace Ice.Client.Tasks { internal class NamespaceMarker { } }
+namespace Ice.Contracts { internal class NamespaceMarker { } }
+namespace Ice.Data { internal class NamespaceMarker { } }
 namespace Ice.Lib.Async { internal class NamespaceMarker { } }
 namespace Ice.Lib.Async.Controllers { internal class NamespaceMarker { } }
 namespace Ice.Lib.Async.Jobs { internal class NamespaceMarker { } }
 namespace Ice.Lib.Async.Mocks { internal class NamespaceMarker { } }
 namespace Ice.Lib.Async.Subscribers { internal class NamespaceMarker { } }
 namespace Ice.Lib.Async.Tasks { internal class NamespaceMarker { } }
+namespace Ice.Lib.BinaryData { internal class NamespaceMarker { } }
 namespace Ice.Lib.Broker { internal class NamespaceMarker { } }
 namespace Ice.Lib.BusinessFlowEngineLib { internal class NamespaceMarker { } }
 namespace Ice.Lib.ClientTasks { internal class NamespaceMarker { } }
@@ -27,12 +33,14 @@ namespace Ice.Lib.DiagnosticService { internal class NamespaceMarker { } }
 namespace Ice.Lib.DynamicQuery { internal class NamespaceMarker { } }
 namespace Ice.Lib.Environment { internal class NamespaceMarker { } }
 namespace Ice.Lib.ExtMessaging { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExtendedProperties { internal class NamespaceMarker { } }
 namespace Ice.Lib.Performance { internal class NamespaceMarker { } }
 namespace Ice.Lib.Report { internal class NamespaceMarker { } }
 namespace Ice.Lib.Reporting.RequestPublishing { internal class NamespaceMarker { } }
 namespace Ice.Lib.Searches { internal class NamespaceMarker { } }
 namespace Ice.Lib.Versioning { internal class NamespaceMarker { } }
 namespace Ice.Notifications { internal class NamespaceMarker { } }
+namespace Ice.Proxy { internal class NamespaceMarker { } }
 namespace Ice.Security { internal class NamespaceMarker { } }
 namespace Ice.ServiceContracts { internal class NamespaceMarker { } }
 namespace Ice.Services { internal class NamespaceMarker { } }
@@ -41,6 +49,7 @@ namespace Ice.Services.Modules { internal class NamespaceMarker { } }
 namespace Ice.Services.Support { internal class NamespaceMarker { } }
 namespace Ice.Services.WCF { internal class NamespaceMarker { } }
 namespace Ice.Services.WCF.Helper { internal class NamespaceMarker { } }
+namespace Ice.Tablesets { internal class NamespaceMarker { } }
 namespace Ice.Transports { internal class NamespaceMarker { } }
 namespace Ice.UI.EpiUIFunctionLib { internal class NamespaceMarker { } }
 namespace Ice.UI.FormFunctions { internal class NamespaceMarker { } }
