@@ -55,3 +55,4 @@ namespace Ice.UI.EpiUIFunctionLib { internal class NamespaceMarker { } }
 namespace Ice.UI.FormFunctions { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Core { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Interop.Excel { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExceptionManager { internal class NamespaceMarker { } }

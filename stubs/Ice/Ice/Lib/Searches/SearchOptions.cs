@@ -1,0 +1,25 @@
+// Stand-in for the framework's search options: the mode, paging, the named search's where clauses and custom arguments
+using System.Collections;
+
+namespace Ice.Lib.Searches
+{
+    public class SearchOptions
+    {
+        public SearchOptions(SearchMode searchMode)
+        {
+            SearchMode = searchMode;
+        }
+
+        public SearchMode SearchMode { get; set; }
+
+        /// <summary>Rows a page; 0 is all rows on one page.</summary>
+        public int PageSize { get; set; }
+
+        /// <summary>The page wanted, from 0.</summary>
+        public int AbsolutePage { get; set; }
+
+        public NamedSearch NamedSearch { get; set; } = new NamedSearch();
+
+        public Hashtable CustomArgs { get; } = new Hashtable();
+    }
+}
