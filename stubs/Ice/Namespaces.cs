@@ -37,7 +37,6 @@ namespace Ice.Lib.ExtendedProperties { internal class NamespaceMarker { } }
 namespace Ice.Lib.Performance { internal class NamespaceMarker { } }
 namespace Ice.Lib.Report { internal class NamespaceMarker { } }
 namespace Ice.Lib.Reporting.RequestPublishing { internal class NamespaceMarker { } }
-namespace Ice.Lib.Searches { internal class NamespaceMarker { } }
 namespace Ice.Lib.Versioning { internal class NamespaceMarker { } }
 namespace Ice.Notifications { internal class NamespaceMarker { } }
 namespace Ice.Proxy { internal class NamespaceMarker { } }
