@@ -46,3 +46,14 @@ namespace Microsoft.Office.Core { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Interop.Excel { internal class NamespaceMarker { } }
 namespace Ice.Utility { internal class NamespaceMarker { } }
 namespace Ice.Lib.Searches { internal class NamespaceMarker { } }
+namespace Erp.Internal.Report { internal class NamespaceMarker { } }
+namespace Erp.Shared { internal class NamespaceMarker { } }
+namespace Ice.BOProcessUBE { internal class NamespaceMarker { } }
+namespace Ice.Lib.AdapterSupport { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExcelAdapter { internal class NamespaceMarker { } }
+namespace Ice.Lib.Exceptions { internal class NamespaceMarker { } }
+namespace Ice.Lib.Libraries { internal class NamespaceMarker { } }
+namespace Ice.Lib.Nullable { internal class NamespaceMarker { } }
+namespace Ice.Lib.Reports { internal class NamespaceMarker { } }
+namespace Ice.Tablesets { internal class NamespaceMarker { } }
+namespace Ice.UI.AdapterSupport { internal class NamespaceMarker { } }

@@ -8,7 +8,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public UltraCombo()
         {
-            DropDownStyle = ComboBoxStyle.DropDownList;
+            base.DropDownStyle = ComboBoxStyle.DropDownList;
             DisplayLayout = new UltraGridLayout();
             CheckedListSettings = new CheckedListSettings();
         }
@@ -18,6 +18,12 @@ namespace Infragistics.Win.UltraWinGrid
         public CheckedListSettings CheckedListSettings { get; private set; }
 
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
+
+        public new UltraComboStyle DropDownStyle
+        {
+            get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; }
+            set { base.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
 
         /// <summary>The value of the picked item.</summary>
         public object Value
