@@ -77,11 +77,11 @@ namespace Infragistics.Win.UltraWinDock
             Control where = window is DockableWindow && window.Parent != null ? window.Parent : window ?? HostControl;
             if (where == null)
                 return;
-            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key };
+            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key ?? "" };
             foreach (DockableControlPane pane in panes)
             {
                 Control oldWindow = pane.Control.Parent;
-                pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key };
+                pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key ?? "" };
                 pane.Control.Dock = DockStyle.Fill;
                 pane.Page.Controls.Add(pane.Control);
                 tabs.TabPages.Add(pane.Page);
