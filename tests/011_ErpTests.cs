@@ -8,6 +8,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>Part 011: the MX payment method SAT update screen, opened through the shell.</summary>
+    [Collection("Screens")]
     public class MXPaymentMethodSATUpdateTests
     {
         private const string Part = "Erp.UIProc.MXPaymentMethodSATUpdate";
