@@ -1,11 +1,13 @@
 // Markers for namespaces that the parts import and take nothing from (one internal class each).
 // Stand-ins for namespaces that the parts import and take nothing from: one marker class each.
 namespace Erp.Adapters { internal class NamespaceMarker { } }
-namespace Erp.BO { internal class NamespaceMarker { } }
 namespace Erp.Contracts.BO.MasterPack { internal class NamespaceMarker { } }
+namespace Erp.Internal.Report { internal class NamespaceMarker { } }
 namespace Erp.Lib { internal class NamespaceMarker { } }
+namespace Erp.Shared { internal class NamespaceMarker { } }
 namespace Ice.Adapters { internal class NamespaceMarker { } }
 namespace Ice.BO { internal class NamespaceMarker { } }
+namespace Ice.BOProcessUBE { internal class NamespaceMarker { } }
 namespace Ice.Blls { internal class NamespaceMarker { } }
 namespace Ice.Blls.Tables { internal class NamespaceMarker { } }
 namespace Ice.Bpm { internal class NamespaceMarker { } }
@@ -13,6 +15,7 @@ namespace Ice.Client { internal class NamespaceMarker { } }
 namespace Ice.Client.Tasks { internal class NamespaceMarker { } }
 namespace Ice.Contracts { internal class NamespaceMarker { } }
 namespace Ice.Data { internal class NamespaceMarker { } }
+namespace Ice.Lib.AdapterSupport { internal class NamespaceMarker { } }
 namespace Ice.Lib.Async { internal class NamespaceMarker { } }
 namespace Ice.Lib.Async.Controllers { internal class NamespaceMarker { } }
 namespace Ice.Lib.Async.Jobs { internal class NamespaceMarker { } }
@@ -32,11 +35,17 @@ namespace Ice.Lib.DataCapture { internal class NamespaceMarker { } }
 namespace Ice.Lib.DiagnosticService { internal class NamespaceMarker { } }
 namespace Ice.Lib.DynamicQuery { internal class NamespaceMarker { } }
 namespace Ice.Lib.Environment { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExcelAdapter { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExceptionManager { internal class NamespaceMarker { } }
+namespace Ice.Lib.Exceptions { internal class NamespaceMarker { } }
 namespace Ice.Lib.ExtMessaging { internal class NamespaceMarker { } }
 namespace Ice.Lib.ExtendedProperties { internal class NamespaceMarker { } }
+namespace Ice.Lib.Libraries { internal class NamespaceMarker { } }
+namespace Ice.Lib.Nullable { internal class NamespaceMarker { } }
 namespace Ice.Lib.Performance { internal class NamespaceMarker { } }
 namespace Ice.Lib.Report { internal class NamespaceMarker { } }
 namespace Ice.Lib.Reporting.RequestPublishing { internal class NamespaceMarker { } }
+namespace Ice.Lib.Reports { internal class NamespaceMarker { } }
 namespace Ice.Lib.Versioning { internal class NamespaceMarker { } }
 namespace Ice.Notifications { internal class NamespaceMarker { } }
 namespace Ice.Proxy { internal class NamespaceMarker { } }
@@ -50,8 +59,8 @@ namespace Ice.Services.WCF { internal class NamespaceMarker { } }
 namespace Ice.Services.WCF.Helper { internal class NamespaceMarker { } }
 namespace Ice.Tablesets { internal class NamespaceMarker { } }
 namespace Ice.Transports { internal class NamespaceMarker { } }
+namespace Ice.UI.AdapterSupport { internal class NamespaceMarker { } }
 namespace Ice.UI.EpiUIFunctionLib { internal class NamespaceMarker { } }
 namespace Ice.UI.FormFunctions { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Core { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Interop.Excel { internal class NamespaceMarker { } }
-namespace Ice.Lib.ExceptionManager { internal class NamespaceMarker { } }
