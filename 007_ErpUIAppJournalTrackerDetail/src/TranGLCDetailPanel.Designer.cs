@@ -758,7 +758,7 @@ namespace Erp.UI.App.JournalTrackerDetail
             // 
             this.gleGLAccount.DBColumn = "GLAccount";
             this.gleGLAccount.EpiBinding = "TranGLCView.GLAccount";
-            this.gleGLAccount.EpiBindingDescription = "TranGLCView.TranGLToGLAccountAccountDesc";
+            this.gleGLAccount.EpiBindingDescription = "TranGLCView.GLAccountAccountDesc";
             this.gleGLAccount.EpiBindingSegments = "TranGLCView.SegValue";
             this.gleGLAccount.EpiCOACodeColumn = "TranGLCView.COACode";
             this.gleGLAccount.EpiGuid = "fd9f405f-0384-4982-a756-63ebcf9f987d";

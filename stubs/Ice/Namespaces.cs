@@ -45,4 +45,10 @@ namespace Ice.UI.FormFunctions { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Core { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Interop.Excel { internal class NamespaceMarker { } }
 namespace Ice.Utility { internal class NamespaceMarker { } }
-namespace Ice.Lib.Searches { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExceptionHandling { internal class NamespaceMarker { } }
+namespace Ice.Lib.FileManagement { internal class NamespaceMarker { } }
+namespace Ice.Lib.Excel { internal class NamespaceMarker { } }
+namespace Ice.Lib.IceDataType { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExtendedProps.Attributes { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExcelAddIn { internal class NamespaceMarker { } }
+namespace Ice.Data { internal class NamespaceMarker { } }

@@ -17,6 +17,14 @@ namespace Ice.Lib.ExtendedProps
             Value = value;
         }
 
+        /// <summary>A rule whose condition is the delegate, called with the rule's name and argument.</summary>
+        public RowRule(string columnName, RowRuleConditionDelegate condition, object value)
+        {
+            ColumnName = columnName;
+            ConditionDelegate = condition;
+            Value = value;
+        }
+
         public RowRule(string columnName, RuleCondition condition, object value, params RuleAction[] actions)
             : this(columnName, condition, value)
         {
@@ -29,6 +37,8 @@ namespace Ice.Lib.ExtendedProps
 
         public object Value { get; private set; }
 
+        public RowRuleConditionDelegate ConditionDelegate { get; private set; }
+
         public IList<RuleAction> Actions { get { return actions; } }
 
         public void AddAction(RuleAction action)
@@ -36,9 +46,16 @@ namespace Ice.Lib.ExtendedProps
             actions.Add(action);
         }
 
+        public void AddActionRange(RuleAction[] ruleActions)
+        {
+            actions.AddRange(ruleActions);
+        }
+
         /// <summary>Whether the condition holds on this row; numbers compare as numbers, the rest as text.</summary>
         public bool Holds(DataRowView row)
         {
+            if (ConditionDelegate != null)
+                return ConditionDelegate(ColumnName, Value);
             if (row == null || ColumnName == null || !row.Row.Table.Columns.Contains(ColumnName))
                 return false;
             object current = row[ColumnName];

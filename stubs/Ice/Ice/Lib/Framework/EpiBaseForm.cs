@@ -24,7 +24,40 @@ namespace Ice.Lib.Framework
         public string EpiGuid { get; set; }
 
         /// <summary>The arguments the form was launched with.</summary>
-        public object LaunchFormOpts { get; set; }
+        public LaunchFormOptions LaunchFormOpts { get; set; }
+
+        public LaunchFormOptions LaunchFormOptions
+        {
+            get { return LaunchFormOpts; }
+        }
+
+        public string SearchName { get; set; }
+
+        /// <summary>Whether the screen only shows its data: every bound field but the key fields is read-only.</summary>
+        public bool IsEpiReadOnly { get; set; }
+
+        /// <summary>Greys out the tool of this key.</summary>
+        public void DisableTool(string key)
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+                if (manager.Tools.Exists(key))
+                    manager.Tools[key].SharedProps.Enabled = false;
+        }
+
+        protected virtual void OnFormLoad()
+        {
+        }
+
+        protected virtual void OnLoadFromCache()
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && trans != null)
+                trans.Dispose(true);
+            base.Dispose(disposing);
+        }
 
         protected override void OnLoad(EventArgs e)
         {
@@ -33,6 +66,7 @@ namespace Ice.Lib.Framework
                 AddStandardTools(manager);
                 manager.ToolClick += (s, args) => { if (args.Tool != null) OnToolClick(args.Tool.Key); };
             }
+            OnFormLoad();
             base.OnLoad(e);
             if (trans != null)
                 Bind(this);
@@ -123,18 +157,36 @@ namespace Ice.Lib.Framework
                 }
         }
 
+        /// <summary>The field's context menu offers the search; its answer becomes the field's value.</summary>
+        private static void AddContextSearch(Control control, EpiDataView view, string column, KeyValuePair<string, ContextClicked> search)
+        {
+            control.ContextMenuStrip = new ContextMenuStrip();
+            ToolStripItem item = control.ContextMenuStrip.Items.Add(search.Key);
+            item.Name = search.Key;
+            item.Click += (s, e) =>
+            {
+                object value = view.CurrentDataRow == null ? null : view.CurrentDataRow[column];
+                object answer = search.Value(control, value);
+                if (!Equals(answer, value))
+                    view.SetValue(column, answer);
+            };
+        }
+
         /// <summary>Binds every control with an EpiBinding "View.Column" to that view of the transaction.</summary>
         private void Bind(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
                 var bound = control as IEpiBoundControl;
-                if (bound != null && !string.IsNullOrEmpty(bound.EpiBinding) && bound.EpiBinding.Contains("."))
+                if (bound != null && !string.IsNullOrEmpty(bound.EpiBinding))
                 {
                     string[] parts = bound.EpiBinding.Split(new[] { '.' }, 2);
                     var view = trans.EpiDataViews[parts[0]] as EpiDataView;
+                    System.Reflection.PropertyInfo keyField = control.GetType().GetProperty("EpiKeyField");
                     if (view != null)
-                        view.Bind(bound, parts[1]);
+                        view.Bind(bound, parts.Length > 1 ? parts[1] : null, IsEpiReadOnly && (keyField == null || !(bool)keyField.GetValue(control)));
+                    if (view != null && trans.ContextHandlers.ContainsKey(bound.EpiBinding))
+                        AddContextSearch(control, view, parts[1], trans.ContextHandlers[bound.EpiBinding]);
                 }
                 Bind(control);
             }

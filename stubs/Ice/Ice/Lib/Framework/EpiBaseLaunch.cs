@@ -18,7 +18,7 @@ namespace Ice.Lib.Framework
         public EpiBaseForm Open()
         {
             InitializeLaunch();
-            lForm.LaunchFormOpts = LaunchFormOptions;
+            lForm.LaunchFormOpts = LaunchFormOptions as LaunchFormOptions;
             lTrans.TransactionLoad();
             return lForm;
         }

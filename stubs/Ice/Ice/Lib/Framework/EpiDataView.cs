@@ -11,11 +11,18 @@ namespace Ice.Lib.Framework
     {
         private readonly List<RowRule> rowRules = new List<RowRule>();
         private readonly List<KeyValuePair<IEpiBoundControl, string>> bound = new List<KeyValuePair<IEpiBoundControl, string>>();
+        private readonly HashSet<IEpiBoundControl> readOnlyControls = new HashSet<IEpiBoundControl>();
         private readonly HashSet<System.Windows.Forms.Control> hidden = new HashSet<System.Windows.Forms.Control>();
+        private readonly List<EpiDataView> children = new List<EpiDataView>();
         private DataView view;
         private bool showing;
+        private int row;
+        private EpiDataView parent;
+        private string[] parentColumns, childColumns;
 
         public event EpiViewNotification EpiViewNotification;
+
+        public event EpiRowChanged EpiRowChanged;
 
         public string ViewName { get; set; }
 
@@ -32,11 +39,41 @@ namespace Ice.Lib.Framework
                 view = value;
                 if (view != null)
                     view.ListChanged += OnListChanged;
-                Row = view != null && view.Count > 0 ? 0 : -1;
+                row = view != null && view.Count > 0 ? 0 : -1;
             }
         }
 
-        public int Row { get; set; }
+        /// <summary>The current row; a move to another row raises EpiRowChanged and moves the child views to their first row.</summary>
+        public int Row
+        {
+            get { return row; }
+            set
+            {
+                int last = row;
+                row = value;
+                if (last == value)
+                    return;
+                FilterChildren();
+                Show();
+                if (value >= 0 && EpiRowChanged != null)
+                    EpiRowChanged(new EpiRowChangedArgs(this, last, value));
+            }
+        }
+
+        public bool HasRow
+        {
+            get { return CurrentDataRow != null; }
+        }
+
+        /// <summary>Makes this view show only the rows whose child columns hold the parent's current row's values.</summary>
+        public void SetParentView(EpiDataView parentView, string[] parentColumns, string[] childColumns)
+        {
+            parent = parentView;
+            this.parentColumns = parentColumns;
+            this.childColumns = childColumns;
+            parentView.children.Add(this);
+            Filter();
+        }
 
         public int Column { get; set; } = -1;
 
@@ -54,19 +91,36 @@ namespace Ice.Lib.Framework
         /// <summary>Tells the view's handlers and controls that its rows or current row changed.</summary>
         public void Notify(EpiNotifyArgs args)
         {
-            if (view != null)
-                Row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+            int next = view == null || view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+            if (Transaction == null || Transaction.ViewChangeAsRowChange)
+                Row = next;
+            else
+                row = next;
+            FilterChildren();
             if (EpiViewNotification != null)
                 EpiViewNotification(this, args);
             Show();
         }
 
         /// <summary>Binds a control to a column of this view; it shows the current row from now on.</summary>
+        public void Bind(IEpiBoundControl control, string column, bool readOnly)
+        {
+            if (readOnly)
+                readOnlyControls.Add(control);
+            Bind(control, column);
+        }
+
         public void Bind(IEpiBoundControl control, string column)
         {
             bound.Add(new KeyValuePair<IEpiBoundControl, string>(control, column));
             control.Attach(this, column);
             Show();
+        }
+
+        /// <summary>Stops showing the view in the control (before it is bound to another column).</summary>
+        public void Unbind(IEpiBoundControl control)
+        {
+            bound.RemoveAll(p => p.Key == control);
         }
 
         /// <summary>What a bound control writes when the user changes it: the current row's column.</summary>
@@ -96,9 +150,26 @@ namespace Ice.Lib.Framework
         private void OnListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             if (view.Count == 0)
-                Row = -1;
-            else if (Row < 0 || Row >= view.Count)
-                Row = 0;
+                row = -1;
+            else if (row < 0 || row >= view.Count)
+                row = 0;
+            FilterChildren();
+            Show();
+        }
+
+        private void FilterChildren()
+        {
+            foreach (EpiDataView child in children)
+                child.Filter();
+        }
+
+        private void Filter()
+        {
+            DataRow current = parent.CurrentDataRow;
+            view.RowFilter = current == null ? "1 = 0" : string.Join(" AND ", parentColumns.Select((c, i) =>
+                "[" + childColumns[i] + "] = '" + Convert.ToString(current[c], System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''") + "'"));
+            row = view.Count > 0 ? 0 : -1;
+            FilterChildren();
             Show();
         }
 
@@ -114,8 +185,8 @@ namespace Ice.Lib.Framework
                 foreach (var pair in bound)
                 {
                     string binding = ViewName + "." + pair.Value;
-                    DataColumn column = view != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
-                    bool readOnly = row == null || column == null || true.Equals(column.ExtendedProperties["ReadOnly"])
+                    DataColumn column = view != null && pair.Value != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
+                    bool readOnly = row == null || column == null || readOnlyControls.Contains(pair.Key) || true.Equals(column.ExtendedProperties["ReadOnly"])
                         || HasSetting(binding, SettingStyle.ReadOnly) || HasSetting(binding, SettingStyle.Disabled);
                     pair.Key.ShowValue(row == null || column == null ? null : row[column], readOnly);
                     var control = pair.Key as System.Windows.Forms.Control;

@@ -1,4 +1,5 @@
 // Stand-in for the framework's panel that docks other panels through its own dock manager
+using System.Windows.Forms;
 using Infragistics.Win.UltraWinDock;
 
 namespace Ice.Lib.Framework
@@ -15,5 +16,16 @@ namespace Ice.Lib.Framework
 
         /// <summary>The key of the pane shown first.</summary>
         public string EpiSelectedSheet { get; set; }
+
+        /// <summary>Brings the sheet of this key to the front, and the sheets that hold this panel with it.</summary>
+        public void ActivateSheet(string key)
+        {
+            DockableControlPane pane;
+            if (baseDockManager.ControlPanes.TryGetValue(key, out pane))
+                pane.Activate();
+            for (Control at = this; at != null; at = at.Parent)
+                if (at is TabPage && at.Parent is TabControl)
+                    ((TabControl)at.Parent).SelectedTab = (TabPage)at;
+        }
     }
 }

@@ -9,6 +9,7 @@ namespace Ice.Lib.Framework
     public class EpiTransaction : ILaunch
     {
         private readonly object sender;
+        private readonly System.Collections.Generic.Stack<string> statusTexts = new System.Collections.Generic.Stack<string>();
 
         public enum NotifyType
         {
@@ -38,6 +39,18 @@ namespace Ice.Lib.Framework
 
         public TransactionEvent CurrentEvent { get; private set; }
 
+        public string Name { get; set; }
+
+        /// <summary>Whether a view's notification that moves its current row raises EpiRowChanged.</summary>
+        public bool ViewChangeAsRowChange { get; set; } = true;
+
+        /// <summary>The adapter the primary search of the screen runs on.</summary>
+        public EpiBaseAdapter PrimaryAdapter { get; set; }
+
+        /// <summary>The context-menu searches of bound fields, by "View.Column": caption and handler.</summary>
+        public System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<string, ContextClicked>> ContextHandlers { get; }
+            = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<string, ContextClicked>>();
+
         /// <summary>The status bar panel the screen's status texts show in.</summary>
         public UltraStatusPanel StatusPanel { get; set; }
 
@@ -46,6 +59,37 @@ namespace Ice.Lib.Framework
         }
 
         protected void PreTransactionLoad(object trans)
+        {
+        }
+
+        public void RegisterContextHandler(string binding, string caption, ContextClicked handler, string group)
+        {
+            ContextHandlers[binding] = new System.Collections.Generic.KeyValuePair<string, ContextClicked>(caption, handler);
+        }
+
+        /// <summary>Tells every view, and so every bound control, to show its current row again.</summary>
+        public void NotifyAll()
+        {
+            foreach (EpiDataView view in EpiDataViews.Values)
+                view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
+        }
+
+        public void NotifyAll(bool initialize)
+        {
+            NotifyAll();
+        }
+
+        /// <summary>What a click on a bound button (EpiBinding "view.button") does.</summary>
+        protected virtual void OnButtonClick(string epiBinding)
+        {
+        }
+
+        internal void ButtonClick(string epiBinding)
+        {
+            OnButtonClick(epiBinding);
+        }
+
+        public virtual void Dispose(bool disposing)
         {
         }
 
@@ -71,8 +115,17 @@ namespace Ice.Lib.Framework
 
         public void PushStatusText(string text, bool showWaitCursor)
         {
+            statusTexts.Push(StatusPanel == null ? null : StatusPanel.Text);
             if (StatusPanel != null)
                 StatusPanel.Text = text;
+        }
+
+        /// <summary>Shows again the status text from before the last PushStatusText.</summary>
+        public void PopStatus()
+        {
+            string before = statusTexts.Count == 0 ? null : statusTexts.Pop();
+            if (StatusPanel != null)
+                StatusPanel.Text = before;
         }
 
         private sealed class StatusRestore : IDisposable

@@ -22,6 +22,15 @@ namespace Ice.Lib.Framework
 
         public bool RetrieveOnActivate { get; set; }
 
+        public bool EpiKeyField { get; set; }
+
+        /// <summary>The column of the bound view that takes the picked item's description.</summary>
+        public string DescColumnName { get; set; }
+
+        public string EpiTableName { get; set; }
+
+        public string EpiFieldName { get; set; }
+
         public Size PreferredDropDownSize { get; set; }
 
         /// <summary>The columns the drop-down shows; the list shows its display member.</summary>
@@ -29,13 +38,22 @@ namespace Ice.Lib.Framework
         {
         }
 
-        public void Attach(EpiDataView view, string column)
+        /// <summary>Binds to the column; a combo with no list of its own lists the column's codes (ExtendedProperties["CodeList"]).</summary>
+        public virtual void Attach(EpiDataView view, string column)
         {
             this.view = view;
             this.column = column;
+            if (DataSource == null && view.dataView != null && view.dataView.Table.Columns.Contains(column)
+                && view.dataView.Table.Columns[column].ExtendedProperties["CodeList"] is System.Data.DataTable)
+            {
+                var codes = (System.Data.DataTable)view.dataView.Table.Columns[column].ExtendedProperties["CodeList"];
+                ValueMember = codes.Columns[0].ColumnName;
+                DisplayMember = codes.Columns[1].ColumnName;
+                DataSource = codes;
+            }
         }
 
-        public void ShowValue(object value, bool readOnly)
+        public virtual void ShowValue(object value, bool readOnly)
         {
             Value = value;
             Enabled = !readOnly;
@@ -46,6 +64,8 @@ namespace Ice.Lib.Framework
             base.OnSelectedValueChanged(e);
             if (view != null && SelectedIndex >= 0)
                 view.SetValue(column, SelectedValue);
+            if (view != null && SelectedIndex >= 0 && DescColumnName != null)
+                view.SetValue(DescColumnName, Text);
         }
     }
 }

@@ -2,7 +2,7 @@
 
 namespace Ice.Lib.Framework
 {
-    public class ProcessArgs
+    public class ProcessArgs : LaunchFormOptions
     {
         public string processCompany;
         public string processSystemCode;

@@ -2,7 +2,7 @@
 
 namespace Ice.Lib.Framework
 {
-    public class ReportArgs
+    public class ReportArgs : LaunchFormOptions
     {
         public string agentID;
         public long angetSchedNum;

@@ -19,5 +19,7 @@ namespace Infragistics.Win.UltraWinDock
         public ChildPaneStyle ChildPaneStyle { get; set; }
 
         public Size UnfilledSize { get; set; }
+
+        public Guid DockedBefore { get; set; }
     }
 }

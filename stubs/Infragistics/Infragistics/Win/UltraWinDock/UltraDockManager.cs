@@ -28,6 +28,8 @@ namespace Infragistics.Win.UltraWinDock
 
         public bool ShowCloseButton { get; set; }
 
+        public DockAreaLayoutStyle LayoutStyle { get; set; }
+
         public bool UseDefaultContextMenus { get; set; }
 
         public GroupSettings DefaultGroupSettings { get; } = new GroupSettings();

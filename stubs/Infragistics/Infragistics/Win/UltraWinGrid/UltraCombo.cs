@@ -1,14 +1,16 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraCombo, on a drop-down-list ComboBox
+using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraCombo : ComboBox, ISupportInitialize
+    public class UltraCombo : ComboBox, ISupportInitialize, IValueList
     {
         public UltraCombo()
         {
-            DropDownStyle = ComboBoxStyle.DropDownList;
+            base.DropDownStyle = ComboBoxStyle.DropDownList;
             DisplayLayout = new UltraGridLayout();
             CheckedListSettings = new CheckedListSettings();
         }
@@ -19,11 +21,38 @@ namespace Infragistics.Win.UltraWinGrid
 
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
 
+        public new UltraComboStyle DropDownStyle
+        {
+            get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; }
+            set { base.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
         /// <summary>The value of the picked item.</summary>
         public object Value
         {
             get { return SelectedValue; }
             set { SelectedValue = value ?? System.DBNull.Value; }
+        }
+
+        /// <summary>The list's rows.</summary>
+        public System.Collections.Generic.List<UltraGridRow> Rows
+        {
+            get { return Items.Cast<object>().Select((item, i) => new UltraGridRow(item as System.Data.DataRowView, i)).ToList(); }
+        }
+
+        /// <summary>The picked row; setting it picks that row.</summary>
+        public UltraGridRow SelectedRow
+        {
+            get { return SelectedIndex < 0 ? null : Rows[SelectedIndex]; }
+            set { SelectedIndex = value == null ? -1 : value.Index; }
+        }
+
+        public string GetText(object dataValue)
+        {
+            foreach (object item in Items)
+                if (Equals(Convert.ToString(FilterItemOnProperty(item, ValueMember)), Convert.ToString(dataValue)))
+                    return GetItemText(item);
+            return null;
         }
 
         public void BeginInit()

@@ -15,5 +15,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool ColHeadersVisible { get; set; }
 
         public UltraGridOverride Override { get; private set; }
+
+        public ColumnsCollection Columns { get; } = new ColumnsCollection();
     }
 }

@@ -7,6 +7,33 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public List<UltraGridBand> BandsSerializer { get; } = new List<UltraGridBand>();
 
+        public List<UltraGridBand> Bands
+        {
+            get { return BandsSerializer; }
+        }
+
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+
+        public UltraGridOverride Override { get; } = new UltraGridOverride();
+
+        public GroupByBox GroupByBox { get; } = new GroupByBox();
+
+        public Infragistics.Win.Appearance Appearance { get; set; }
+
+        public Infragistics.Win.DefaultableBoolean CaptionVisible { get; set; }
+
+        public int MaxBandDepth { get; set; }
+
+        public int MaxColScrollRegions { get; set; }
+
+        public int MaxRowScrollRegions { get; set; }
+
+        public ScrollBounds ScrollBounds { get; set; }
+
+        public ScrollStyle ScrollStyle { get; set; }
+
+        public ViewStyle ViewStyle { get; set; }
+
+        public ViewStyleBand ViewStyleBand { get; set; }
     }
 }

@@ -7,6 +7,7 @@ namespace Infragistics.Win.UltraWinToolbars
         Default,
         None,
         Standard,
-        Segmented
+        Segmented,
+        SegmentedStateButton
     }
 }

@@ -1,0 +1,36 @@
+// Stand-in for the framework's button: a click on a button bound to "view.button" reaches the transaction's OnButtonClick
+using System;
+using System.Windows.Forms;
+
+namespace Ice.Lib.Framework
+{
+    public class EpiButton : Button, IEpiBoundControl
+    {
+        private EpiDataView view;
+
+        public string EpiBinding { get; set; }
+
+        public string DBColumn { get; set; }
+
+        public string EpiGuid { get; set; }
+
+        public bool EpiKeyField { get; set; }
+
+        public void Attach(EpiDataView view, string column)
+        {
+            this.view = view;
+        }
+
+        /// <summary>A button shows no column; it stays as it is.</summary>
+        public void ShowValue(object value, bool readOnly)
+        {
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (view != null && view.Transaction != null)
+                view.Transaction.ButtonClick(EpiBinding);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the framework's currency amount editor: a numeric editor with two decimals
+
+namespace Ice.Lib.Framework
+{
+    public class EpiCurrencyEditor : EpiNumericEditor
+    {
+        public EpiCurrencyEditor()
+        {
+            MaskInput = "-nnn,nnn,nnn,nnn.nn";
+        }
+    }
+}

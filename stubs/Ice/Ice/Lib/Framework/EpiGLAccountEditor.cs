@@ -1,0 +1,22 @@
+// Stand-in for the framework's GL account editor: a text box bound to the account column
+using System.Windows.Forms;
+
+namespace Ice.Lib.Framework
+{
+    public class EpiGLAccountEditor : EpiTextBox
+    {
+        /// <summary>The "View.SegValue" prefix of the account's segment columns.</summary>
+        public string EpiBindingSegments { get; set; }
+
+        public string EpiCOACodeColumn { get; set; }
+
+        /// <summary>The "View.Column" of the account's description.</summary>
+        public string EpiBindingDescription { get; set; }
+
+        public Control EpiDescControl { get; set; }
+
+        public Infragistics.Win.UltraWinMaskedEdit.EditAsType EditAs { get; set; }
+
+        public char PromptChar { get; set; }
+    }
+}

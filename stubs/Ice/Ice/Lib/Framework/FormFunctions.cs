@@ -1,0 +1,31 @@
+// Stand-in for the framework's form helpers
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Ice.Lib.Framework
+{
+    public static class FormFunctions
+    {
+        /// <summary>The key of the sheet (tab) shown at the front inside the panel, the innermost one where sheets nest.</summary>
+        public static string GetActiveSheetKey(Control panel)
+        {
+            string key = null;
+            for (TabControl tabs = NearestTabs(panel); tabs != null && tabs.SelectedTab != null; tabs = NearestTabs(tabs.SelectedTab))
+                key = tabs.SelectedTab.Name;
+            return key;
+        }
+
+        private static TabControl NearestTabs(Control parent)
+        {
+            var queue = new Queue<Control>(new[] { parent });
+            while (queue.Count > 0)
+                foreach (Control child in queue.Dequeue().Controls)
+                {
+                    if (child is TabControl)
+                        return (TabControl)child;
+                    queue.Enqueue(child);
+                }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Infragistics.Win.Alpha
+
+namespace Infragistics.Win
+{
+    public enum Alpha
+    {
+        Default,
+        Opaque,
+        Transparent,
+        UseAlphaLevel
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Infragistics.Win.FontData: the font settings of an appearance
+
+namespace Infragistics.Win
+{
+    public class FontData
+    {
+        public string Name { get; set; }
+
+        public string BoldAsString { get; set; }
+    }
+}

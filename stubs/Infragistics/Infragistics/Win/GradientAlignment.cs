@@ -1,0 +1,12 @@
+// Stand-in for Infragistics.Win.GradientAlignment
+
+namespace Infragistics.Win
+{
+    public enum GradientAlignment
+    {
+        Default,
+        Element,
+        Container,
+        Form
+    }
+}

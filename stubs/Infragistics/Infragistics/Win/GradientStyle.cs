@@ -1,0 +1,12 @@
+// Stand-in for Infragistics.Win.GradientStyle
+
+namespace Infragistics.Win
+{
+    public enum GradientStyle
+    {
+        Default,
+        None,
+        Horizontal,
+        Vertical
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Infragistics.Win.HeaderStyle
+
+namespace Infragistics.Win
+{
+    public enum HeaderStyle
+    {
+        Default,
+        Standard,
+        WindowsXPCommand
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Infragistics.Win.TextTrimming
+
+namespace Infragistics.Win
+{
+    public enum TextTrimming
+    {
+        Default,
+        None,
+        Character,
+        EllipsisCharacter
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Infragistics.Win.UltraWinDock.DockAreaLayoutStyle
+
+namespace Infragistics.Win.UltraWinDock
+{
+    public enum DockAreaLayoutStyle
+    {
+        Default,
+        FillContainer
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for a grid column's header
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class ColumnHeader
+    {
+        public int VisiblePosition { get; set; }
+
+        public string Caption { get; set; }
+    }
+}

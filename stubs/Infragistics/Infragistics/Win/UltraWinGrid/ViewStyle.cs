@@ -1,0 +1,10 @@
+// Stand-in for Infragistics.Win.UltraWinGrid.ViewStyle
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum ViewStyle
+    {
+        SingleBand,
+        MultiBand
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for Infragistics.Win.UltraWinMaskedEdit.EditAsType
+
+namespace Infragistics.Win.UltraWinMaskedEdit
+{
+    public enum EditAsType
+    {
+        UseSpecifiedMask,
+        String,
+        Integer,
+        Double,
+        Currency,
+        Date
+    }
+}
