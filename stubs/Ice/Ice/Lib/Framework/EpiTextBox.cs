@@ -11,6 +11,11 @@ namespace Ice.Lib.Framework
         private string column;
         private string binding;
 
+        public EpiTextBox()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public string EpiBinding
         {
             get { return binding; }
