@@ -1,6 +1,7 @@
 // Markers for namespaces that the parts import and take nothing from (one internal class each).
 // Stand-ins for namespaces that the parts import and take nothing from: one marker class each.
 namespace Erp.Adapters { internal class NamespaceMarker { } }
+namespace Erp.BO { internal class NamespaceMarker { } }
 namespace Erp.Contracts.BO.MasterPack { internal class NamespaceMarker { } }
 namespace Erp.Internal.Report { internal class NamespaceMarker { } }
 namespace Erp.Lib { internal class NamespaceMarker { } }
@@ -35,11 +36,17 @@ namespace Ice.Lib.DataCapture { internal class NamespaceMarker { } }
 namespace Ice.Lib.DiagnosticService { internal class NamespaceMarker { } }
 namespace Ice.Lib.DynamicQuery { internal class NamespaceMarker { } }
 namespace Ice.Lib.Environment { internal class NamespaceMarker { } }
+namespace Ice.Lib.Excel { internal class NamespaceMarker { } }
 namespace Ice.Lib.ExcelAdapter { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExcelAddIn { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExceptionHandling { internal class NamespaceMarker { } }
 namespace Ice.Lib.ExceptionManager { internal class NamespaceMarker { } }
 namespace Ice.Lib.Exceptions { internal class NamespaceMarker { } }
 namespace Ice.Lib.ExtMessaging { internal class NamespaceMarker { } }
 namespace Ice.Lib.ExtendedProperties { internal class NamespaceMarker { } }
+namespace Ice.Lib.ExtendedProps.Attributes { internal class NamespaceMarker { } }
+namespace Ice.Lib.FileManagement { internal class NamespaceMarker { } }
+namespace Ice.Lib.IceDataType { internal class NamespaceMarker { } }
 namespace Ice.Lib.Libraries { internal class NamespaceMarker { } }
 namespace Ice.Lib.Nullable { internal class NamespaceMarker { } }
 namespace Ice.Lib.Performance { internal class NamespaceMarker { } }

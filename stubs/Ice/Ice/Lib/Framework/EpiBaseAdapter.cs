@@ -15,6 +15,9 @@ namespace Ice.Lib.Framework
 
         protected EpiSearchBase oSearchForm;
 
+        /// <summary>The search form the screen's primary search opens.</summary>
+        public string PrimarySearchForm { get; set; }
+
         protected EpiBaseAdapter(object Sender)
         {
             sender = Sender;

@@ -4,6 +4,8 @@ namespace Ice.Lib.Searches
     public enum DataSetMode
     {
         List,
-        Data
+        Data,
+        RowsDataSet,
+        ListDataSet
     }
 }

@@ -21,5 +21,12 @@ namespace Ice.Lib.Searches
         public NamedSearch NamedSearch { get; set; } = new NamedSearch();
 
         public Hashtable CustomArgs { get; } = new Hashtable();
+
+        /// <summary>A row filter expression the search starts from.</summary>
+        public string PreLoadSearchFilter { get; set; }
+
+        public DataSetMode DataSetMode { get; set; }
+
+        public SelectMode SelectMode { get; set; }
     }
 }
