@@ -1,3 +1,4 @@
+using Ice.Lib;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
 using System;

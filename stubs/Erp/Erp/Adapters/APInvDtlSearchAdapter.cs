@@ -7,16 +7,23 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class APInvDtlSearchAdapter : EpiBaseAdapter
+    public class APInvDtlSearchAdapter
     {
-        public APInvDtlSearchAdapter(object trans) : base(trans)
+        public APInvDtlSearchAdapter(object trans)
         {
         }
 
-        /// <summary>The invoice lines that hold misc charges.</summary>
-        protected override DataTable SearchRecords()
+        public void BOConnect()
         {
-            return ContainerTrackingSvc.Seed("APInvMsc").DefaultView.ToTable(true, "VendorNum", "InvoiceNum", "InvoiceLine");
+        }
+
+        /// <summary>The invoice lines that hold misc charges: the search form lists them and the picked ones come back.</summary>
+        public DataSet InvokeSearch(SearchOptions options)
+        {
+            var found = new DataSet();
+            using (var form = new EpiSearchBase { Text = "Invoice Line Search" })
+                found.Tables.Add(form.Pick(ContainerTrackingSvc.Seed("APInvMsc").DefaultView.ToTable(true, "VendorNum", "InvoiceNum", "InvoiceLine"), options));
+            return found;
         }
     }
 }

@@ -7,16 +7,23 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class APInvMscSearchAdapter : EpiBaseAdapter
+    public class APInvMscSearchAdapter
     {
-        public APInvMscSearchAdapter(object trans) : base(trans)
+        public APInvMscSearchAdapter(object trans)
         {
         }
 
-        /// <summary>The invoices' misc charges.</summary>
-        protected override DataTable SearchRecords()
+        public void BOConnect()
         {
-            return ContainerTrackingSvc.Seed("APInvMsc");
+        }
+
+        /// <summary>The invoices' misc charges: the search form lists them and the picked ones come back.</summary>
+        public DataSet InvokeSearch(SearchOptions options)
+        {
+            var found = new DataSet();
+            using (var form = new EpiSearchBase { Text = "Invoice Misc Charge Search" })
+                found.Tables.Add(form.Pick(ContainerTrackingSvc.Seed("APInvMsc"), options));
+            return found;
         }
     }
 }

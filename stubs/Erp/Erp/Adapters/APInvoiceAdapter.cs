@@ -7,16 +7,23 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class APInvoiceAdapter : EpiBaseAdapter
+    public class APInvoiceAdapter
     {
-        public APInvoiceAdapter(object trans) : base(trans)
+        public APInvoiceAdapter(object trans)
         {
         }
 
-        /// <summary>The suppliers' invoices that hold misc charges.</summary>
-        protected override DataTable SearchRecords()
+        public void BOConnect()
         {
-            return ContainerTrackingSvc.Seed("APInvMsc").DefaultView.ToTable(true, "VendorNum", "InvoiceNum");
+        }
+
+        /// <summary>The suppliers' invoices that hold misc charges: the search form lists them and the picked ones come back.</summary>
+        public DataSet InvokeSearch(SearchOptions options)
+        {
+            var found = new DataSet();
+            using (var form = new EpiSearchBase { Text = "Invoice Search" })
+                found.Tables.Add(form.Pick(ContainerTrackingSvc.Seed("APInvMsc").DefaultView.ToTable(true, "VendorNum", "InvoiceNum"), options));
+            return found;
         }
     }
 }

@@ -11,16 +11,22 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class ContainerTrackingAdapter : EpiBaseAdapter
+    public class ContainerTrackingAdapter
     {
-        public ContainerTrackingAdapter(object trans) : base(trans)
+        public ContainerTrackingAdapter(object trans)
         {
+            Transaction = trans as EpiTransaction;
             ContainerTrackingData = new ContainerTrackingDataSet();
             ContainerTrackingList = new ContainerTrackingListDataSet();
             APInvMiscChargesData = new APInvMiscChargesDataSet();
             ContainerDetailToSplitData = new ContainerDetailToSplitDataSet();
             ContainerMiscToTransferData = new ContainerMiscToTransferDataSet();
         }
+
+        public EpiTransaction Transaction { get; private set; }
+
+        /// <summary>The search form InvokeSearch shows.</summary>
+        public EpiSearchBase SearchForm { get; set; }
 
         public ContainerTrackingDataSet ContainerTrackingData { get; private set; }
 
@@ -96,18 +102,18 @@ namespace Erp.Adapters
             morePages = false;
         }
 
+        public void BOConnect()
+        {
+        }
+
         /// <summary>Shows the search form over the saved containers; the picked ones become the list.</summary>
-        public void InvokeSearch(SearchOptions options)
+        public DataSet InvokeSearch(SearchOptions options)
         {
             DataTable picked = (SearchForm ?? new ContainerTrackingSearchForm()).Pick(ContainerTrackingSvc.List(), options);
             ClearList();
             ContainerTrackingList.ContainerHeaderList.Merge(picked);
             ContainerTrackingList.AcceptChanges();
-        }
-
-        protected override DataTable SearchRecords()
-        {
-            return ContainerTrackingSvc.List();
+            return ContainerTrackingList;
         }
 
         public void ClearData()

@@ -7,9 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class POAdapter : EpiBaseAdapter
+    public class POAdapter
     {
-        public POAdapter(object trans) : base(trans)
+        public POAdapter(object trans)
+        {
+        }
+
+        /// <summary>The search form InvokeSearch shows.</summary>
+        public EpiSearchBase SearchForm { get; set; }
+
+        public void BOConnect()
         {
         }
 

@@ -7,9 +7,19 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class PORelSearchAdapter : EpiBaseAdapter
+    public class PORelSearchAdapter
     {
-        public PORelSearchAdapter(object trans) : base(trans)
+        public PORelSearchAdapter(object trans)
+        {
+            Transaction = trans as EpiTransaction;
+        }
+
+        public EpiTransaction Transaction { get; private set; }
+
+        /// <summary>The search form InvokeSearch shows.</summary>
+        public EpiSearchBase SearchForm { get; set; }
+
+        public void BOConnect()
         {
         }
 

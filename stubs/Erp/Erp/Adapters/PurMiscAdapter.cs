@@ -7,16 +7,23 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class PurMiscAdapter : EpiBaseAdapter
+    public class PurMiscAdapter
     {
-        public PurMiscAdapter(object trans) : base(trans)
+        public PurMiscAdapter(object trans)
         {
         }
 
-        /// <summary>The purchase misc charge codes.</summary>
-        protected override DataTable SearchRecords()
+        public void BOConnect()
         {
-            return ContainerTrackingSvc.Seed("PurMisc");
+        }
+
+        /// <summary>The purchase misc charge codes: the search form lists them and the picked ones come back.</summary>
+        public DataSet InvokeSearch(SearchOptions options)
+        {
+            var found = new DataSet();
+            using (var form = new EpiSearchBase { Text = "Misc Charge Search" })
+                found.Tables.Add(form.Pick(ContainerTrackingSvc.Seed("PurMisc"), options));
+            return found;
         }
     }
 }

@@ -7,16 +7,23 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class TariffAdapter : EpiBaseAdapter
+    public class TariffAdapter
     {
-        public TariffAdapter(object trans) : base(trans)
+        public TariffAdapter(object trans)
         {
         }
 
-        /// <summary>The tariff codes.</summary>
-        protected override DataTable SearchRecords()
+        public void BOConnect()
         {
-            return ContainerTrackingSvc.Seed("Tariff");
+        }
+
+        /// <summary>The tariff codes: the search form lists them and the picked ones come back.</summary>
+        public DataSet InvokeSearch(SearchOptions options)
+        {
+            var found = new DataSet();
+            using (var form = new EpiSearchBase { Text = "Tariff Search" })
+                found.Tables.Add(form.Pick(ContainerTrackingSvc.Seed("Tariff"), options));
+            return found;
         }
     }
 }

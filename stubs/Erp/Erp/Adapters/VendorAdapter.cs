@@ -7,9 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class VendorAdapter : EpiBaseAdapter
+    public class VendorAdapter
     {
-        public VendorAdapter(object trans) : base(trans)
+        public VendorAdapter(object trans)
+        {
+        }
+
+        /// <summary>The search form InvokeSearch shows.</summary>
+        public EpiSearchBase SearchForm { get; set; }
+
+        public void BOConnect()
         {
         }
 

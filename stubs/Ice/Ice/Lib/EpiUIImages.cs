@@ -1,24 +1,21 @@
-// Stand-in for the framework's image lists: the named images the screens ask for, by index
-using System.Collections.Generic;
+// Stand-in for the framework's image library: the images by name (none are shipped here)
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Ice.Lib
 {
     public static class EpiUIImages
     {
-        private static readonly List<string> names = new List<string>();
-
         public static ImageList SmallEnabledImages { get; } = new ImageList();
 
-        /// <summary>The index of the named image, taken into the lists on first use.</summary>
         public static int IndexOf(string name)
         {
-            if (!names.Contains(name))
-            {
-                names.Add(name);
-                SmallEnabledImages.Images.Add(name, new System.Drawing.Bitmap(16, 16));
-            }
-            return names.IndexOf(name);
+            return SmallEnabledImages.Images.IndexOfKey(name);
+        }
+
+        public static Image GetImage(string name)
+        {
+            return IndexOf(name) < 0 ? null : SmallEnabledImages.Images[name];
         }
     }
 }

@@ -1,11 +1,13 @@
 // Stand-in for Infragistics.Win.GradientStyle
+
 namespace Infragistics.Win
 {
     public enum GradientStyle
     {
+        Default,
         None,
-        Vertical,
         Horizontal,
+        Vertical,
         BackwardDiagonal,
         ForwardDiagonal
     }

@@ -1,8 +1,10 @@
 // Stand-in for Infragistics.Win.TextTrimming
+
 namespace Infragistics.Win
 {
     public enum TextTrimming
     {
+        Default,
         None,
         Character,
         EllipsisCharacter

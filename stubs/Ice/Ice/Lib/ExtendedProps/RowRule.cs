@@ -17,27 +17,37 @@ namespace Ice.Lib.ExtendedProps
             Value = value;
         }
 
+        /// <summary>A rule whose condition is the delegate, called with the rule's name and argument.</summary>
+        public RowRule(string columnName, RowRuleConditionDelegate condition, object value)
+        {
+            ColumnName = columnName;
+            ConditionDelegate = condition;
+            Value = value;
+        }
+
+        /// <summary>A rule whose condition the screen computes from the row.</summary>
+        public RowRule(string columnName, RowRuleConditionDelegate2 condition, object argument)
+        {
+            ColumnName = columnName;
+            ConditionDelegate2 = condition;
+            Value = argument;
+        }
+
         public RowRule(string columnName, RuleCondition condition, object value, params RuleAction[] actions)
             : this(columnName, condition, value)
         {
             this.actions.AddRange(actions);
         }
 
-        /// <summary>A rule whose condition the screen computes.</summary>
-        public RowRule(string columnName, RowRuleConditionDelegate2 condition, object argument)
-        {
-            ColumnName = columnName;
-            ConditionDelegate = condition;
-            Value = argument;
-        }
-
-        public RowRuleConditionDelegate2 ConditionDelegate { get; private set; }
-
         public string ColumnName { get; private set; }
 
         public RuleCondition Condition { get; private set; }
 
         public object Value { get; private set; }
+
+        public RowRuleConditionDelegate ConditionDelegate { get; private set; }
+
+        public RowRuleConditionDelegate2 ConditionDelegate2 { get; private set; }
 
         public IList<RuleAction> Actions { get { return actions; } }
 
@@ -46,11 +56,18 @@ namespace Ice.Lib.ExtendedProps
             actions.Add(action);
         }
 
+        public void AddActionRange(RuleAction[] ruleActions)
+        {
+            actions.AddRange(ruleActions);
+        }
+
         /// <summary>Whether the condition holds on this row; numbers compare as numbers, the rest as text.</summary>
         public bool Holds(DataRowView row)
         {
             if (ConditionDelegate != null)
-                return ConditionDelegate(new RowRuleDelegateArgs(row, ColumnName, Value));
+                return ConditionDelegate(ColumnName, Value);
+            if (ConditionDelegate2 != null)
+                return ConditionDelegate2(new RowRuleDelegateArgs(row, ColumnName, Value));
             if (row == null || ColumnName == null || !row.Row.Table.Columns.Contains(ColumnName))
                 return false;
             object current = row[ColumnName];

@@ -23,6 +23,14 @@ namespace Ice.Lib.Framework
 
         public string EpiGuid { get; set; }
 
+        /// <summary>The arguments the form was launched with.</summary>
+        public LaunchFormOptions LaunchFormOpts { get; set; }
+
+        public LaunchFormOptions LaunchFormOptions
+        {
+            get { return LaunchFormOpts; }
+        }
+
         /// <summary>The transaction the form shows.</summary>
         public EpiTransaction Transaction { get { return trans; } }
 
@@ -41,34 +49,23 @@ namespace Ice.Lib.Framework
             return CurrencyToggleCode;
         }
 
+        /// <summary>Whether the screen only shows its data: every bound field but the key fields is read-only.</summary>
+        public bool IsEpiReadOnly { get; set; }
+
+        /// <summary>Greys out the tool of this key.</summary>
+        public void DisableTool(string key)
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+                if (manager.Tools.Exists(key))
+                    manager.Tools[key].SharedProps.Enabled = false;
+        }
+
         /// <summary>Enables the tool of that key in the form's toolbars.</summary>
         public void EnableTool(string key)
         {
             foreach (UltraToolbarsManager manager in Managers())
                 if (manager.Tools.Exists(key))
                     manager.Tools[key].SharedProps.Enabled = true;
-        }
-
-        /// <summary>The arguments the form was launched with.</summary>
-        public object LaunchFormOpts { get; set; }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            foreach (UltraToolbarsManager manager in Managers())
-            {
-                AddStandardTools(manager);
-                manager.ToolClick += (s, args) => { if (args.Tool != null) OnToolClick(args.Tool.Key); };
-            }
-            base.OnLoad(e);
-            OnFormLoad();
-            if (trans != null)
-                Bind(this);
-            SetDisplay();
-            OnFormLoaded();
-        }
-
-        protected virtual void OnFormLoaded()
-        {
         }
 
         protected virtual void OnFormLoad()
@@ -85,6 +82,36 @@ namespace Ice.Lib.Framework
             var records = trans as EpiMultiViewTransaction;
             if (records != null)
                 records.Update();
+        }
+
+        protected virtual void OnLoadFromCache()
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && trans != null)
+                trans.Dispose(true);
+            base.Dispose(disposing);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+            {
+                AddStandardTools(manager);
+                manager.ToolClick += (s, args) => { if (args.Tool != null) OnToolClick(args.Tool.Key); };
+            }
+            OnFormLoad();
+            base.OnLoad(e);
+            if (trans != null)
+                Bind(this);
+            SetDisplay();
+            OnFormLoaded();
+        }
+
+        protected virtual void OnFormLoaded()
+        {
         }
 
         protected virtual void SetDisplay()
@@ -189,6 +216,21 @@ namespace Ice.Lib.Framework
                 ((PopupMenuTool)manager.Tools[menu]).Tools.Add(new ButtonTool(key));
         }
 
+        /// <summary>The field's context menu offers the search; its answer becomes the field's value.</summary>
+        private static void AddContextSearch(Control control, EpiDataView view, string column, KeyValuePair<string, ContextClicked> search)
+        {
+            control.ContextMenuStrip = new ContextMenuStrip();
+            ToolStripItem item = control.ContextMenuStrip.Items.Add(search.Key);
+            item.Name = search.Key;
+            item.Click += (s, e) =>
+            {
+                object value = view.CurrentDataRow == null ? null : view.CurrentDataRow[column];
+                object answer = search.Value(control, value);
+                if (!Equals(answer, value))
+                    view.SetValue(column, answer);
+            };
+        }
+
         /// <summary>Binds every control with an EpiBinding "View.Column" to that view of the transaction.</summary>
         private void Bind(Control parent)
         {
@@ -199,14 +241,15 @@ namespace Ice.Lib.Framework
                 {
                     string[] parts = bound.EpiBinding.Split(new[] { '.' }, 2);
                     var view = trans.EpiDataViews[parts[0]] as EpiDataView;
+                    System.Reflection.PropertyInfo keyField = control.GetType().GetProperty("EpiKeyField");
                     if (view != null)
                     {
-                        view.Bind(bound, parts.Length > 1 ? parts[1] : null);
+                        view.Bind(bound, parts.Length > 1 ? parts[1] : null, IsEpiReadOnly && (keyField == null || !(bool)keyField.GetValue(control)));
                         control.Enter += (s, e) => trans.LastView = view;
                     }
+                    if (view != null && trans.ContextHandlers.ContainsKey(bound.EpiBinding))
+                        AddContextSearch(control, view, parts[1], trans.ContextHandlers[bound.EpiBinding]);
                 }
-                if (control is EpiTreeView)
-                    ((EpiTreeView)control).Transaction = trans;
                 Bind(control);
             }
         }

@@ -1,4 +1,4 @@
-// Stand-in for the framework's button: a click on a bound button goes to the transaction's OnButtonClick before the form's own handlers
+// Stand-in for the framework's button: a click on a button bound to "view.button" reaches the transaction's OnButtonClick
 using System;
 using System.Windows.Forms;
 
@@ -31,9 +31,9 @@ namespace Ice.Lib.Framework
 
         protected override void OnClick(EventArgs e)
         {
+            base.OnClick(e);
             if (view != null && view.Transaction != null)
                 view.Transaction.ButtonClick(EpiBinding);
-            base.OnClick(e);
         }
     }
 }

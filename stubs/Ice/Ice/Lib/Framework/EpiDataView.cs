@@ -11,17 +11,16 @@ namespace Ice.Lib.Framework
     {
         private readonly List<RowRule> rowRules = new List<RowRule>();
         private readonly List<KeyValuePair<IEpiBoundControl, string>> bound = new List<KeyValuePair<IEpiBoundControl, string>>();
+        private readonly HashSet<IEpiBoundControl> readOnlyControls = new HashSet<IEpiBoundControl>();
         private readonly HashSet<System.Windows.Forms.Control> hidden = new HashSet<System.Windows.Forms.Control>();
+        private readonly List<EpiDataView> children = new List<EpiDataView>();
         private DataView view;
         private bool showing;
-
-        private readonly List<EpiDataView> children = new List<EpiDataView>();
-        private readonly Dictionary<string, SettingStyle> manualSettings = new Dictionary<string, SettingStyle>();
+        private int row;
         private EpiDataView parent;
-        private string[] parentColumns;
-        private string[] childColumns;
+        private string[] parentColumns, childColumns;
+        private readonly Dictionary<string, SettingStyle> manualSettings = new Dictionary<string, SettingStyle>();
         private string staticFilter;
-        private int row = -1;
 
         public EpiDataView()
         {
@@ -44,85 +43,6 @@ namespace Ice.Lib.Framework
 
         public string AddNewText { get; private set; }
 
-        public bool HasRow
-        {
-            get { return view != null && Row >= 0 && Row < view.Count; }
-        }
-
-        /// <summary>A filter the view always keeps, beside its parent's keys.</summary>
-        public string StaticFilter
-        {
-            get { return staticFilter; }
-            set { staticFilter = value; Filter(); }
-        }
-
-        /// <summary>The view shows only the rows whose columns hold the parent's current row's keys.</summary>
-        public void SetParentView(EpiDataView parentView, string parentColumn, string childColumn)
-        {
-            SetParentView(parentView, new[] { parentColumn }, new[] { childColumn });
-        }
-
-        public void SetParentView(EpiDataView parentView, string[] parentColumns, string[] childColumns)
-        {
-            parent = parentView;
-            this.parentColumns = parentColumns;
-            this.childColumns = childColumns;
-            parentView.children.Add(this);
-            Filter();
-        }
-
-        /// <summary>Puts a setting on a column of the current row, beside what the row rules say.</summary>
-        public void SetCurrentRowPropertyManually(string column, SettingStyle style)
-        {
-            manualSettings[column] = style;
-            Show();
-        }
-
-        /// <summary>The data changed: the bound controls show it again.</summary>
-        public void EpiDataChanged()
-        {
-            Show();
-        }
-
-        private void Filter()
-        {
-            if (view == null)
-                return;
-            var parts = new List<string>();
-            if (!string.IsNullOrEmpty(staticFilter))
-                parts.Add("(" + staticFilter + ")");
-            if (parent != null)
-            {
-                DataRow parentRow = parent.CurrentDataRow;
-                for (int i = 0; i < childColumns.Length; i++)
-                    parts.Add(parentRow == null ? "1 = 0" : "[" + childColumns[i] + "] = " + Literal(parentRow[parentColumns[i]]));
-            }
-            string filter = string.Join(" AND ", parts);
-            if (view.RowFilter != filter)
-                view.RowFilter = filter;
-        }
-
-        private static string Literal(object value)
-        {
-            if (value is string || value is Guid)
-                return "'" + value.ToString().Replace("'", "''") + "'";
-            if (value is DateTime)
-                return "#" + ((DateTime)value).ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "#";
-            if (value == null || value is DBNull)
-                return "NULL";
-            return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
-        }
-
-        private void ChildrenFollow()
-        {
-            foreach (EpiDataView child in children)
-            {
-                child.Filter();
-                child.ChildrenFollow();
-                child.Show();
-            }
-        }
-
         public string ViewName { get; set; }
 
         public EpiTransaction Transaction { get; set; }
@@ -142,23 +62,50 @@ namespace Ice.Lib.Framework
             }
         }
 
-        /// <summary>The current row; a change is offered to EpiRowChanging (a handler throws to refuse it), then told by EpiRowChanged.</summary>
+        /// <summary>The current row; a move to another row is offered to EpiRowChanging (a handler throws to refuse it), raises EpiRowChanged and moves the child views to their first row.</summary>
         public int Row
         {
             get { return row; }
             set
             {
-                if (value == row)
-                    return;
                 int last = row;
+                if (last == value)
+                    return;
                 if (EpiRowChanging != null)
                     EpiRowChanging(new EpiRowChangingArgs(this, last, value));
                 row = value;
-                if (EpiRowChanged != null)
-                    EpiRowChanged(new EpiRowChangedArgs(this, last, value));
-                ChildrenFollow();
+                FilterChildren();
                 Show();
+                if (value >= 0 && EpiRowChanged != null)
+                    EpiRowChanged(new EpiRowChangedArgs(this, last, value));
             }
+        }
+
+        public bool HasRow
+        {
+            get { return CurrentDataRow != null; }
+        }
+
+        /// <summary>A filter the view always keeps, beside its parent's keys.</summary>
+        public string StaticFilter
+        {
+            get { return staticFilter; }
+            set { staticFilter = value; Filter(); }
+        }
+
+        public void SetParentView(EpiDataView parentView, string parentColumn, string childColumn)
+        {
+            SetParentView(parentView, new[] { parentColumn }, new[] { childColumn });
+        }
+
+        /// <summary>Makes this view show only the rows whose child columns hold the parent's current row's values.</summary>
+        public void SetParentView(EpiDataView parentView, string[] parentColumns, string[] childColumns)
+        {
+            parent = parentView;
+            this.parentColumns = parentColumns;
+            this.childColumns = childColumns;
+            parentView.children.Add(this);
+            Filter();
         }
 
         public int Column { get; set; } = -1;
@@ -166,6 +113,19 @@ namespace Ice.Lib.Framework
         public DataRow CurrentDataRow
         {
             get { return view != null && Row >= 0 && Row < view.Count ? view[Row].Row : null; }
+        }
+
+        /// <summary>Puts a setting on a column of the current row, beside what the row rules say.</summary>
+        public void SetCurrentRowPropertyManually(string column, SettingStyle style)
+        {
+            manualSettings[column] = style;
+            Show();
+        }
+
+        /// <summary>The data changed: the bound controls show it again.</summary>
+        public void EpiDataChanged()
+        {
+            Show();
         }
 
         public void AddRowRule(RowRule rule)
@@ -177,20 +137,36 @@ namespace Ice.Lib.Framework
         /// <summary>Tells the view's handlers and controls that its rows or current row changed.</summary>
         public void Notify(EpiNotifyArgs args)
         {
-            if (view != null)
-                row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
-            ChildrenFollow();
+            int next = view == null || view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+            if (Transaction == null || Transaction.ViewChangeAsRowChange)
+                Row = next;
+            else
+                row = next;
+            FilterChildren();
             if (EpiViewNotification != null)
                 EpiViewNotification(this, args);
             Show();
         }
 
         /// <summary>Binds a control to a column of this view; it shows the current row from now on.</summary>
+        public void Bind(IEpiBoundControl control, string column, bool readOnly)
+        {
+            if (readOnly)
+                readOnlyControls.Add(control);
+            Bind(control, column);
+        }
+
         public void Bind(IEpiBoundControl control, string column)
         {
             bound.Add(new KeyValuePair<IEpiBoundControl, string>(control, column));
             control.Attach(this, column);
             Show();
+        }
+
+        /// <summary>Stops showing the view in the control (before it is bound to another column).</summary>
+        public void Unbind(IEpiBoundControl control)
+        {
+            bound.RemoveAll(p => p.Key == control);
         }
 
         /// <summary>What a bound control writes when the user changes it: the current row's column.</summary>
@@ -213,11 +189,11 @@ namespace Ice.Lib.Framework
         /// <summary>Whether the row rules now hold a setting of this style on the binding.</summary>
         public bool HasSetting(string binding, SettingStyle style)
         {
-            DataRowView current = HasRow ? view[Row] : null;
+            DataRowView row = view != null && Row >= 0 && Row < view.Count ? view[Row] : null;
             string column = binding.Substring(binding.IndexOf('.') + 1);
             SettingStyle manual;
             return manualSettings.TryGetValue(column, out manual) && manual == style
-                || rowRules.Where(r => r.Holds(current)).SelectMany(r => r.Actions).Any(a => a.Style == style && a.Applies(binding));
+                || rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Style == style && a.Applies(binding));
         }
 
         private void OnListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
@@ -226,8 +202,49 @@ namespace Ice.Lib.Framework
                 row = -1;
             else if (row < 0 || row >= view.Count)
                 row = 0;
-            ChildrenFollow();
+            FilterChildren();
             Show();
+        }
+
+        private void FilterChildren()
+        {
+            foreach (EpiDataView child in children)
+                child.Filter();
+        }
+
+        /// <summary>Keeps the static filter and the parent's keys; a changed filter moves the view to its first row.</summary>
+        private void Filter()
+        {
+            if (view == null)
+                return;
+            var parts = new List<string>();
+            if (!string.IsNullOrEmpty(staticFilter))
+                parts.Add("(" + staticFilter + ")");
+            if (parent != null)
+            {
+                DataRow current = parent.CurrentDataRow;
+                for (int i = 0; i < childColumns.Length; i++)
+                    parts.Add(current == null ? "1 = 0" : "[" + childColumns[i] + "] = " + Literal(current[parentColumns[i]]));
+            }
+            string filter = string.Join(" AND ", parts);
+            if (view.RowFilter != filter)
+            {
+                view.RowFilter = filter;
+                row = view.Count > 0 ? 0 : -1;
+            }
+            FilterChildren();
+            Show();
+        }
+
+        private static string Literal(object value)
+        {
+            if (value is string || value is Guid)
+                return "'" + value.ToString().Replace("'", "''") + "'";
+            if (value is DateTime)
+                return "#" + ((DateTime)value).ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "#";
+            if (value == null || value is DBNull)
+                return "NULL";
+            return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>Shows the current row in every bound control, read-only where the column or a row rule says so.</summary>
@@ -243,7 +260,8 @@ namespace Ice.Lib.Framework
                 {
                     string binding = ViewName + "." + pair.Value;
                     DataColumn column = view != null && pair.Value != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
-                    bool readOnly = row == null || column == null || true.Equals(column.ExtendedProperties["ReadOnly"])
+                    bool readOnly = pair.Value == null ? readOnlyControls.Contains(pair.Key)
+                        : row == null || column == null || readOnlyControls.Contains(pair.Key) || true.Equals(column.ExtendedProperties["ReadOnly"])
                         || HasSetting(binding, SettingStyle.ReadOnly) || HasSetting(binding, SettingStyle.Disabled);
                     pair.Key.ShowValue(row == null || column == null ? null : row[column], readOnly);
                     var control = pair.Key as System.Windows.Forms.Control;

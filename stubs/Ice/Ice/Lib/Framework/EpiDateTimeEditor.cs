@@ -1,4 +1,4 @@
-// Stand-in for the framework's date editor, bound to its view column (the date as text, empty for none)
+// Stand-in for the framework's date editor: a text box showing its date
 using System;
 using System.Globalization;
 
@@ -15,14 +15,22 @@ namespace Ice.Lib.Framework
             set { Value = value; }
         }
 
-        public override object Value
+        /// <summary>The date shown, or null when the editor is empty.</summary>
+        public object Value
         {
-            get
-            {
-                System.DateTime date;
-                return System.DateTime.TryParse(Text, CultureInfo.CurrentCulture, DateTimeStyles.None, out date) ? (object)date : null;
-            }
-            set { Text = value == null || value is DBNull ? "" : Convert.ToDateTime(value, CultureInfo.CurrentCulture).ToShortDateString(); }
+            get { return ParseText(Text); }
+            set { Text = FormatValue(value); }
+        }
+
+        protected override string FormatValue(object value)
+        {
+            return value == null || value is DBNull ? string.Empty : Convert.ToDateTime(value).ToString("d", CultureInfo.CurrentCulture);
+        }
+
+        protected override object ParseText(string text)
+        {
+            System.DateTime date;
+            return System.DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out date) ? (object)date : null;
         }
     }
 }

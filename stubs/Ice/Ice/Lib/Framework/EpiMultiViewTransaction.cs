@@ -25,12 +25,8 @@ namespace Ice.Lib.Framework
             get { return MainDataView != null && MainDataView.HasRow ? MainDataView.dataView[MainDataView.Row][KeyFieldName].ToString() : ""; }
         }
 
-        public bool ViewChangeAsRowChange { get; set; }
-
         /// <summary>Set when the user answered No to a confirm: the changes are to be dropped.</summary>
         public bool DialogReject { get; private set; }
-
-        public EpiBaseAdapter PrimaryAdapter { get; set; }
 
         protected void loadEpiDataView(EpiDataView view, string viewName, DataTable table, bool readOnly)
         {

@@ -1,4 +1,5 @@
-// Stand-in for the handler of a view's nodechanged event
+// Stand-in for the handler of a tree's move to another node
+
 namespace Ice.Lib.Framework
 {
     public delegate void EpiNodeChanged(EpiNodeChangedArgs args);

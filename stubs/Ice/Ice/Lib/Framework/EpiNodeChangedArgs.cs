@@ -1,16 +1,15 @@
-// Stand-in for the arguments of a tree node picked by the user
+// Stand-in for the arguments of a tree's move to another node: the view of the node
+using System;
+
 namespace Ice.Lib.Framework
 {
-    public class EpiNodeChangedArgs
+    public class EpiNodeChangedArgs : EventArgs
     {
-        public EpiNodeChangedArgs(EpiDataView view, int row)
+        public EpiNodeChangedArgs(EpiDataView currentView)
         {
-            CurrentView = view;
-            Row = row;
+            CurrentView = currentView;
         }
 
         public EpiDataView CurrentView { get; private set; }
-
-        public int Row { get; private set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the framework's numeric editor, bound to its view column
+// Stand-in for the framework's numeric editor: a text box showing its number with the decimals of its mask
 using System;
 using System.Globalization;
 
@@ -6,20 +6,47 @@ namespace Ice.Lib.Framework
 {
     public class EpiNumericEditor : EpiTextBox
     {
-        public string MaskInput { get; set; }
+        private string maskInput;
+
+        /// <summary>The input mask, e.g. "-nnn,nnn.nn": digits after the '.' are the decimals shown, a ',' groups thousands.</summary>
+        public string MaskInput
+        {
+            get { return maskInput; }
+            set { maskInput = value; ApplyMaskFormat(value); }
+        }
 
         public bool Nullable { get; set; }
 
+        public char PromptChar { get; set; }
+
         public bool AlwaysInEditMode { get; set; }
 
-        public override object Value
+        /// <summary>The number shown, or null when the editor is empty.</summary>
+        public object Value
         {
-            get
-            {
-                decimal number;
-                return decimal.TryParse(Text, NumberStyles.Any, CultureInfo.CurrentCulture, out number) ? (object)number : null;
-            }
-            set { Text = value == null || value is DBNull ? "" : Convert.ToDecimal(value, CultureInfo.CurrentCulture).ToString(CultureInfo.CurrentCulture); }
+            get { return ParseText(Text); }
+            set { Text = FormatValue(value); }
+        }
+
+        /// <summary>Shows the number again with the decimals of this mask or format.</summary>
+        public void ApplyMaskFormat(string mask)
+        {
+            object value = Value;
+            DisplayFormat = mask == null ? "G" : (mask.Contains(",") ? "N" : "F") + (mask.Contains(".") ? mask.Length - mask.IndexOf('.') - 1 : 0);
+            Value = value;
+        }
+
+        private string DisplayFormat { get; set; } = "G";
+
+        protected override string FormatValue(object value)
+        {
+            return value == null || value is DBNull ? string.Empty : Convert.ToDecimal(value).ToString(DisplayFormat, CultureInfo.CurrentCulture);
+        }
+
+        protected override object ParseText(string text)
+        {
+            decimal number;
+            return decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out number) ? (object)number : null;
         }
     }
 }

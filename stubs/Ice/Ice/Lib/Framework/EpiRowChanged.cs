@@ -1,4 +1,5 @@
-// Stand-in for the handler of a view's rowchanged event
+// Stand-in for the handler of a view's move to another row
+
 namespace Ice.Lib.Framework
 {
     public delegate void EpiRowChanged(EpiRowChangedArgs args);

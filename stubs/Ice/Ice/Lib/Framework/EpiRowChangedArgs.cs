@@ -1,7 +1,9 @@
-// Stand-in for the arguments of a view's row change
+// Stand-in for the arguments of a view's move to another row
+using System;
+
 namespace Ice.Lib.Framework
 {
-    public class EpiRowChangedArgs
+    public class EpiRowChangedArgs : EventArgs
     {
         public EpiRowChangedArgs(EpiDataView view, int lastRow, int currentRow)
         {

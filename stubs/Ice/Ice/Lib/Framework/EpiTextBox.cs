@@ -1,7 +1,6 @@
-// Stand-in for the framework's text editor, bound to its view column; the user's text is written when validated
+// Stand-in for the framework's text box, bound to its view column; a new EpiBinding binds it to that column
 using System;
 using System.ComponentModel;
-using System.Globalization;
 using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
@@ -10,8 +9,28 @@ namespace Ice.Lib.Framework
     {
         private EpiDataView view;
         private string column;
+        private string binding;
 
-        public string EpiBinding { get; set; }
+        public EpiTextBox()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
+        public string EpiBinding
+        {
+            get { return binding; }
+            set
+            {
+                binding = value;
+                if (view == null || view.Transaction == null || value == null || !value.Contains("."))
+                    return;
+                string[] parts = value.Split(new[] { '.' }, 2);
+                var next = view.Transaction.EpiDataViews[parts[0]] as EpiDataView;
+                view.Unbind(this);
+                if (next != null)
+                    next.Bind(this, parts[1]);
+            }
+        }
 
         public string DBColumn { get; set; }
 
@@ -19,21 +38,11 @@ namespace Ice.Lib.Framework
 
         public string EpiLabel { get; set; }
 
-        /// <summary>The key field: the base form hands its validation to the transaction.</summary>
         public bool EpiKeyField { get; set; }
 
         public Infragistics.Win.Appearance Appearance { get; set; }
 
-        public char PromptChar { get; set; }
-
         public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
-
-        /// <summary>The value the editor holds: its text turned into the column's type (null when empty).</summary>
-        public virtual object Value
-        {
-            get { return Text; }
-            set { Text = Format(value); }
-        }
 
         public void Attach(EpiDataView view, string column)
         {
@@ -43,20 +52,27 @@ namespace Ice.Lib.Framework
 
         public virtual void ShowValue(object value, bool readOnly)
         {
-            Value = value is DBNull ? null : value;
+            Text = FormatValue(value);
             ReadOnly = readOnly;
         }
 
-        protected virtual string Format(object value)
+        /// <summary>The text the column's value shows as.</summary>
+        protected virtual string FormatValue(object value)
         {
-            return Convert.ToString(value, CultureInfo.CurrentCulture);
+            return value == null || value is DBNull ? string.Empty : Convert.ToString(value);
+        }
+
+        /// <summary>The column's value the user's text stands for.</summary>
+        protected virtual object ParseText(string text)
+        {
+            return text;
         }
 
         protected override void OnValidated(EventArgs e)
         {
             base.OnValidated(e);
             if (view != null && !ReadOnly)
-                view.SetValue(column, Value);
+                view.SetValue(column, ParseText(Text));
         }
 
         public void BeginInit()

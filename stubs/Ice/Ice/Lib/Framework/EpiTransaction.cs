@@ -10,6 +10,7 @@ namespace Ice.Lib.Framework
     public class EpiTransaction : ILaunch
     {
         private readonly object sender;
+        private readonly System.Collections.Generic.Stack<string> statusTexts = new System.Collections.Generic.Stack<string>();
 
         public enum NotifyType
         {
@@ -39,6 +40,8 @@ namespace Ice.Lib.Framework
 
         public TransactionEvent CurrentEvent { get; private set; }
 
+        public string Name { get; set; }
+
         /// <summary>Raised when the user moves to another view (LastView changes).</summary>
         public event EpiViewChanged EpiViewChanged;
 
@@ -62,8 +65,6 @@ namespace Ice.Lib.Framework
 
         public string WhoAmI { get { return GetType().FullName; } }
 
-        public string Name { get { return GetType().Name; } }
-
         public TransactionEvent GetCurrentEvent()
         {
             return CurrentEvent;
@@ -75,14 +76,40 @@ namespace Ice.Lib.Framework
             return EpiDataViews.Values.OfType<EpiDataView>();
         }
 
-        /// <summary>Tells every view (and its controls) to show its rows again.</summary>
+        /// <summary>Whether a view's notification that moves its current row raises EpiRowChanged.</summary>
+        public bool ViewChangeAsRowChange { get; set; } = true;
+
+        /// <summary>The adapter the primary search of the screen runs on.</summary>
+        public EpiBaseAdapter PrimaryAdapter { get; set; }
+
+        /// <summary>The context-menu searches of bound fields, by "View.Column": caption and handler.</summary>
+        public System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<string, ContextClicked>> ContextHandlers { get; }
+            = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<string, ContextClicked>>();
+
+        /// <summary>The status bar panel the screen's status texts show in.</summary>
+        public UltraStatusPanel StatusPanel { get; set; }
+
+        public virtual void TransactionLoad()
+        {
+        }
+
+        protected void PreTransactionLoad(object trans)
+        {
+        }
+
+        public void RegisterContextHandler(string binding, string caption, ContextClicked handler, string group)
+        {
+            ContextHandlers[binding] = new System.Collections.Generic.KeyValuePair<string, ContextClicked>(caption, handler);
+        }
+
+        /// <summary>Tells every view, and so every bound control, to show its current row again.</summary>
         public void NotifyAll()
         {
             foreach (EpiDataView view in Views().ToList())
                 view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
         }
 
-        public void NotifyAll(bool refreshAll)
+        public void NotifyAll(bool initialize)
         {
             NotifyAll();
         }
@@ -92,7 +119,7 @@ namespace Ice.Lib.Framework
             NotifyAll();
         }
 
-        /// <summary>A bound button was clicked: the screen's transaction handles it by its binding.</summary>
+        /// <summary>What a click on a bound button (EpiBinding "view.button") does.</summary>
         protected virtual void OnButtonClick(string epiBinding)
         {
         }
@@ -103,17 +130,6 @@ namespace Ice.Lib.Framework
         }
 
         public virtual void Dispose(bool disposing)
-        {
-        }
-
-        /// <summary>The status bar panel the screen's status texts show in.</summary>
-        public UltraStatusPanel StatusPanel { get; set; }
-
-        public virtual void TransactionLoad()
-        {
-        }
-
-        protected void PreTransactionLoad(object trans)
         {
         }
 
@@ -136,22 +152,19 @@ namespace Ice.Lib.Framework
             return new StatusDisposer(this);
         }
 
-        private readonly System.Collections.Generic.Stack<string> statusTexts = new System.Collections.Generic.Stack<string>();
-
         public void PushStatusText(string text, bool showWaitCursor)
         {
+            statusTexts.Push(StatusPanel == null ? null : StatusPanel.Text);
             if (StatusPanel != null)
-            {
-                statusTexts.Push(StatusPanel.Text);
                 StatusPanel.Text = text;
-            }
         }
 
         /// <summary>Shows again the status text from before the last PushStatusText.</summary>
         public void PopStatus()
         {
-            if (StatusPanel != null && statusTexts.Count > 0)
-                StatusPanel.Text = statusTexts.Pop();
+            string before = statusTexts.Count == 0 ? null : statusTexts.Pop();
+            if (StatusPanel != null)
+                StatusPanel.Text = before;
         }
 
         public sealed class StatusDisposer : IDisposable

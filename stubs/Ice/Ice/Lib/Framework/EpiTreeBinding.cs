@@ -1,4 +1,5 @@
-// Stand-in for one level of a tree view: the view column (or columns) whose rows make its nodes
+// Stand-in for one level of a tree: the "View.Column" (or columns) of its nodes, their titles and the folder they sit in
+
 namespace Ice.Lib.Framework
 {
     public class EpiTreeBinding
@@ -8,22 +9,22 @@ namespace Ice.Lib.Framework
         {
         }
 
-        public EpiTreeBinding(string[] bindings, string[] captions, int imageIndex)
+        public EpiTreeBinding(string[] bindings, string[] titles, int imageIndex)
         {
             Bindings = bindings;
-            Captions = captions;
+            Titles = titles;
             ImageIndex = imageIndex;
         }
 
         public string[] Bindings { get; private set; }
 
-        public string[] Captions { get; private set; }
+        public string[] Titles { get; private set; }
 
         public int ImageIndex { get; private set; }
 
         public string ViewName { get { return Bindings[0].Split('.')[0]; } }
 
-        /// <summary>The word that heads the node's text.</summary>
+        /// <summary>The word that heads the node's text when ColumnCaption is set.</summary>
         public string ColumnString { get; set; }
 
         public bool ColumnCaption { get; set; }

@@ -1,89 +1,123 @@
-// Stand-in for the framework's tree of the screen's records: the first binding's rows at the top, the others under them (in their folders); picking a node makes its row current
+// Stand-in for the framework's tree: a node per row of the view its first binding names, the other bindings' rows under the current row's node (in their folders); picking a node moves its view to that row
+using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiTreeView : TreeView
+    public class EpiTreeView : TreeView, IEpiBoundControl
     {
-        private bool filling;
+        private EpiDataView view;
+        private bool showing;
 
         public event EpiNodeChanged EpiNodeChanged;
 
         public EpiTreeBinding[] EpiTreeBindings { get; set; }
 
-        public bool ViewChangeAsRowChange { get; set; }
+        /// <summary>Whether picking a node moves its view to the node's row.</summary>
+        public bool ViewChangeAsRowChange { get; set; } = true;
 
-        private EpiTransaction transaction;
-
-        /// <summary>The transaction whose views the tree shows; it fills again when they notify.</summary>
-        public EpiTransaction Transaction
+        public string EpiBinding
         {
-            get { return transaction; }
-            set
+            get { return EpiTreeBindings == null || EpiTreeBindings.Length == 0 ? null : EpiTreeBindings[0].Bindings[0]; }
+        }
+
+        /// <summary>Shows the first binding's view; the other bindings' views fill the tree again when they notify.</summary>
+        public void Attach(EpiDataView view, string column)
+        {
+            this.view = view;
+            foreach (EpiTreeBinding binding in EpiTreeBindings.Skip(1))
             {
-                transaction = value;
-                foreach (EpiTreeBinding binding in EpiTreeBindings ?? new EpiTreeBinding[0])
-                    if (View(binding) != null)
-                        View(binding).EpiViewNotification += (v, a) => Fill();
+                var other = View(binding);
+                if (other != null)
+                    other.EpiViewNotification += (v, a) => Fill();
+            }
+        }
+
+        /// <summary>Shows the nodes of the views' rows and selects the current row's node.</summary>
+        public void ShowValue(object value, bool readOnly)
+        {
+            showing = true;
+            try
+            {
                 Fill();
+                TreeNode top = SelectedNode;
+                while (top != null && top.Parent != null)
+                    top = top.Parent;
+                if (top == null || top.Index != view.Row)
+                    SelectedNode = view.Row >= 0 && view.Row < Nodes.Count ? Nodes[view.Row] : null;
+            }
+            finally
+            {
+                showing = false;
             }
         }
 
         private EpiDataView View(EpiTreeBinding binding)
         {
-            return Transaction == null ? null : Transaction.EpiDataViews[binding.ViewName] as EpiDataView;
+            return view == null || view.Transaction == null ? null : view.Transaction.EpiDataViews[binding.ViewName] as EpiDataView;
         }
 
-        /// <summary>Builds the nodes again from the views' rows.</summary>
+        /// <summary>Builds the nodes again from the views' rows when their texts changed.</summary>
         public void Fill()
         {
-            if (EpiTreeBindings == null || EpiTreeBindings.Length == 0 || View(EpiTreeBindings[0]) == null)
+            if (view == null || view.dataView == null)
                 return;
-            filling = true;
-            BeginUpdate();
-            Nodes.Clear();
-            EpiDataView top = View(EpiTreeBindings[0]);
-            for (int i = 0; top.dataView != null && i < top.dataView.Count; i++)
+            bool wasShowing = showing;
+            showing = true;
+            var tops = new List<TreeNode>();
+            for (int i = 0; i < view.dataView.Count; i++)
             {
-                TreeNode node = Node(EpiTreeBindings[0], top, i);
-                Nodes.Add(node);
-                foreach (EpiTreeBinding binding in EpiTreeBindings.Skip(1))
+                TreeNode node = Node(EpiTreeBindings[0], view, i);
+                tops.Add(node);
+                foreach (EpiTreeBinding binding in EpiTreeBindings.Skip(1).Where(b => i == view.Row))
                 {
-                    EpiDataView view = View(binding);
-                    if (view == null || view.dataView == null)
+                    EpiDataView other = View(binding);
+                    if (other == null || other.dataView == null)
                         continue;
                     TreeNode parent = binding.FolderText == null ? node : node.Nodes.Add(binding.FolderText);
-                    for (int j = 0; j < view.dataView.Count; j++)
-                        parent.Nodes.Add(Node(binding, view, j));
+                    for (int j = 0; j < other.dataView.Count; j++)
+                        parent.Nodes.Add(Node(binding, other, j));
                 }
-                node.ExpandAll();
             }
-            EndUpdate();
-            filling = false;
+            if (!Texts(tops).SequenceEqual(Texts(Nodes.Cast<TreeNode>())))
+            {
+                BeginUpdate();
+                Nodes.Clear();
+                Nodes.AddRange(tops.ToArray());
+                ExpandAll();
+                EndUpdate();
+            }
+            showing = wasShowing;
         }
 
+        private static IEnumerable<string> Texts(IEnumerable<TreeNode> nodes)
+        {
+            return nodes.SelectMany(n => new[] { n.Text }.Concat(Texts(n.Nodes.Cast<TreeNode>())));
+        }
+
+        /// <summary>A row's node: the binding's columns with their titles, headed by ColumnString when ColumnCaption is set.</summary>
         private static TreeNode Node(EpiTreeBinding binding, EpiDataView view, int row)
         {
-            IEnumerable<string> parts = binding.Bindings.Select((b, k) => binding.Captions[k] + view.dataView[row][b.Split('.')[1]]);
-            return new TreeNode(((binding.ColumnString ?? "") + " " + string.Join(" ", parts)).Trim()) { Tag = new KeyValuePair<EpiDataView, int>(view, row) };
+            IEnumerable<string> parts = binding.Bindings.Select((b, k) => (binding.ColumnCaption ? binding.Titles[k] : "") + Convert.ToString(view.dataView[row][b.Split('.')[1]]));
+            string text = (binding.ColumnCaption ? binding.ColumnString + " " : "") + string.Join(" ", parts);
+            return new TreeNode(text.Trim()) { Tag = new KeyValuePair<EpiDataView, int>(view, row) };
         }
 
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
-            if (filling || !(e.Node.Tag is KeyValuePair<EpiDataView, int>))
+            if (showing || view == null || e.Node == null || !(e.Node.Tag is KeyValuePair<EpiDataView, int>))
                 return;
             var pick = (KeyValuePair<EpiDataView, int>)e.Node.Tag;
             try
             {
                 if (ViewChangeAsRowChange)
                     pick.Key.Row = pick.Value;
-                Transaction.LastView = pick.Key;
+                view.Transaction.LastView = pick.Key;
                 if (EpiNodeChanged != null)
-                    EpiNodeChanged(new EpiNodeChangedArgs(pick.Key, pick.Value));
+                    EpiNodeChanged(new EpiNodeChangedArgs(pick.Key));
             }
             catch (UIException)
             {

@@ -1,13 +1,13 @@
-// Stand-in for the framework's tree panel: holds the tree of the form's records
+// Stand-in for the framework's tree panel: the tree filling the panel
 using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiTreeViewPanel : Panel
+    public class EpiTreeViewPanel : UserControl
     {
         public EpiTreeViewPanel()
         {
-            EpiTreeView = new EpiTreeView { Dock = DockStyle.Fill, Name = "EpiTreeView" };
+            EpiTreeView = new EpiTreeView { Dock = DockStyle.Fill, HideSelection = false };
             Controls.Add(EpiTreeView);
         }
 
@@ -15,11 +15,7 @@ namespace Ice.Lib.Framework
 
         public string EpiGuid { get; set; }
 
-        public EpiTreeBinding[] EpiTreeBindings
-        {
-            get { return EpiTreeView.EpiTreeBindings; }
-            set { EpiTreeView.EpiTreeBindings = value; }
-        }
+        public EpiTreeBinding[] EpiTreeBindings { get; set; }
 
         public bool HasSingleAttachNode { get; set; }
 

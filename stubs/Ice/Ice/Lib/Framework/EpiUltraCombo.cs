@@ -22,22 +22,28 @@ namespace Ice.Lib.Framework
 
         public bool RetrieveOnActivate { get; set; }
 
-        public Size PreferredDropDownSize { get; set; }
+        public bool EpiKeyField { get; set; }
 
-        /// <summary>The table and column whose code list (the column's "CodeList" property, "code`text~...") the combo lists.</summary>
+        /// <summary>The column of the bound view that takes the picked item's description.</summary>
+        public string DescColumnName { get; set; }
+
         public string EpiTableName { get; set; }
 
         public string EpiFieldName { get; set; }
 
+        public Size PreferredDropDownSize { get; set; }
+
         /// <summary>The combo lists the same items as the other.</summary>
         public void AssociateCombo(EpiUltraCombo other)
         {
-            if (other.DataSource is System.Data.DataView)
-            {
-                ValueMember = other.ValueMember;
-                DisplayMember = other.DisplayMember;
-                DataSource = new System.Data.DataView(((System.Data.DataView)other.DataSource).Table);
-            }
+            var items = other.DataSource as System.Data.DataView;
+            if (items == null && other.DataSource is System.Data.DataTable)
+                items = ((System.Data.DataTable)other.DataSource).DefaultView;
+            if (items == null)
+                return;
+            ValueMember = other.ValueMember;
+            DisplayMember = other.DisplayMember;
+            DataSource = new System.Data.DataView(items.Table);
         }
 
         /// <summary>The columns the drop-down shows; the list shows its display member.</summary>
@@ -45,23 +51,19 @@ namespace Ice.Lib.Framework
         {
         }
 
+        /// <summary>Binds to the column; a combo with no list of its own lists the column's codes (ExtendedProperties["CodeList"]).</summary>
         public virtual void Attach(EpiDataView view, string column)
         {
             this.view = view;
             this.column = column;
-            System.Data.DataTable table = view.dataView.Table;
-            string field = EpiFieldName ?? column;
-            string codes = table.Columns.Contains(field) ? table.Columns[field].ExtendedProperties["CodeList"] as string : null;
-            if (codes == null || DataSource != null)
-                return;
-            var list = new System.Data.DataTable();
-            list.Columns.Add(string.IsNullOrEmpty(ValueMember) ? "CodeID" : ValueMember);
-            list.Columns.Add(string.IsNullOrEmpty(DisplayMember) ? "CodeDesc" : DisplayMember);
-            foreach (string code in codes.Split('~'))
-                list.Rows.Add(code.Split('`'));
-            ValueMember = list.Columns[0].ColumnName;
-            DisplayMember = list.Columns[1].ColumnName;
-            DataSource = list;
+            if (DataSource == null && view.dataView != null && view.dataView.Table.Columns.Contains(column)
+                && view.dataView.Table.Columns[column].ExtendedProperties["CodeList"] is System.Data.DataTable)
+            {
+                var codes = (System.Data.DataTable)view.dataView.Table.Columns[column].ExtendedProperties["CodeList"];
+                ValueMember = codes.Columns[0].ColumnName;
+                DisplayMember = codes.Columns[1].ColumnName;
+                DataSource = codes;
+            }
         }
 
         public virtual void ShowValue(object value, bool readOnly)
@@ -75,6 +77,8 @@ namespace Ice.Lib.Framework
             base.OnSelectedValueChanged(e);
             if (view != null && SelectedIndex >= 0)
                 view.SetValue(column, SelectedValue);
+            if (view != null && SelectedIndex >= 0 && DescColumnName != null)
+                view.SetValue(DescColumnName, Text);
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the framework's record navigation combo: lists the rows of its view; the row picked becomes the view's current row
+// Stand-in for the framework's record navigation combo: lists the rows of its view; picking one moves the view to it (unless the transaction refuses the move)
 using System;
 
 namespace Ice.Lib.Framework
@@ -14,27 +14,37 @@ namespace Ice.Lib.Framework
 
         public string EpiShortCutFields { get; set; }
 
-        /// <summary>The combo part of the control.</summary>
-        public EpiUltraCombo EpiCombo { get { return this; } }
+        /// <summary>The combo of the navigation control.</summary>
+        public EpiUltraCombo EpiCombo
+        {
+            get { return this; }
+        }
 
         public override void Attach(EpiDataView view, string column)
         {
             this.view = view;
-            ValueMember = DisplayMember = column;
+            DisplayMember = column;
+            ValueMember = column;
             DataSource = view.dataView;
         }
 
         public override void ShowValue(object value, bool readOnly)
         {
             showing = true;
-            SelectedIndex = view.HasRow && view.Row < Items.Count ? view.Row : -1;
-            showing = false;
+            try
+            {
+                SelectedIndex = view.HasRow && view.Row < Items.Count ? view.Row : -1;
+            }
+            finally
+            {
+                showing = false;
+            }
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            if (view == null || showing || !ChangesRows || SelectedIndex < 0 || SelectedIndex == view.Row)
+            if (showing || !ChangesRows || view == null || SelectedIndex < 0 || SelectedIndex == view.Row)
                 return;
             try
             {
@@ -44,6 +54,10 @@ namespace Ice.Lib.Framework
             {
                 ShowValue(null, false);
             }
+        }
+
+        protected override void OnSelectedValueChanged(EventArgs e)
+        {
         }
     }
 }

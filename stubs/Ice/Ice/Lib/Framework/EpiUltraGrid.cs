@@ -1,7 +1,6 @@
-// Stand-in for the framework's grid, bound to a whole view: it lists the view's rows in its designed columns, and the row the user picks becomes the view's current row
+// Stand-in for the framework's grid: shows the rows of its view (EpiBinding "View"); picking a row moves the view to it
 using System;
-using System.Linq;
-using System.Windows.Forms;
+using System.Data;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Ice.Lib.Framework
@@ -36,17 +35,19 @@ namespace Ice.Lib.Framework
             DataSource = view.dataView;
         }
 
-        /// <summary>Shows the view's current row as the grid's current row.</summary>
+        /// <summary>Shows the view's current row as the grid's current row; the grid is read-only where its binding is (a read-only form).</summary>
         public void ShowValue(object value, bool readOnly)
         {
-            if (view == null || showing || !view.HasRow || view.Row >= RowCount || CurrentRow != null && CurrentRow.Index == view.Row)
-                return;
+            ReadOnly = readOnly;
             showing = true;
             try
             {
-                DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
-                if (first != null)
-                    CurrentCell = ((DataGridView)this).Rows[view.Row].Cells[first.Index];
+                System.Windows.Forms.DataGridViewColumn first = Columns.GetFirstColumn(System.Windows.Forms.DataGridViewElementStates.Visible);
+                if (view.HasRow && view.Row < RowCount && first != null && (CurrentRow == null || CurrentRow.Index != view.Row))
+                    CurrentCell = ((System.Windows.Forms.DataGridView)this).Rows[view.Row].Cells[first.Index];
+            }
+            catch (InvalidOperationException)
+            {
             }
             finally
             {
@@ -54,26 +55,11 @@ namespace Ice.Lib.Framework
             }
         }
 
-        /// <summary>Only the designed band's columns show, in their order, unless hidden there.</summary>
-        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
-        {
-            base.OnDataBindingComplete(e);
-            UltraGridBand band = DisplayLayout.BandsSerializer.FirstOrDefault();
-            if (band == null || band.Columns.Count == 0)
-                return;
-            foreach (DataGridViewColumn column in Columns)
-            {
-                UltraGridColumn designed = band.Columns.FirstOrDefault(c => string.Equals(c.Key, column.DataPropertyName, StringComparison.OrdinalIgnoreCase));
-                column.Visible = designed != null && !designed.Hidden;
-                if (designed != null)
-                    column.DisplayIndex = Math.Min(designed.Header.VisiblePosition, Columns.Count - 1);
-            }
-        }
-
+        /// <summary>The row the user picks becomes the view's current row, unless the transaction refuses the move.</summary>
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            if (view == null || showing || CurrentRow == null || CurrentRow.Index == view.Row)
+            if (showing || view == null || CurrentRow == null || CurrentRow.Index >= view.dataView.Count || CurrentRow.Index == view.Row)
                 return;
             try
             {
@@ -82,12 +68,12 @@ namespace Ice.Lib.Framework
             }
             catch (UIException)
             {
-                ShowValue(null, false);
+                ShowValue(null, ReadOnly);
             }
         }
 
         /// <summary>A value the transaction refuses is put back; its message shows when it has one.</summary>
-        protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
+        protected override void OnDataError(bool displayErrorDialogIfNoHandler, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
         {
             e.ThrowException = false;
             e.Cancel = true;

@@ -1,6 +1,5 @@
-// Stand-in for the framework's launcher of another adapter's search: lists that adapter's records and hands back the picked ones
+// Stand-in for the framework's launcher: runs the search of the adapter of this name and hands back what was picked
 using System;
-using System.Data;
 using System.Linq;
 using Ice.Lib.Searches;
 
@@ -8,34 +7,32 @@ namespace Ice.Lib.Framework
 {
     public static class ProcessCaller
     {
-        /// <summary>Searches the records of the adapter of that name: an exact match is looked up, else the user picks; the pick comes back as a DataSet.</summary>
-        public static object LaunchSearch(object trans, string adapterName, SearchOptions options)
+        /// <summary>Makes the adapter of this class name for the sender, connects it and runs its InvokeSearch with the options.</summary>
+        public static object LaunchSearch(object sender, string adapterName, SearchOptions options)
         {
-            System.Type type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("Erp.Adapters." + adapterName) ?? a.GetType("Ice.Adapters." + adapterName)).FirstOrDefault(t => t != null);
+            System.Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).FirstOrDefault(t => t.Name == adapterName);
             if (type == null)
-                throw new ArgumentException("No adapter " + adapterName);
-            var adapter = (EpiBaseAdapter)Activator.CreateInstance(type, trans);
-            DataTable records = adapter.SearchRecords();
-            DataTable picked;
-            if (options.SearchMode == SearchMode.ExactMatch)
-            {
-                picked = records.Clone();
-                foreach (DataRow row in records.Select(options.PreLoadSearchFilter ?? ""))
-                    picked.ImportRow(row);
-            }
-            else
-            {
-                using (var form = new EpiSearchBase { Text = adapterName })
-                    picked = form.Pick(records, options);
-            }
-            var result = new DataSet(adapterName);
-            result.Tables.Add(picked);
-            return result;
+                throw new UIException("No adapter " + adapterName + ".");
+            object adapter = Activator.CreateInstance(type, sender);
+            type.GetMethod("BOConnect").Invoke(adapter, null);
+            return type.GetMethod("InvokeSearch", new[] { typeof(SearchOptions) }).Invoke(adapter, new object[] { options });
         }
 
-        public static object LaunchSearch(object trans, string adapterName, string listName, bool singleSelect, bool showDialog)
+        public static object LaunchSearch(object sender, string adapterName, string listName, bool singleSelect, bool showDialog)
         {
-            return LaunchSearch(trans, adapterName, new SearchOptions(SearchMode.Top) { SelectMode = singleSelect ? SelectMode.SingleSelect : SelectMode.MultiSelect });
+            return LaunchSearch(sender, adapterName, new SearchOptions(showDialog ? SearchMode.ShowDialog : SearchMode.ExactMatch) { SelectMode = singleSelect ? SelectMode.SingleSelect : SelectMode.MultiSelect });
+        }
+
+        private static System.Type[] Types(System.Reflection.Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (System.Reflection.ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null).ToArray();
+            }
         }
     }
 }

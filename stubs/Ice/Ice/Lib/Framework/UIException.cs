@@ -1,4 +1,4 @@
-// Stand-in for the framework's exception that refuses a user's entry
+// Stand-in for the framework's client-side error
 using System;
 
 namespace Ice.Lib.Framework

@@ -1,11 +1,13 @@
-// Stand-in for a search's dataset mode
+// Stand-in for the framework's choice of an adapter's DataSet: its list or its data
 namespace Ice.Lib.Searches
 {
     public enum DataSetMode
     {
+        List,
+        Data,
         RowsDataSet,
+        ListDataSet,
         ChildRowsDataSet,
-        NoChildDataSet,
-        ListDataSet
+        NoChildDataSet
     }
 }

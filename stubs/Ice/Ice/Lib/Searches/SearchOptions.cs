@@ -1,4 +1,6 @@
-// Stand-in for what a search is asked to do: its mode, filter and picking
+// Stand-in for the framework's search options: the mode, paging, the named search's where clauses and custom arguments
+using System.Collections;
+
 namespace Ice.Lib.Searches
 {
     public class SearchOptions
@@ -8,14 +10,24 @@ namespace Ice.Lib.Searches
             SearchMode = searchMode;
         }
 
-        public SearchMode SearchMode { get; private set; }
+        public SearchMode SearchMode { get; set; }
+
+        /// <summary>Rows a page; 0 is all rows on one page.</summary>
+        public int PageSize { get; set; }
+
+        /// <summary>The page wanted, from 0.</summary>
+        public int AbsolutePage { get; set; }
+
+        public NamedSearch NamedSearch { get; set; } = new NamedSearch();
+
+        public Hashtable CustomArgs { get; } = new Hashtable();
+
+        /// <summary>A row filter expression the search starts from.</summary>
+        public string PreLoadSearchFilter { get; set; }
 
         public DataSetMode DataSetMode { get; set; }
 
         public SelectMode SelectMode { get; set; }
-
-        /// <summary>A DataView filter on the searched records, set before the search shows.</summary>
-        public string PreLoadSearchFilter { get; set; }
 
         public string WhoCalledSearch { get; set; }
 

@@ -1,4 +1,5 @@
-// Stand-in for a search's select mode
+// Stand-in for how many rows a search lets the user pick
+
 namespace Ice.Lib.Searches
 {
     public enum SelectMode

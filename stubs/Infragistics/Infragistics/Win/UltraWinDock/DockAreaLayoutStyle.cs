@@ -1,4 +1,5 @@
 // Stand-in for Infragistics.Win.UltraWinDock.DockAreaLayoutStyle
+
 namespace Infragistics.Win.UltraWinDock
 {
     public enum DockAreaLayoutStyle

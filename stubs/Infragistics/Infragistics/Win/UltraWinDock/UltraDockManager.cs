@@ -85,11 +85,19 @@ namespace Infragistics.Win.UltraWinDock
             Control where = window is DockableWindow && window.Parent != null ? window.Parent : window ?? HostControl;
             if (where == null)
                 return;
-            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key };
+            if (DockAreas.Count == 1 && where is WindowDockingArea)
+                where.Dock = DockStyle.Fill;
+            if (panes.Count == 1 && window is DockableWindow)
+            {
+                window.Dock = DockStyle.Fill;
+                panes[0].Control.Dock = DockStyle.Fill;
+                return;
+            }
+            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key ?? "" };
             foreach (DockableControlPane pane in panes)
             {
                 Control oldWindow = pane.Control.Parent;
-                pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key };
+                pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key ?? "" };
                 pane.Control.Dock = DockStyle.Fill;
                 pane.Page.Controls.Add(pane.Control);
                 tabs.TabPages.Add(pane.Page);

@@ -1,10 +1,12 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.CellClickAction
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum CellClickAction
     {
         Default,
         Edit,
+        EditAndSelectText,
         RowSelect,
         CellSelect
     }

@@ -1,17 +1,24 @@
-// Stand-in for Infragistics.Win.UltraWinGrid.CellsCollection: a row's cells by column key
+// Stand-in for the cells of a grid row, by column key
+using System.Data;
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public class CellsCollection
     {
+        private readonly DataRowView row;
         private readonly UltraGrid grid;
-        private readonly int row;
+        private readonly int index;
 
-        internal CellsCollection(UltraGrid grid, int row)
+        public CellsCollection(DataRowView row, UltraGrid grid = null, int index = -1)
         {
-            this.grid = grid;
             this.row = row;
+            this.grid = grid;
+            this.index = index;
         }
 
-        public UltraGridCell this[string key] { get { return new UltraGridCell(grid, row, key); } }
+        public UltraGridCell this[string key]
+        {
+            get { return new UltraGridCell(row, key, grid, index); }
+        }
     }
 }

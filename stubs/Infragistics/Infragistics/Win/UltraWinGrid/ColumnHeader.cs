@@ -1,4 +1,5 @@
-// Stand-in for Infragistics.Win.UltraWinGrid.ColumnHeader: a grid column's header
+// Stand-in for a grid column's header
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public class ColumnHeader

@@ -1,4 +1,4 @@
-// Stand-in for Infragistics.Win.UltraWinGrid.ColumnsCollection: a band's columns by key
+// Stand-in for the columns of a grid band, by key
 using System.Collections.Generic;
 using System.Linq;
 
@@ -16,6 +16,11 @@ namespace Infragistics.Win.UltraWinGrid
                     Add(column = new UltraGridColumn(key));
                 return column;
             }
+        }
+
+        public bool Exists(string key)
+        {
+            return this.Any(c => c.Key == key);
         }
 
         public void AddRange(object[] columns)

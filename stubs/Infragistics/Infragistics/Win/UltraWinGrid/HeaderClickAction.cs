@@ -1,4 +1,5 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.HeaderClickAction
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum HeaderClickAction

@@ -1,4 +1,5 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.ScrollBounds
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ScrollBounds

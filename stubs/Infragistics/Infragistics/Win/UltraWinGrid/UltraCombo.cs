@@ -1,10 +1,12 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraCombo, on a drop-down-list ComboBox
+using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraCombo : ComboBox, ISupportInitialize
+    public class UltraCombo : ComboBox, ISupportInitialize, IValueList
     {
         public UltraCombo()
         {
@@ -33,6 +35,27 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get { return SelectedValue; }
             set { SelectedValue = value ?? System.DBNull.Value; }
+        }
+
+        /// <summary>The list's rows.</summary>
+        public System.Collections.Generic.List<UltraGridRow> Rows
+        {
+            get { return Items.Cast<object>().Select((item, i) => new UltraGridRow(item as System.Data.DataRowView, i)).ToList(); }
+        }
+
+        /// <summary>The picked row; setting it picks that row.</summary>
+        public UltraGridRow SelectedRow
+        {
+            get { return SelectedIndex < 0 ? null : Rows[SelectedIndex]; }
+            set { SelectedIndex = value == null ? -1 : value.Index; }
+        }
+
+        public string GetText(object dataValue)
+        {
+            foreach (object item in Items)
+                if (Equals(Convert.ToString(FilterItemOnProperty(item, ValueMember)), Convert.ToString(dataValue)))
+                    return GetItemText(item);
+            return null;
         }
 
         public void BeginInit()

@@ -1,4 +1,5 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraComboStyle
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum UltraComboStyle

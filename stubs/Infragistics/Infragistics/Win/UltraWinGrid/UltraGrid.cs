@@ -1,10 +1,12 @@
-// Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid, on a DataGridView: Insert asks for a new row, Delete for deleting the current one
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid, on a DataGridView: its band's columns hidden, formatted and shown through their value lists as designed; Insert asks for a new row, Delete for deleting the current one
+using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : DataGridView, ISupportInitialize
+    public class UltraGrid : DataGridView
     {
         public UltraGrid()
         {
@@ -26,13 +28,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The grid's rows, each with its cells by column key.</summary>
         public new System.Collections.Generic.List<UltraGridRow> Rows
         {
-            get
-            {
-                var rows = new System.Collections.Generic.List<UltraGridRow>();
-                for (int i = 0; i < base.Rows.Count; i++)
-                    rows.Add(new UltraGridRow(this, i));
-                return rows;
-            }
+            get { return base.Rows.Cast<DataGridViewRow>().Select(r => new UltraGridRow(r.DataBoundItem as System.Data.DataRowView, r.Index, this)).ToList(); }
         }
 
         public void PerformAction(UltraGridAction action)
@@ -54,12 +50,43 @@ namespace Infragistics.Win.UltraWinGrid
                 BeforeRowsDeleted(this, new BeforeRowsDeletedEventArgs());
         }
 
-        public void BeginInit()
+        private UltraGridColumn Designed(int columnIndex)
         {
+            string name = Columns[columnIndex].DataPropertyName;
+            return DisplayLayout.Bands.Count == 0 ? null : DisplayLayout.Bands[0].Columns.FirstOrDefault(c => string.Equals(c.Key, name, StringComparison.OrdinalIgnoreCase));
         }
 
-        public void EndInit()
+        /// <summary>Where the band is laid out, only its designed columns show, in their order, unless hidden there.</summary>
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
+            base.OnDataBindingComplete(e);
+            bool laidOut = DisplayLayout.Bands[0].Columns.Count > 0;
+            foreach (DataGridViewColumn column in Columns)
+            {
+                UltraGridColumn designed = Designed(column.Index);
+                if (designed != null && designed.Hidden || designed == null && laidOut)
+                    column.Visible = false;
+                if (designed != null && designed.Header.Caption != null)
+                    column.HeaderText = designed.Header.Caption;
+                if (designed != null)
+                    column.DisplayIndex = Math.Min(designed.Header.VisiblePosition, Columns.Count - 1);
+            }
+        }
+
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            UltraGridColumn designed = e.ColumnIndex < 0 ? null : Designed(e.ColumnIndex);
+            if (designed == null || e.Value == null || e.Value is DBNull)
+                return;
+            string text = designed.ValueList == null ? null : designed.ValueList.GetText(e.Value);
+            if (text == null && designed.Format != null && e.Value is IFormattable)
+                text = ((IFormattable)e.Value).ToString(designed.Format, null);
+            if (text != null)
+            {
+                e.Value = text;
+                e.FormattingApplied = true;
+            }
         }
     }
 }

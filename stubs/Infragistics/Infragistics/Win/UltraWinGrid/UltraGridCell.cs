@@ -1,25 +1,34 @@
-// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridCell: a grid cell that can be made the active one
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridCell: a row's value in one column, a grid cell that can be made the active one
+using System.Data;
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridCell
     {
-        private readonly UltraGrid grid;
-        private readonly int row;
+        private readonly DataRowView row;
         private readonly string key;
+        private readonly UltraGrid grid;
+        private readonly int index;
 
-        internal UltraGridCell(UltraGrid grid, int row, string key)
+        public UltraGridCell(DataRowView row, string key, UltraGrid grid = null, int index = -1)
         {
-            this.grid = grid;
             this.row = row;
             this.key = key;
+            this.grid = grid;
+            this.index = index;
         }
 
-        /// <summary>Makes the cell current (when its column is shown).</summary>
+        public object Value
+        {
+            get { return row[key]; }
+        }
+
+        /// <summary>Makes the cell the grid's current one (when its column is shown).</summary>
         public void Activate()
         {
-            var column = grid.Columns[key];
+            System.Windows.Forms.DataGridViewColumn column = grid == null ? null : grid.Columns[key];
             if (column != null && column.Visible)
-                grid.CurrentCell = ((System.Windows.Forms.DataGridView)grid).Rows[row].Cells[column.Index];
+                grid.CurrentCell = ((System.Windows.Forms.DataGridView)grid).Rows[index].Cells[column.Index];
         }
     }
 }

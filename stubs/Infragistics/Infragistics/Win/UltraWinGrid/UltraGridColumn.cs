@@ -1,4 +1,4 @@
-// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridColumn: a column of a grid band's layout
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridColumn: the designed look of a grid column
 namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridColumn
@@ -17,7 +17,16 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int Width { get; set; }
 
-        /// <summary>The combo whose list the column's cells pick from.</summary>
-        public object ValueList { get; set; }
+        public Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
+
+        /// <summary>The .NET format string the column's values show with.</summary>
+        public string Format { get; set; }
+
+        public string MaskInput { get; set; }
+
+        public string ForceApplyResources { get; set; }
+
+        /// <summary>What gives the column's codes their display text.</summary>
+        public IValueList ValueList { get; set; }
     }
 }

@@ -20,19 +20,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
 
-        public int MaxBandDepth { get; set; }
-
-        public ViewStyle ViewStyle { get; set; }
-
-        public ViewStyleBand ViewStyleBand { get; set; }
-
         public UltraGridOverride Override { get; } = new UltraGridOverride();
 
         public GroupByBox GroupByBox { get; } = new GroupByBox();
 
-        public Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
 
         public Infragistics.Win.DefaultableBoolean CaptionVisible { get; set; }
+
+        public int MaxBandDepth { get; set; }
 
         public int MaxColScrollRegions { get; set; }
 
@@ -41,5 +37,9 @@ namespace Infragistics.Win.UltraWinGrid
         public ScrollBounds ScrollBounds { get; set; }
 
         public ScrollStyle ScrollStyle { get; set; }
+
+        public ViewStyle ViewStyle { get; set; }
+
+        public ViewStyleBand ViewStyleBand { get; set; }
     }
 }

@@ -1,18 +1,21 @@
-// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridRow: a row of the grid and its cells by column key
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridRow: a row of a grid or combo list and its cells
+using System.Data;
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridRow
     {
-        private readonly UltraGrid grid;
-
-        internal UltraGridRow(UltraGrid grid, int index)
+        /// <summary>The row at that index of its list; a grid's row also lets its cells be activated.</summary>
+        public UltraGridRow(DataRowView row, int index, UltraGrid grid = null)
         {
-            this.grid = grid;
             Index = index;
+            Cells = new CellsCollection(row, grid, index);
         }
 
         public int Index { get; private set; }
 
-        public CellsCollection Cells { get { return new CellsCollection(grid, Index); } }
+        public CellsCollection Cells { get; private set; }
+
+        public bool Selected { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.ViewStyle
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ViewStyle

@@ -1,4 +1,5 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.ViewStyleBand
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ViewStyleBand

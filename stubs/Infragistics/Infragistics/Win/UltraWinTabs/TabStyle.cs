@@ -9,6 +9,7 @@ namespace Infragistics.Win.UltraWinTabs
         Flat,
         Office2003,
         VisualStudio,
+        VisualStudio2005,
         Excel,
         HotTrack
     }

@@ -8,6 +8,7 @@ namespace Infragistics.Win.UltraWinToolbars
         None,
         Standard,
         Segmented,
+        SegmentedStateButton,
         SegmentedSubItems,
         ToolsOnly
     }

@@ -1,29 +1,54 @@
-// Stand-in helper (not a product type): the business-object combos' base, a drop-down of the server's records of one kind
+// Stand-in helper (not a framework type): a drop-down of a server list, its value in one column and its text in another
 using System.Data;
 using Erp.Services.BO;
 using Ice.Lib.Framework;
 
 namespace Erp.UI.Controls.Combos
 {
-    public class ListCombo : EpiUltraCombo
+    public abstract class ListCombo : EpiUltraCombo
     {
-        /// <summary>Lists the seed table's rows (those of the list, for the shared code list ComboList), valued by one column and shown by another.</summary>
-        protected ListCombo(string seed, string list, string valueMember, string displayMember)
+        private readonly string seed, list;
+
+        protected ListCombo(string valueMember, string displayMember)
         {
-            DataTable table = ContainerTrackingSvc.Seed(seed);
             ValueMember = valueMember;
             DisplayMember = displayMember;
-            DataSource = new DataView(table) { RowFilter = list == null ? "" : "List = '" + list + "'" };
+            RetrieveNow();
         }
 
-        public string DescColumnName { get; set; }
+        /// <summary>A drop-down of the seed table's rows (those of the list, for the shared code list ComboList).</summary>
+        protected ListCombo(string seed, string list, string valueMember, string displayMember)
+        {
+            this.seed = seed;
+            this.list = list;
+            ValueMember = valueMember;
+            DisplayMember = displayMember;
+            RetrieveNow();
+        }
 
-        public string EpiAltSearchMethod { get; set; }
+        public object EpiAltSearchMethod { get; set; }
 
         public string[] EpiFiltersAppend { get; set; }
 
         public string[] EpiFiltersParams { get; set; }
 
         public string[] EpiHiddenColumnsAppend { get; set; }
+
+        /// <summary>The server's list the combo shows: unless a combo reads its own, the seed table's rows of the list.</summary>
+        protected virtual DataTable List()
+        {
+            return new DataView(ContainerTrackingSvc.Seed(seed)) { RowFilter = list == null ? "" : "List = '" + list + "'" }.ToTable();
+        }
+
+        /// <summary>Reads the list from the server again.</summary>
+        public void RetrieveNow()
+        {
+            DataSource = new DataView(List());
+        }
+
+        public void ForceRefreshList()
+        {
+            RetrieveNow();
+        }
     }
 }
