@@ -8,7 +8,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class CustomerAdapter : EpiBaseAdapter
+    public class CustomerAdapter : SeedSearchAdapter
     {
         public CustomerAdapter(object sender) : base(sender)
         {

@@ -8,7 +8,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class JobEntryAdapter : EpiBaseAdapter
+    public class JobEntryAdapter : SeedSearchAdapter
     {
         public JobEntryAdapter(object sender) : base(sender)
         {

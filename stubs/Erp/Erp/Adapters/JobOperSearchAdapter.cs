@@ -8,7 +8,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class JobOperSearchAdapter : EpiBaseAdapter
+    public class JobOperSearchAdapter : SeedSearchAdapter
     {
         public JobOperSearchAdapter(object sender) : base(sender)
         {

@@ -9,7 +9,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class LotSelectUpdateAdapter : EpiBaseAdapter
+    public class LotSelectUpdateAdapter : SeedSearchAdapter
     {
         public enum TransactionSourceMode
         {

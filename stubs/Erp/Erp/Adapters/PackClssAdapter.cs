@@ -8,7 +8,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class PackClssAdapter : EpiBaseAdapter
+    public class PackClssAdapter : SeedSearchAdapter
     {
         public PackClssAdapter(object sender) : base(sender)
         {

@@ -8,7 +8,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class PackingAdapter : EpiBaseAdapter
+    public class PackingAdapter : SeedSearchAdapter
     {
         public PackingAdapter(object sender) : base(sender)
         {

@@ -8,7 +8,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class SerialNumberSearchAdapter : EpiBaseAdapter
+    public class SerialNumberSearchAdapter : SeedSearchAdapter
     {
         public SerialNumberSearchAdapter(object sender) : base(sender)
         {

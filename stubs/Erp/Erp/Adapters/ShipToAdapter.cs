@@ -8,7 +8,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class ShipToAdapter : EpiBaseAdapter
+    public class ShipToAdapter : SeedSearchAdapter
     {
         public ShipToAdapter(object sender) : base(sender)
         {

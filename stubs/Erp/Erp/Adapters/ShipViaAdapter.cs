@@ -1,6 +1,7 @@
 // Stand-in for the ship via maintenance adapter: its search lists the server's records and keeps the rows picked
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Erp.BO;
 using Erp.Services.BO;
 using Ice.Lib.Framework;
@@ -8,7 +9,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class ShipViaAdapter : EpiBaseAdapter
+    public class ShipViaAdapter : SeedSearchAdapter
     {
         public ShipViaAdapter(object sender) : base(sender)
         {
@@ -31,7 +32,9 @@ namespace Erp.Adapters
         public DataSet GetList(SearchOptions opts, out bool morePages)
         {
             morePages = false;
-            InvokeSearch(opts);
+            ShipViaList.ShipViaList.Clear();
+            DataTable records = SearchRecords(opts);
+            Fill(ShipViaList.ShipViaList, records.Select(string.Join(" AND ", opts.NamedSearch.WhereClauses.Values.Where(w => !string.IsNullOrEmpty(w)))));
             return ShipViaList;
         }
 

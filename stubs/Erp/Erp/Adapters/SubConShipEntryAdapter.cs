@@ -12,7 +12,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class SubConShipEntryAdapter : EpiBaseAdapter
+    public class SubConShipEntryAdapter : SeedSearchAdapter
     {
         public SubConShipEntryAdapter(object sender) : base(sender)
         {
@@ -225,7 +225,7 @@ namespace Erp.Adapters
         {
             DataRow head = Head;
             string payFlag = head["PayFlag"].ToString();
-            DataRow vendor = payFlag == "SHIP" || payFlag == "" ? null : SeedData.Table("Vendor").Select("VendorNum = " + head["VendorNum"]).FirstOrDefault();
+            DataRow vendor = payFlag == "SHIP" || payFlag == "" ? null : ContainerTrackingSvc.Seed("Vendor").Select("VendorNum = " + head["VendorNum"]).FirstOrDefault();
             Set(head, "PayBTFlag", payFlag);
             string[] to = { "PayBTAddress1", "PayBTAddress2", "PayBTAddress3", "PayBTCity", "PayBTState", "PayBTZip" };
             string[] from = { "Address1", "Address2", "Address3", "City", "State", "Zip" };
@@ -329,7 +329,7 @@ namespace Erp.Adapters
             DataRow oper = SeedData.Table("JobOper").Select(job).FirstOrDefault();
             if (oper != null)
                 SetPart(line, oper["PartNum"].ToString(), oper["Description"].ToString());
-            DataRow release = SeedData.Table("PORel").Select(job.Replace("OprSeq", "JobSeq") + " AND JobSeqType = 'S'").FirstOrDefault();
+            DataRow release = ContainerTrackingSvc.Seed("PORel").Select(job.Replace("OprSeq", "JobSeq") + " AND JobSeqType = 'S'").FirstOrDefault();
             if (release != null)
                 foreach (string column in new[] { "PONum", "POLine", "PORelNum" })
                     Set(line, column, release[column]);
@@ -340,7 +340,7 @@ namespace Erp.Adapters
         public bool ChangeSubShipDPONum()
         {
             DataRow line = Line;
-            DataRow release = SeedData.Table("PORel").Select("PONum = " + line["PONum"] + " AND JobSeqType = 'S'", "POLine, PORelNum").FirstOrDefault();
+            DataRow release = ContainerTrackingSvc.Seed("PORel").Select("PONum = " + line["PONum"] + " AND JobSeqType = 'S'", "POLine, PORelNum").FirstOrDefault();
             if (release == null)
                 return true;
             foreach (string column in new[] { "POLine", "PORelNum", "JobNum", "AssemblySeq" })
@@ -356,7 +356,7 @@ namespace Erp.Adapters
             if (line == null)
                 return true;
             decimal shipQty = (decimal)line["ShipQty"];
-            DataRow release = SeedData.Table("PORel").Select("PONum = " + line["PONum"] + " AND POLine = " + line["POLine"] + " AND PORelNum = " + line["PORelNum"]).FirstOrDefault();
+            DataRow release = ContainerTrackingSvc.Seed("PORel").Select("PONum = " + line["PONum"] + " AND POLine = " + line["POLine"] + " AND PORelNum = " + line["PORelNum"]).FirstOrDefault();
             message = release != null && shipQty > (decimal)release["RelQty"]
                 ? "Ship quantity " + shipQty + " is more than the release quantity " + release["RelQty"] + ". Continue?" : "";
             message2 = shipQty == 0 ? "Ship quantity is zero. Continue?" : "";

@@ -8,7 +8,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class VendorPPSearchAdapter : EpiBaseAdapter
+    public class VendorPPSearchAdapter : SeedSearchAdapter
     {
         public VendorPPSearchAdapter(object sender) : base(sender)
         {

@@ -1,5 +1,6 @@
-// Stand-in for the purchase order release search business object's data set
+// Stand-in for the PO release search DataSet
 using System.Data;
+using System.Linq;
 
 namespace Erp.BO
 {
@@ -7,7 +8,15 @@ namespace Erp.BO
     {
         public PORelSearchDataSet()
         {
-            DataSetBuilder.Table(this, "PORel", "PONum:i POLine:i PORelNum:i VendorNum:i VendorNumVendorID JobNum AssemblySeq:i JobSeq:i JobSeqType PartNum RelQty:d");
+            DataSetName = "PORelSearchDataSet";
+            DataTable spec = TableSpec.Add(this, "PORel", "i:PONum,POLine,PORelNum,VendorNum,AssemblySeq,JobSeq; m:RelQty,OurUnitCost; d:DueDate; b:OpenRelease; s:Company,PartNum,LineDesc,ContainerID,JobNum,JobSeqType", "PONum", "POLine", "PORelNum");
+            // the same table as one that counts and indexes its rows
+            Tables.Remove(spec);
+            var table = new RowTable("PORel");
+            foreach (DataColumn column in spec.Columns)
+                table.Columns.Add(column.ColumnName, column.DataType).DefaultValue = column.DefaultValue;
+            table.PrimaryKey = spec.PrimaryKey.Select(k => table.Columns[k.ColumnName]).ToArray();
+            Tables.Add(table);
         }
 
         public RowTable PORel { get { return (RowTable)Tables["PORel"]; } }

@@ -1,10 +1,12 @@
-// Stand-in for what a background gradient spans
+// Stand-in for Infragistics.Win.GradientAlignment
+
 namespace Infragistics.Win
 {
     public enum GradientAlignment
     {
         Default,
         Element,
-        Container
+        Container,
+        Form
     }
 }

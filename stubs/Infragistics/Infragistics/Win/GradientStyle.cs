@@ -1,11 +1,14 @@
-// Stand-in for how a background shades from one color to another
+// Stand-in for Infragistics.Win.GradientStyle
+
 namespace Infragistics.Win
 {
     public enum GradientStyle
     {
+        Default,
         None,
         Horizontal,
         Vertical,
+        BackwardDiagonal,
         ForwardDiagonal
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the look of grid headers
+// Stand-in for Infragistics.Win.HeaderStyle
+
 namespace Infragistics.Win
 {
     public enum HeaderStyle

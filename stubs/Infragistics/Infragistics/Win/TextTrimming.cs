@@ -1,10 +1,12 @@
-// Stand-in for how text too long for its element is cut
+// Stand-in for Infragistics.Win.TextTrimming
+
 namespace Infragistics.Win
 {
     public enum TextTrimming
     {
         Default,
         None,
+        Character,
         EllipsisCharacter
     }
 }

@@ -17,8 +17,31 @@ namespace Ice.Lib.ExtendedProps
             Value = value;
         }
 
+        /// <summary>A rule whose condition is the delegate, called with the rule's name and argument.</summary>
+        public RowRule(string columnName, RowRuleConditionDelegate condition, object value)
+        {
+            ColumnName = columnName;
+            ConditionDelegate = condition;
+            Value = value;
+        }
+
+        /// <summary>A rule whose condition the screen computes from the row.</summary>
+        public RowRule(string columnName, RowRuleConditionDelegate2 condition, object argument)
+        {
+            ColumnName = columnName;
+            ConditionDelegate2 = condition;
+            Value = argument;
+        }
+
         public RowRule(string columnName, RuleCondition condition, object value, params RuleAction[] actions)
             : this(columnName, condition, value)
+        {
+            this.actions.AddRange(actions);
+        }
+
+        /// <summary>A computed rule with its actions.</summary>
+        public RowRule(string columnName, RowRuleConditionDelegate2 condition, object argument, params RuleAction[] actions)
+            : this(columnName, condition, argument)
         {
             this.actions.AddRange(actions);
         }
@@ -30,22 +53,17 @@ namespace Ice.Lib.ExtendedProps
             Constant = constant;
         }
 
-        /// <summary>A rule whose condition is a method of the screen.</summary>
-        public RowRule(string columnName, RowRuleConditionDelegate2 conditionMethod, object value, params RuleAction[] actions)
-            : this(columnName, RuleCondition.Equality, value, actions)
-        {
-            ConditionMethod = conditionMethod;
-        }
-
         public object Constant { get; private set; }
-
-        public RowRuleConditionDelegate2 ConditionMethod { get; private set; }
 
         public string ColumnName { get; private set; }
 
         public RuleCondition Condition { get; private set; }
 
         public object Value { get; private set; }
+
+        public RowRuleConditionDelegate ConditionDelegate { get; private set; }
+
+        public RowRuleConditionDelegate2 ConditionDelegate2 { get; private set; }
 
         public IList<RuleAction> Actions { get { return actions; } }
 
@@ -54,16 +72,18 @@ namespace Ice.Lib.ExtendedProps
             actions.Add(action);
         }
 
-        public void AddActionRange(RuleAction[] range)
+        public void AddActionRange(RuleAction[] ruleActions)
         {
-            actions.AddRange(range);
+            actions.AddRange(ruleActions);
         }
 
         /// <summary>Whether the condition holds on this row; numbers compare as numbers, the rest as text.</summary>
         public bool Holds(DataRowView row)
         {
-            if (ConditionMethod != null)
-                return ConditionMethod(new RowRuleDelegateArgs(row));
+            if (ConditionDelegate != null)
+                return ConditionDelegate(ColumnName, Value);
+            if (ConditionDelegate2 != null)
+                return ConditionDelegate2(new RowRuleDelegateArgs(row, ColumnName, Value));
             if (row == null || (ColumnName == null && Constant == null) || ColumnName != null && !row.Row.Table.Columns.Contains(ColumnName))
                 return false;
             object current = ColumnName == null ? Constant : row[ColumnName];

@@ -1,13 +1,16 @@
 // Stand-in for what a row rule does while its condition holds
-using System.Linq;
 using Ice.Lib.Framework;
 
 namespace Ice.Lib.ExtendedProps
 {
     public class RuleAction
     {
-        private RuleAction(EpiTransaction trans, string binding, SettingStyle style)
+        /// <summary>For a row action with exceptions: the columns it leaves alone.</summary>
+        private string[] except;
+
+        private RuleAction(EpiTransaction trans, string binding, SettingStyle style, string[] columns = null)
         {
+            Columns = columns;
             Transaction = trans;
             Binding = binding;
             Style = style;
@@ -15,38 +18,39 @@ namespace Ice.Lib.ExtendedProps
 
         public EpiTransaction Transaction { get; private set; }
 
-        /// <summary>For a row or column action: the view, and the columns it covers (all but the excepted for a row).</summary>
-        private string viewName;
-        private string[] columns;
-        private bool allBut;
-
         /// <summary>The bound control's "View.Column".</summary>
         public string Binding { get; private set; }
 
         public SettingStyle Style { get; private set; }
 
-        /// <summary>Whether the action's setting falls on this binding ("View.Column").</summary>
-        public bool Covers(string binding)
-        {
-            if (viewName == null)
-                return Binding == binding;
-            string[] parts = binding.Split('.');
-            return parts.Length == 2 && parts[0] == viewName && columns.Contains(parts[1]) != allBut;
-        }
+        /// <summary>For an action on a whole view (Binding is the view): the columns it covers, null for all.</summary>
+        public string[] Columns { get; private set; }
 
-        public static RuleAction DisableColumns(EpiTransaction trans, string viewName, string[] columns)
+        /// <summary>Whether the action covers the control bound to "View.Column".</summary>
+        public bool Applies(string binding)
         {
-            return new RuleAction(trans, viewName, SettingStyle.Disabled) { viewName = viewName, columns = columns };
+            if (string.Equals(Binding, binding, System.StringComparison.OrdinalIgnoreCase))
+                return true;
+            string[] parts = binding.Split(new[] { '.' }, 2);
+            return !Binding.Contains(".") && Binding == parts[0] && parts.Length == 2
+                && (Columns == null || System.Array.Exists(Columns, c => string.Equals(c, parts[1], System.StringComparison.OrdinalIgnoreCase)))
+                && (except == null || !System.Array.Exists(except, c => string.Equals(c, parts[1], System.StringComparison.OrdinalIgnoreCase)));
         }
 
         public static RuleAction DisableRow(EpiTransaction trans, string viewName)
         {
-            return DisableRow(trans, viewName, new string[0]);
+            return new RuleAction(trans, viewName, SettingStyle.Disabled);
         }
 
+        /// <summary>Disables the view's row but the columns given.</summary>
         public static RuleAction DisableRow(EpiTransaction trans, string viewName, string[] exceptColumns)
         {
-            return new RuleAction(trans, viewName, SettingStyle.Disabled) { viewName = viewName, columns = exceptColumns, allBut = true };
+            return new RuleAction(trans, viewName, SettingStyle.Disabled) { except = exceptColumns };
+        }
+
+        public static RuleAction DisableColumns(EpiTransaction trans, string viewName, string[] columns)
+        {
+            return new RuleAction(trans, viewName, SettingStyle.Disabled, columns);
         }
 
         public static RuleAction AddControlSettings(EpiTransaction trans, string binding, SettingStyle style)

@@ -18,8 +18,7 @@ namespace Ice.Lib.Framework
         public EpiBaseForm Open()
         {
             InitializeLaunch();
-            lForm.LaunchFormOpts = LaunchFormOptions;
-            lForm.PrepareTools();
+            lForm.LaunchFormOpts = LaunchFormOptions as LaunchFormOptions;
             lTrans.TransactionLoad();
             return lForm;
         }

@@ -16,10 +16,6 @@ namespace Ice.Lib.Framework
 
         public string EpiBOName { get; set; }
 
-        public string EpiTableName { get; set; }
-
-        public string EpiFieldName { get; set; }
-
         public string[] EpiColumns { get; set; }
 
         public string EpiSort { get; set; }
@@ -46,7 +42,7 @@ namespace Ice.Lib.Framework
         /// <summary>Lists the server's records that pass the filters and tells the handlers.</summary>
         public void Retrieve()
         {
-            Type seed = Type.GetType("Erp.Services.BO.SeedData, Stubs.Erp");
+            System.Type seed = System.Type.GetType("Erp.Services.BO.SeedData, Stubs.Erp");
             if (seed == null || string.IsNullOrEmpty(ListName))
                 return;
             var records = new DataView(((DataTable)seed.GetMethod("Table").Invoke(null, new object[] { ListName })).Copy());
@@ -65,8 +61,9 @@ namespace Ice.Lib.Framework
                 DataRetrieved(ds);
         }
 
-        protected override void OnBound()
+        public override void Attach(EpiDataView view, string column)
         {
+            base.Attach(view, column);
             Retrieve();
         }
 

@@ -1,74 +1,36 @@
-// Stand-in for the framework's date editor, bound to its view column
+// Stand-in for the framework's date editor: a text box showing its date
 using System;
-using System.Windows.Forms;
+using System.Globalization;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiDateTimeEditor : DateTimePicker, System.ComponentModel.ISupportInitialize, IEpiBoundControl
+    public class EpiDateTimeEditor : EpiTextBox
     {
-        private EpiDataView view;
-        private string column;
-        private bool showing;
-
-        public EpiDateTimeEditor()
-        {
-            ShowCheckBox = true;
-            Format = DateTimePickerFormat.Short;
-        }
-
-        public string EpiBinding { get; set; }
-
-        public string DBColumn { get; set; }
-
-        public string EpiGuid { get; set; }
-
-        public object EpiLabel { get; set; }
-
-        public Infragistics.Win.Appearance Appearance { get; set; }
-
         public Infragistics.Win.UltraWinMaskedEdit.AutoFillDate AutoFillDate { get; set; }
 
-        public DateTime DateTime { get { return base.Value; } set { base.Value = value; } }
-
-        /// <summary>The date shown, or null when unticked.</summary>
-        public new object Value
+        /// <summary>The date shown (null when empty).</summary>
+        public DateTime? DateTime
         {
-            get { return Checked ? (object)base.Value.Date : null; }
-            set
-            {
-                Checked = value is DateTime;
-                if (value is DateTime)
-                    base.Value = (DateTime)value;
-            }
+            get { return (DateTime?)Value; }
+            set { Value = value; }
         }
 
-        public void Attach(EpiDataView view, string column)
+        /// <summary>The date shown, or null when the editor is empty.</summary>
+        public object Value
         {
-            this.view = view;
-            this.column = column;
+            get { return ParseText(Text); }
+            set { Text = FormatValue(value); }
         }
 
-        public void ShowValue(object value, bool readOnly)
+        protected override string FormatValue(object value)
         {
-            showing = true;
-            Value = value;
-            Enabled = !readOnly;
-            showing = false;
+            return value == null || value is DBNull ? string.Empty : Convert.ToDateTime(value).ToString("d", CultureInfo.CurrentCulture);
         }
 
-        protected override void OnValueChanged(EventArgs e)
+        protected override object ParseText(string text)
         {
-            base.OnValueChanged(e);
-            if (view != null && !showing)
-                view.SetValue(column, Value);
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
+            System.DateTime date;
+            return System.DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out date) ? (object)date : null;
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the delegate of the framework's EpiNodeChanged event
+// Stand-in for the handler of a tree's move to another node
 
 namespace Ice.Lib.Framework
 {

@@ -1,18 +1,15 @@
-// Stand-in for the arguments of a tree node pick: the view (and row) the node stands for
+// Stand-in for the arguments of a tree's move to another node: the view of the node
 using System;
 
 namespace Ice.Lib.Framework
 {
     public class EpiNodeChangedArgs : EventArgs
     {
-        public EpiNodeChangedArgs(EpiDataView currentView, int row)
+        public EpiNodeChangedArgs(EpiDataView currentView)
         {
             CurrentView = currentView;
-            Row = row;
         }
 
         public EpiDataView CurrentView { get; private set; }
-
-        public int Row { get; private set; }
     }
 }

@@ -1,69 +1,52 @@
-// Stand-in for the framework's numeric editor, bound to its view column; the user's number is written when validated
+// Stand-in for the framework's numeric editor: a text box showing its number with the decimals of its mask
 using System;
 using System.Globalization;
-using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiNumericEditor : TextBox, System.ComponentModel.ISupportInitialize, IEpiBoundControl
+    public class EpiNumericEditor : EpiTextBox
     {
-        private EpiDataView view;
-        private string column;
+        private string maskInput;
 
-        public string EpiBinding { get; set; }
-
-        public string DBColumn { get; set; }
-
-        public string EpiGuid { get; set; }
-
-        public object EpiLabel { get; set; }
-
-        public Infragistics.Win.Appearance Appearance { get; set; }
-
-        public string MaskInput { get; set; }
-
-        public char PromptChar { get; set; }
+        /// <summary>The input mask, e.g. "-nnn,nnn.nn": digits after the '.' are the decimals shown, a ',' groups thousands.</summary>
+        public string MaskInput
+        {
+            get { return maskInput; }
+            set { maskInput = value; ApplyMaskFormat(value); }
+        }
 
         public bool Nullable { get; set; }
 
+        public char PromptChar { get; set; }
+
         public bool AlwaysInEditMode { get; set; }
 
-        /// <summary>The number shown, or null when empty.</summary>
+        /// <summary>The number shown, or null when the editor is empty.</summary>
         public object Value
         {
-            get
-            {
-                decimal number;
-                return decimal.TryParse(Text, NumberStyles.Any, CultureInfo.CurrentCulture, out number) ? (object)number : null;
-            }
-            set { Text = value == null || value == DBNull.Value ? "" : Convert.ToString(value); }
+            get { return ParseText(Text); }
+            set { Text = FormatValue(value); }
         }
 
-        public void Attach(EpiDataView view, string column)
+        /// <summary>Shows the number again with the decimals of this mask or format.</summary>
+        public void ApplyMaskFormat(string mask)
         {
-            this.view = view;
-            this.column = column;
-        }
-
-        public void ShowValue(object value, bool readOnly)
-        {
+            object value = Value;
+            DisplayFormat = mask == null ? "G" : (mask.Contains(",") ? "N" : "F") + (mask.Contains(".") ? mask.Length - mask.IndexOf('.') - 1 : 0);
             Value = value;
-            ReadOnly = readOnly;
         }
 
-        protected override void OnValidated(EventArgs e)
+        private string DisplayFormat { get; set; } = "G";
+
+        protected override string FormatValue(object value)
         {
-            base.OnValidated(e);
-            if (view != null && !ReadOnly)
-                view.SetValue(column, Value);
+            return value == null || value is DBNull ? string.Empty : Convert.ToDecimal(value).ToString(DisplayFormat, CultureInfo.CurrentCulture);
         }
 
-        public void BeginInit()
+        protected override object ParseText(string text)
         {
-        }
-
-        public void EndInit()
-        {
+            decimal number;
+            return decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out number) ? (object)number : null;
         }
     }
 }

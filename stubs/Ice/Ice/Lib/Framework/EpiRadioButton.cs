@@ -1,4 +1,4 @@
-// Stand-in for the framework's radio button: checked while its view column holds its EpiRadioText, and writes it when picked
+// Stand-in for the framework's radio button: checked while its view column holds its EpiRadioText, and writes it there when picked
 using System;
 using System.Windows.Forms;
 
@@ -8,7 +8,6 @@ namespace Ice.Lib.Framework
     {
         private EpiDataView view;
         private string column;
-        private bool showing;
 
         public string EpiBinding { get; set; }
 
@@ -16,33 +15,29 @@ namespace Ice.Lib.Framework
 
         public string EpiGuid { get; set; }
 
+        public string EpiLabel { get; set; }
+
+        /// <summary>The value the column holds while this button is picked.</summary>
         public string EpiRadioText { get; set; }
 
-        public object EpiLabel { get; set; }
-
         public bool UseAppStyling { get; set; }
-
-        public Infragistics.Win.Appearance Appearance { get; set; }
 
         public void Attach(EpiDataView view, string column)
         {
             this.view = view;
             this.column = column;
-            AutoCheck = false;
         }
 
         public void ShowValue(object value, bool readOnly)
         {
-            showing = true;
-            Checked = string.Equals(Convert.ToString(value), EpiRadioText, StringComparison.OrdinalIgnoreCase);
+            Checked = Equals(Convert.ToString(value), EpiRadioText);
             Enabled = !readOnly;
-            showing = false;
         }
 
-        protected override void OnClick(EventArgs e)
+        protected override void OnCheckedChanged(EventArgs e)
         {
-            base.OnClick(e);
-            if (view != null && !showing)
+            base.OnCheckedChanged(e);
+            if (view != null && Checked)
                 view.SetValue(column, EpiRadioText);
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the delegate of the framework's EpiRowChanged event
+// Stand-in for the handler of a view's move to another row
 
 namespace Ice.Lib.Framework
 {

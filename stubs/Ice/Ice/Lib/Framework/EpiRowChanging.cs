@@ -1,5 +1,4 @@
-// Stand-in for the delegate of the framework's EpiRowChanging event
-
+// Stand-in for the handler of a view's rowchanging event
 namespace Ice.Lib.Framework
 {
     public delegate void EpiRowChanging(EpiRowChangingArgs args);

@@ -1,9 +1,7 @@
-// Stand-in for the arguments of a view's coming row change
-using System;
-
+// Stand-in for the arguments of a view's row change about to happen (a handler throws to refuse it)
 namespace Ice.Lib.Framework
 {
-    public class EpiRowChangingArgs : EventArgs
+    public class EpiRowChangingArgs
     {
         public EpiRowChangingArgs(EpiDataView view, int currentRow, int proposedRow)
         {
@@ -17,7 +15,5 @@ namespace Ice.Lib.Framework
         public int CurrentRow { get; private set; }
 
         public int ProposedRow { get; private set; }
-
-        public bool Cancel { get; set; }
     }
 }

@@ -2,7 +2,7 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Windows.Forms;
+using System.Linq;
 using Infragistics.Win.UltraWinStatusBar;
 
 namespace Ice.Lib.Framework
@@ -10,6 +10,7 @@ namespace Ice.Lib.Framework
     public class EpiTransaction : ILaunch
     {
         private readonly object sender;
+        private readonly System.Collections.Generic.Stack<string> statusTexts = new System.Collections.Generic.Stack<string>();
 
         public enum NotifyType
         {
@@ -45,45 +46,91 @@ namespace Ice.Lib.Framework
 
         public TransactionEvent CurrentEvent { get; private set; }
 
-        /// <summary>The view the user last worked in.</summary>
-        public EpiDataView LastView { get; set; }
-
         public string Name { get; set; }
 
-        /// <summary>The screen's main adapter: the first one made for this transaction.</summary>
+        /// <summary>Raised when the user moves to another view (LastView changes).</summary>
+        public event EpiViewChanged EpiViewChanged;
+
+        private EpiDataView lastView;
+
+        /// <summary>The view the user worked in last.</summary>
+        public EpiDataView LastView
+        {
+            get { return lastView; }
+            set
+            {
+                EpiDataView old = lastView;
+                lastView = value;
+                if (old != null && value != null && old != value && EpiViewChanged != null)
+                    EpiViewChanged(new EpiViewChangedArgs(old, value));
+            }
+        }
+
+        /// <summary>The form the launch made with this transaction.</summary>
+        public EpiBaseForm EpiBaseForm { get; internal set; }
+
+        public string WhoAmI { get { return GetType().FullName; } }
+
+        public TransactionEvent GetCurrentEvent()
+        {
+            return CurrentEvent;
+        }
+
+        /// <summary>The screen's views, in no order.</summary>
+        public System.Collections.Generic.IEnumerable<EpiDataView> Views()
+        {
+            return EpiDataViews.Values.OfType<EpiDataView>();
+        }
+
+        /// <summary>Whether a view's notification that moves its current row raises EpiRowChanged.</summary>
+        public bool ViewChangeAsRowChange { get; set; } = true;
+
+        /// <summary>The adapter the primary search of the screen runs on.</summary>
         public EpiBaseAdapter PrimaryAdapter { get; set; }
 
-        /// <summary>The screen's form.</summary>
-        public EpiBaseForm EpiBaseForm { get; set; }
+        /// <summary>The context-menu searches of bound fields, by "View.Column": caption and handler.</summary>
+        public System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<string, ContextClicked>> ContextHandlers { get; }
+            = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<string, ContextClicked>>();
 
-        public bool ViewChangeAsRowChange { get; set; }
+        /// <summary>The status bar panel the screen's status texts show in.</summary>
+        public UltraStatusPanel StatusPanel { get; set; }
+
+        public virtual void TransactionLoad()
+        {
+        }
+
+        protected void PreTransactionLoad(object trans)
+        {
+        }
+
+        public void RegisterContextHandler(string binding, string caption, ContextClicked handler, string group)
+        {
+            ContextHandlers[binding] = new System.Collections.Generic.KeyValuePair<string, ContextClicked>(caption, handler);
+        }
+
+        /// <summary>Tells every view, and so every bound control, to show its current row again.</summary>
+        public void NotifyAll()
+        {
+            foreach (EpiDataView view in Views().ToList())
+                view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
+        }
+
+        public void NotifyAll(bool initialize)
+        {
+            NotifyAll();
+        }
+
+        public void NotifyAll(NotifyType notifyType, EpiDataView startView)
+        {
+            NotifyAll();
+        }
+
+        /// <summary>What a click on a bound button (EpiBinding "view.button") does.</summary>
+        /// <summary>Raised before the user switches to another view.</summary>
+        public event EpiViewChanging EpiViewChanging;
 
         /// <summary>Whether the user answered No to saving the changes: they are to be dropped.</summary>
         public bool DialogReject { get; private set; }
-
-        public event EpiViewChanging EpiViewChanging;
-
-        /// <summary>The context-menu entries registered on bindings ("View.Column").</summary>
-        public System.Collections.Generic.List<Tuple<string, string, ContextClicked>> ContextHandlers { get; } = new System.Collections.Generic.List<Tuple<string, string, ContextClicked>>();
-
-        public virtual void Dispose(bool disposing)
-        {
-        }
-
-        /// <summary>A button bound to a view's column was clicked.</summary>
-        protected virtual void OnButtonClick(string epiBinding)
-        {
-        }
-
-        public void ButtonClicked(string epiBinding)
-        {
-            OnButtonClick(epiBinding);
-        }
-
-        public void RegisterContextHandler(string binding, string caption, ContextClicked handler, string image)
-        {
-            ContextHandlers.Add(Tuple.Create(binding, caption, handler));
-        }
 
         /// <summary>Before the screen leaves its changes (another record, closing, a new record): the user says whether to save them.</summary>
         public bool ConfirmUpdate()
@@ -93,9 +140,9 @@ namespace Ice.Lib.Framework
             CurrentEvent = TransactionEvent.None;
             if (happening != TransactionEvent.ReadListBefore && happening != TransactionEvent.Close && happening != TransactionEvent.AddingNew)
                 return true;
-            DialogResult answer = Ice.Lib.EpiMessageBox.Show("Save changes?", Name ?? "Save", MessageBoxButtons.YesNoCancel);
-            DialogReject = answer == DialogResult.No;
-            return answer != DialogResult.Cancel;
+            System.Windows.Forms.DialogResult answer = Ice.Lib.EpiMessageBox.Show("Save changes?", Name ?? "Save", System.Windows.Forms.MessageBoxButtons.YesNoCancel);
+            DialogReject = answer == System.Windows.Forms.DialogResult.No;
+            return answer != System.Windows.Forms.DialogResult.Cancel;
         }
 
         public bool ConfirmUndo()
@@ -114,24 +161,7 @@ namespace Ice.Lib.Framework
         public bool ConfirmDelete()
         {
             CurrentEvent = TransactionEvent.None;
-            return Ice.Lib.EpiMessageBox.Show("Delete this record?", Name ?? "Delete", MessageBoxButtons.YesNo) == DialogResult.Yes;
-        }
-
-        /// <summary>Tells every view's handlers and controls that their rows changed.</summary>
-        public void NotifyAll()
-        {
-            NotifyAll(true);
-        }
-
-        public void NotifyAll(bool toControls)
-        {
-            foreach (EpiDataView view in EpiDataViews.Values)
-                view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
-        }
-
-        public void NotifyAll(NotifyType notifyType, EpiDataView view)
-        {
-            view.Notify(new EpiNotifyArgs(this, view.Row, notifyType));
+            return Ice.Lib.EpiMessageBox.Show("Delete this record?", Name ?? "Delete", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes;
         }
 
         public void TranBeginEdit()
@@ -139,28 +169,22 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>Ends the edit of the row.</summary>
-        public void TranEndEdit(DataRowView row)
+        public void TranEndEdit(System.Data.DataRowView row)
         {
             if (row != null)
                 row.EndEdit();
         }
 
-        /// <summary>The user switches to another view.</summary>
-        public void ChangeView(EpiDataView proposed)
-        {
-            if (EpiViewChanging != null && proposed != LastView)
-                EpiViewChanging(new EpiViewChangingArgs(LastView, proposed));
-            LastView = proposed;
-        }
-
-        /// <summary>The status bar panel the screen's status texts show in.</summary>
-        public UltraStatusPanel StatusPanel { get; set; }
-
-        public virtual void TransactionLoad()
+        protected virtual void OnButtonClick(string epiBinding)
         {
         }
 
-        protected void PreTransactionLoad(object trans)
+        internal void ButtonClick(string epiBinding)
+        {
+            OnButtonClick(epiBinding);
+        }
+
+        public virtual void Dispose(bool disposing)
         {
         }
 
@@ -179,12 +203,9 @@ namespace Ice.Lib.Framework
         /// <summary>Shows the text on the status panel until the returned object is disposed.</summary>
         public StatusDisposer PushDisposableStatusText(string text, bool showWaitCursor)
         {
-            string before = StatusPanel == null ? null : StatusPanel.Text;
             PushStatusText(text, showWaitCursor);
-            return new StatusDisposer(this, before);
+            return new StatusDisposer(this);
         }
-
-        private readonly System.Collections.Generic.Stack<string> statusTexts = new System.Collections.Generic.Stack<string>();
 
         public void PushStatusText(string text, bool showWaitCursor)
         {
@@ -193,10 +214,10 @@ namespace Ice.Lib.Framework
                 StatusPanel.Text = text;
         }
 
-        /// <summary>Shows again the status text from before the last push.</summary>
+        /// <summary>Shows again the status text from before the last PushStatusText.</summary>
         public void PopStatus()
         {
-            string before = statusTexts.Count > 0 ? statusTexts.Pop() : null;
+            string before = statusTexts.Count == 0 ? null : statusTexts.Pop();
             if (StatusPanel != null)
                 StatusPanel.Text = before;
         }
@@ -204,12 +225,10 @@ namespace Ice.Lib.Framework
         public sealed class StatusDisposer : IDisposable
         {
             private readonly EpiTransaction trans;
-            private readonly string text;
 
-            public StatusDisposer(EpiTransaction trans, string text)
+            internal StatusDisposer(EpiTransaction trans)
             {
                 this.trans = trans;
-                this.text = text;
             }
 
             public void Dispose()

@@ -1,108 +1,127 @@
-// Stand-in for the framework's tree: a node per row of its bound views (the first binding's rows, under them the others'), a pick makes that row current
+// Stand-in for the framework's tree: a node per row of the view its first binding names, the other bindings' rows under the current row's node (in their folders); picking a node moves its view to that row
 using System;
-using System.Data;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiTreeView : TreeView
+    public class EpiTreeView : TreeView, IEpiBoundControl
     {
-        private bool building;
+        private EpiDataView view;
+        private bool showing;
 
         public event EpiNodeChanged EpiNodeChanged;
 
         public EpiTreeBinding[] EpiTreeBindings { get; set; }
 
-        private EpiTransaction transaction;
+        /// <summary>Whether picking a node moves its view to the node's row.</summary>
+        public bool ViewChangeAsRowChange { get; set; } = true;
 
-        /// <summary>The transaction whose views the tree shows; it is built again whenever they show a change.</summary>
-        internal EpiTransaction Transaction
+        public string EpiBinding
         {
-            get { return transaction; }
-            set
+            get { return EpiTreeBindings == null || EpiTreeBindings.Length == 0 ? null : EpiTreeBindings[0].Bindings[0]; }
+        }
+
+        /// <summary>Shows the first binding's view; the other bindings' views fill the tree again when they notify.</summary>
+        public void Attach(EpiDataView view, string column)
+        {
+            this.view = view;
+            foreach (EpiTreeBinding binding in EpiTreeBindings.Skip(1))
             {
-                transaction = value;
-                foreach (EpiTreeBinding binding in EpiTreeBindings ?? new EpiTreeBinding[0])
-                {
-                    EpiDataView view = View(binding);
-                    if (view != null)
-                        view.Shown += (s, e) => Rebuild();
-                }
-                Rebuild();
+                var other = View(binding);
+                if (other != null)
+                    other.EpiViewNotification += (v, a) => Fill();
             }
         }
 
-        /// <summary>Builds the nodes again from the views' rows.</summary>
-        public void Rebuild()
+        /// <summary>Shows the nodes of the views' rows and selects the current row's node.</summary>
+        public void ShowValue(object value, bool readOnly)
         {
-            if (Transaction == null || EpiTreeBindings == null || EpiTreeBindings.Length == 0 || building)
-                return;
-            building = true;
-            BeginUpdate();
-            Nodes.Clear();
-            EpiTreeBinding top = EpiTreeBindings[0];
-            EpiDataView topView = View(top);
-            if (topView != null && topView.dataView != null && topView.Row >= 0 && topView.Row < topView.dataView.Count)
-            {
-                TreeNode root = Node(top, topView, topView.Row, (top.ColumnCaption ? top.ColumnString : "") + Text(top, topView.dataView[topView.Row]));
-                Nodes.Add(root);
-                foreach (EpiTreeBinding binding in EpiTreeBindings.Skip(1))
-                {
-                    EpiDataView view = View(binding);
-                    if (view == null || view.dataView == null)
-                        continue;
-                    TreeNodeCollection into = root.Nodes;
-                    if (binding.FolderText != null)
-                        into = root.Nodes.Add(binding.FolderText).Nodes;
-                    for (int i = 0; i < view.dataView.Count; i++)
-                        into.Add(Node(binding, view, i, Text(binding, view.dataView[i])));
-                }
-                root.ExpandAll();
-            }
-            EndUpdate();
-            building = false;
-        }
-
-        protected override void OnAfterSelect(TreeViewEventArgs e)
-        {
-            base.OnAfterSelect(e);
-            var at = e.Node == null ? null : e.Node.Tag as Tuple<EpiDataView, int>;
-            if (building || at == null)
-                return;
-            building = true;
+            showing = true;
             try
             {
-                at.Item1.MoveTo(at.Item2);
-                if (EpiNodeChanged != null)
-                    EpiNodeChanged(new EpiNodeChangedArgs(at.Item1, at.Item2));
-            }
-            catch (UIException)
-            {
+                Fill();
+                TreeNode top = SelectedNode;
+                while (top != null && top.Parent != null)
+                    top = top.Parent;
+                if (top == null || top.Index != view.Row)
+                    SelectedNode = view.Row >= 0 && view.Row < Nodes.Count ? Nodes[view.Row] : null;
             }
             finally
             {
-                building = false;
+                showing = false;
             }
         }
 
         private EpiDataView View(EpiTreeBinding binding)
         {
-            return Transaction.EpiDataViews[binding.Bindings[0].Split('.')[0]] as EpiDataView;
+            return view == null || view.Transaction == null ? null : view.Transaction.EpiDataViews[binding.ViewName] as EpiDataView;
         }
 
-        private static TreeNode Node(EpiTreeBinding binding, EpiDataView view, int row, string text)
+        /// <summary>Builds the nodes again from the views' rows when their texts changed.</summary>
+        public void Fill()
         {
-            return new TreeNode(text) { Tag = Tuple.Create(view, row), ImageIndex = binding.ImageIndex, SelectedImageIndex = binding.ImageIndex };
-        }
-
-        private static string Text(EpiTreeBinding binding, DataRowView row)
-        {
-            return string.Join(" ", binding.Bindings.Select((b, i) =>
+            if (view == null || view.dataView == null)
+                return;
+            bool wasShowing = showing;
+            showing = true;
+            var tops = new List<TreeNode>();
+            for (int i = 0; i < view.dataView.Count; i++)
             {
-                string column = b.Split('.')[1];
-                return (binding.Prefixes.Length > i ? binding.Prefixes[i] : "") + (row.Row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "");
-            }).ToArray()).Trim();
+                TreeNode node = Node(EpiTreeBindings[0], view, i);
+                tops.Add(node);
+                foreach (EpiTreeBinding binding in EpiTreeBindings.Skip(1).Where(b => i == view.Row))
+                {
+                    EpiDataView other = View(binding);
+                    if (other == null || other.dataView == null)
+                        continue;
+                    TreeNode parent = binding.FolderText == null ? node : node.Nodes.Add(binding.FolderText);
+                    for (int j = 0; j < other.dataView.Count; j++)
+                        parent.Nodes.Add(Node(binding, other, j));
+                }
+            }
+            if (!Texts(tops).SequenceEqual(Texts(Nodes.Cast<TreeNode>())))
+            {
+                BeginUpdate();
+                Nodes.Clear();
+                Nodes.AddRange(tops.ToArray());
+                ExpandAll();
+                EndUpdate();
+            }
+            showing = wasShowing;
+        }
+
+        private static IEnumerable<string> Texts(IEnumerable<TreeNode> nodes)
+        {
+            return nodes.SelectMany(n => new[] { n.Text }.Concat(Texts(n.Nodes.Cast<TreeNode>())));
+        }
+
+        /// <summary>A row's node: the binding's columns with their titles, headed by ColumnString when ColumnCaption is set.</summary>
+        private static TreeNode Node(EpiTreeBinding binding, EpiDataView view, int row)
+        {
+            IEnumerable<string> parts = binding.Bindings.Select((b, k) => (binding.ColumnCaption ? binding.Titles[k] : "") + Convert.ToString(view.dataView[row][b.Split('.')[1]]));
+            string text = (binding.ColumnCaption ? binding.ColumnString + " " : "") + string.Join(" ", parts);
+            return new TreeNode(text.Trim()) { Tag = new KeyValuePair<EpiDataView, int>(view, row) };
+        }
+
+        protected override void OnAfterSelect(TreeViewEventArgs e)
+        {
+            base.OnAfterSelect(e);
+            if (showing || view == null || e.Node == null || !(e.Node.Tag is KeyValuePair<EpiDataView, int>))
+                return;
+            var pick = (KeyValuePair<EpiDataView, int>)e.Node.Tag;
+            try
+            {
+                if (ViewChangeAsRowChange)
+                    pick.Key.Row = pick.Value;
+                view.Transaction.LastView = pick.Key;
+                if (EpiNodeChanged != null)
+                    EpiNodeChanged(new EpiNodeChangedArgs(pick.Key));
+            }
+            catch (UIException)
+            {
+            }
         }
     }
 }

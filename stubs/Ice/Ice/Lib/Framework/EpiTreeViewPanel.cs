@@ -1,23 +1,23 @@
-// Stand-in for the framework's tree panel: hosts the tree of the transaction's records
+// Stand-in for the framework's tree panel: the tree filling the panel
 using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiTreeViewPanel : EpiBasePanel
+    public class EpiTreeViewPanel : UserControl
     {
         public EpiTreeViewPanel()
         {
-            EpiTreeView = new EpiTreeView { Dock = DockStyle.Fill, Name = "EpiTreeView" };
+            EpiTreeView = new EpiTreeView { Dock = DockStyle.Fill, HideSelection = false };
             Controls.Add(EpiTreeView);
         }
 
         public EpiTreeView EpiTreeView { get; private set; }
 
-        public EpiTreeBinding[] EpiTreeBindings
-        {
-            get { return EpiTreeView.EpiTreeBindings; }
-            set { EpiTreeView.EpiTreeBindings = value; }
-        }
+        public string EpiGuid { get; set; }
+
+        public EpiTreeBinding[] EpiTreeBindings { get; set; }
+
+        public bool HasSingleAttachNode { get; set; }
 
         public ImageList TreeImages
         {
@@ -25,6 +25,10 @@ namespace Ice.Lib.Framework
             set { EpiTreeView.ImageList = value; }
         }
 
-        public bool HasSingleAttachNode { get; set; }
+        public override void Refresh()
+        {
+            EpiTreeView.Fill();
+            base.Refresh();
+        }
     }
 }

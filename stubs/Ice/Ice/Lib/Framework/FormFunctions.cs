@@ -1,44 +1,37 @@
-// Stand-in for the framework's form functions: which sheet is active, whether the client runs in a browser
-using System.Linq;
+// Stand-in for the framework's form helpers
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
     public static class FormFunctions
     {
-        /// <summary>The key of the innermost pane whose tab is showing in this panel.</summary>
+        /// <summary>The key of the sheet (tab) shown at the front inside the panel, the innermost one where sheets nest.</summary>
         public static string GetActiveSheetKey(Control panel)
         {
-            string key = "";
-            Control at = panel;
-            while (at != null)
-            {
-                TabControl tabs = Nearest(at);
-                if (tabs == null)
-                    break;
+            string key = null;
+            for (TabControl tabs = NearestTabs(panel); tabs != null && tabs.SelectedTab != null; tabs = NearestTabs(tabs.SelectedTab))
                 key = tabs.SelectedTab.Name;
-                at = tabs.SelectedTab;
-            }
             return key;
         }
 
+        private static TabControl NearestTabs(Control parent)
+        {
+            var queue = new Queue<Control>(new[] { parent });
+            while (queue.Count > 0)
+                foreach (Control child in queue.Dequeue().Controls)
+                {
+                    if (child is TabControl)
+                        return (TabControl)child;
+                    queue.Enqueue(child);
+                }
+            return null;
+        }
+
+        /// <summary>Whether the client runs in a browser (never here).</summary>
         public static bool IsEWA()
         {
             return false;
-        }
-
-        /// <summary>The tab control nearest below this control (level by level) that shows a keyed pane.</summary>
-        private static TabControl Nearest(Control control)
-        {
-            var level = control.Controls.Cast<Control>().ToList();
-            while (level.Count > 0)
-            {
-                TabControl tabs = level.OfType<TabControl>().FirstOrDefault(t => t.SelectedTab != null && !string.IsNullOrEmpty(t.SelectedTab.Name));
-                if (tabs != null)
-                    return tabs;
-                level = level.SelectMany(c => c.Controls.Cast<Control>()).ToList();
-            }
-            return null;
         }
     }
 }

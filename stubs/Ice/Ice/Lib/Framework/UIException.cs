@@ -1,4 +1,4 @@
-// Stand-in for the framework's exception that rejects a user's change or action
+// Stand-in for the framework's client-side error
 using System;
 
 namespace Ice.Lib.Framework

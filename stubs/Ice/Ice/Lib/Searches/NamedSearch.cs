@@ -1,4 +1,4 @@
-// Stand-in for a search's named where clauses (table name → row filter)
+// Stand-in for a saved (named) search: its where clauses by key (a table name, or "BaseList")
 using System.Collections.Generic;
 
 namespace Ice.Lib.Searches

@@ -1,27 +1,43 @@
-// Stand-in for the options of a search: its mode, what it fills and the filter it starts with
+// Stand-in for the framework's search options: the mode, paging, the named search's where clauses and custom arguments
+using System.Collections;
+
 namespace Ice.Lib.Searches
 {
     public class SearchOptions
     {
-        public SearchOptions(SearchMode mode)
+        public SearchOptions(SearchMode searchMode)
         {
-            SearchMode = mode;
-            NamedSearch = new NamedSearch();
+            SearchMode = searchMode;
         }
 
-        public SearchMode SearchMode { get; private set; }
+        public SearchMode SearchMode { get; set; }
+
+        /// <summary>Rows a page; 0 is all rows on one page.</summary>
+        public int PageSize { get; set; }
+
+        /// <summary>The page wanted, from 0.</summary>
+        public int AbsolutePage { get; set; }
+
+        public NamedSearch NamedSearch { get; set; } = new NamedSearch();
+
+        public Hashtable CustomArgs { get; } = new Hashtable();
+
+        /// <summary>A row filter expression the search starts from.</summary>
+        public string PreLoadSearchFilter { get; set; }
 
         public DataSetMode DataSetMode { get; set; }
 
         public SelectMode SelectMode { get; set; }
 
-        /// <summary>A row filter on the records listed.</summary>
-        public string PreLoadSearchFilter { get; set; }
+        public string WhoCalledSearch { get; set; }
 
+        public string PrimaryTableName { get; set; }
+
+        public bool SortDescending { get; set; }
+
+        /// <summary>The search form's title.</summary>
         public string SearchTitle { get; set; }
 
         public string SearchName { get; set; }
-
-        public NamedSearch NamedSearch { get; private set; }
     }
 }

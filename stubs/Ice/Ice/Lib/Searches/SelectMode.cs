@@ -1,4 +1,4 @@
-// Stand-in for how many records a search hands back
+// Stand-in for how many rows a search lets the user pick
 
 namespace Ice.Lib.Searches
 {

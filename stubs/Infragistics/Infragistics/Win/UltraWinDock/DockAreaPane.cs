@@ -21,5 +21,9 @@ namespace Infragistics.Win.UltraWinDock
         public Size UnfilledSize { get; set; }
 
         public Guid DockedBefore { get; set; }
+
+        public Point FloatingLocation { get; set; }
+
+        public int SelectedTabIndex { get; set; }
     }
 }

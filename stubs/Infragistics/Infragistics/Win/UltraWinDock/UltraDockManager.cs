@@ -28,6 +28,8 @@ namespace Infragistics.Win.UltraWinDock
 
         public bool ShowCloseButton { get; set; }
 
+        public DockAreaLayoutStyle LayoutStyle { get; set; }
+
         public bool UseDefaultContextMenus { get; set; }
 
         public GroupSettings DefaultGroupSettings { get; } = new GroupSettings();
@@ -44,10 +46,10 @@ namespace Infragistics.Win.UltraWinDock
             }
         }
 
-        /// <summary>The pane of this key in any of the areas.</summary>
+        /// <summary>The pane of that key, in any area.</summary>
         public DockablePaneBase PaneFromKey(string key)
         {
-            return Flatten(DockAreas).First(p => p.Key == key);
+            return Flatten(DockAreas).FirstOrDefault(p => p.Key == key);
         }
 
         public void BeginInit()
@@ -83,11 +85,19 @@ namespace Infragistics.Win.UltraWinDock
             Control where = window is DockableWindow && window.Parent != null ? window.Parent : window ?? HostControl;
             if (where == null)
                 return;
-            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key };
+            if (DockAreas.Count == 1 && where is WindowDockingArea)
+                where.Dock = DockStyle.Fill;
+            if (panes.Count == 1 && window is DockableWindow)
+            {
+                window.Dock = DockStyle.Fill;
+                panes[0].Control.Dock = DockStyle.Fill;
+                return;
+            }
+            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key ?? "" };
             foreach (DockableControlPane pane in panes)
             {
                 Control oldWindow = pane.Control.Parent;
-                pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key };
+                pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key ?? "" };
                 pane.Control.Dock = DockStyle.Fill;
                 pane.Page.Controls.Add(pane.Control);
                 tabs.TabPages.Add(pane.Page);
@@ -97,7 +107,5 @@ namespace Infragistics.Win.UltraWinDock
             where.Controls.Add(tabs);
             tabs.BringToFront();
         }
-
-        public DockAreaLayoutStyle LayoutStyle { get; set; }
     }
 }

@@ -1,10 +1,9 @@
-// Stand-in for the arguments of a grid's coming row delete
+// Stand-in for Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs
 using System.ComponentModel;
 
 namespace Infragistics.Win.UltraWinGrid
 {
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
-        public bool DisplayPromptMsg { get; set; }
     }
 }

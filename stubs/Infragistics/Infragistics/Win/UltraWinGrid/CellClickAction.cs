@@ -1,4 +1,5 @@
-// Stand-in for what a click on a grid cell does
+// Stand-in for Infragistics.Win.UltraWinGrid.CellClickAction
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum CellClickAction

@@ -1,4 +1,5 @@
-// Stand-in for what a click on a grid header does
+// Stand-in for Infragistics.Win.UltraWinGrid.HeaderClickAction
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum HeaderClickAction

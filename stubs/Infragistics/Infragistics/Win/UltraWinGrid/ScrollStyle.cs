@@ -1,4 +1,5 @@
-// Stand-in for how a grid scrolls
+// Stand-in for Infragistics.Win.UltraWinGrid.ScrollStyle
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ScrollStyle

@@ -1,19 +1,30 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraCombo, on a drop-down-list ComboBox
+using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraCombo : ComboBox, ISupportInitialize
+    public class UltraCombo : ComboBox, ISupportInitialize, IValueList
     {
         public UltraCombo()
         {
-            DropDownStyle = ComboBoxStyle.DropDownList;
+            base.DropDownStyle = ComboBoxStyle.DropDownList;
             DisplayLayout = new UltraGridLayout();
             CheckedListSettings = new CheckedListSettings();
         }
 
         public UltraGridLayout DisplayLayout { get; private set; }
+
+        /// <summary>DropDownList lets the user only pick; DropDown lets them type too.</summary>
+        public new UltraComboStyle DropDownStyle
+        {
+            get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; }
+            set { base.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
 
         public CheckedListSettings CheckedListSettings { get; private set; }
 
@@ -36,6 +47,27 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>The list's rows.</summary>
+        public System.Collections.Generic.List<UltraGridRow> Rows
+        {
+            get { return Items.Cast<object>().Select((item, i) => new UltraGridRow(item as System.Data.DataRowView, i)).ToList(); }
+        }
+
+        /// <summary>The picked row; setting it picks that row.</summary>
+        public UltraGridRow SelectedRow
+        {
+            get { return SelectedIndex < 0 ? null : Rows[SelectedIndex]; }
+            set { SelectedIndex = value == null ? -1 : value.Index; }
+        }
+
+        public string GetText(object dataValue)
+        {
+            foreach (object item in Items)
+                if (Equals(Convert.ToString(FilterItemOnProperty(item, ValueMember)), Convert.ToString(dataValue)))
+                    return GetItemText(item);
+            return null;
+        }
+
         public void BeginInit()
         {
         }
@@ -44,7 +76,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
         }
 
-        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
 
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 

@@ -1,4 +1,4 @@
-// Stand-in for the actions a grid performs
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridAction
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum UltraGridAction

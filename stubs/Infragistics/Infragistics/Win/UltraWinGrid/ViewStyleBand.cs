@@ -1,4 +1,5 @@
-// Stand-in for how a grid lays out its bands
+// Stand-in for Infragistics.Win.UltraWinGrid.ViewStyleBand
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ViewStyleBand

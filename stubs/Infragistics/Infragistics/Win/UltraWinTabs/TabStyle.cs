@@ -9,7 +9,8 @@ namespace Infragistics.Win.UltraWinTabs
         Flat,
         Office2003,
         VisualStudio,
+        VisualStudio2005,
         Excel,
-        VisualStudio2005
+        HotTrack
     }
 }

@@ -1,19 +1,10 @@
-// Stand-in for the combo of the server's countries
-using Ice.Lib.Framework;
-
+// Stand-in for the country combo
 namespace Erp.UI.Controls.Combos
 {
-    public class CountryCombo : EpiCombo
+    public class CountryCombo : ListCombo
     {
-        public CountryCombo()
+        public CountryCombo() : base("ComboList", "Country", "Code", "Description")
         {
-            DisplayMember = "Description";
-            ValueMember = "CountryNum";
-        }
-
-        protected override string ListName
-        {
-            get { return "Country"; }
         }
     }
 }
