@@ -13,7 +13,7 @@ using SubConTransaction = Erp.UI.App.SubConShipEntry.Transaction;
 namespace Erp.Tests
 {
     /// <summary>Part 008: the subcontract shipment screen, started as the shell starts it and worked like a user.</summary>
-    [Collection("Part008")]
+    [Collection("Screens")]
     public class Part008Tests
     {
         /// <summary>Runs the test on a UI thread of its own: opens the screen (at this workstation), hands it on, closes it.</summary>
@@ -319,7 +319,8 @@ namespace Erp.Tests
             Screen("SHIP01", (form, trans) =>
             {
                 int packNum = NewSlipWithLine(form, trans);
-                Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.ShipViaCode").SelectedIndex = 0;
+                ComboBox shipVia = Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.ShipViaCode");
+                shipVia.SelectedIndex = Enumerable.Range(0, shipVia.Items.Count).Single(i => shipVia.GetItemText(shipVia.Items[i]) == "UPS Ground");
                 Click(form, "GetWeight");
                 Assert.Equal(15m, trans.subShipHView.dataView[0]["Weight"]);
                 Click(form, "SaveTool");
@@ -370,12 +371,17 @@ namespace Erp.Tests
                 Assert.Equal("", Stored(packNum)["LegalNumber"]);
                 Assert.EndsWith(legalNumber + " voided: Printed on the wrong form", (string)Stored(packNum)["ShipLog"]);
 
-                int launched = ProcessCaller.Launched.Count;
-                Answering(Pressing("OK"), Pressing("OK"));
+                string changeLog = null;
+                Answering(Answer("Heat treat to spec HT-4"), dialog =>
+                {
+                    changeLog = dialog.Name;
+                    dialog.Close();
+                    return true;
+                });
                 Click(form, "MemoTool");
                 Click(form, "ChangeLogTool");
-                Assert.Equal("SubShipH:" + packNum + "~memoTitle", Launched(launched, "Ice.UI.MemoEntry"));
-                Assert.Equal("SubShipH:" + packNum, Launched(launched, "Ice.UI.ChangeLog"));
+                Assert.Equal("Heat treat to spec HT-4", MemoHelper.Memos[form.GetType().FullName + "/" + packNum]);
+                Assert.Equal("ChangeLog", changeLog);
             });
         }
 

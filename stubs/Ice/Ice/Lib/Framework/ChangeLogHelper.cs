@@ -19,6 +19,7 @@ namespace Ice.Lib.Framework
         {
             this.form = form;
             form.ChangeLogHelper = this;
+            form.AddHelperTools();
         }
 
         public void AddChangeLogViewGroup(string groupName, EpiDataView[] views)

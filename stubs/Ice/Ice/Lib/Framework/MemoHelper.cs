@@ -15,6 +15,7 @@ namespace Ice.Lib.Framework
         {
             this.form = form;
             form.MemoHelper = this;
+            form.AddHelperTools();
         }
 
         public EpiTransaction Transaction { get { return form.Transaction; } }
