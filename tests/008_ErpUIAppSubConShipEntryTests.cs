@@ -13,7 +13,7 @@ using SubConTransaction = Erp.UI.App.SubConShipEntry.Transaction;
 namespace Erp.Tests
 {
     /// <summary>Part 008: the subcontract shipment screen, started as the shell starts it and worked like a user.</summary>
-    [Collection("Part008")]
+    [Collection("Screens")]
     public class Part008Tests
     {
         /// <summary>Runs the test on a UI thread of its own: opens the screen (at this workstation), hands it on, closes it.</summary>

@@ -1,3 +1,4 @@
+using Ice.Lib;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
 using System;
@@ -1061,7 +1062,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             }
             catch (Exception ex)
             {
-                Ice.Lib.ExceptionBox.Show(ex);
+                ExceptionBox.Show(ex);
             }
         }
 
@@ -1090,7 +1091,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             }
             catch (Exception ex)
             {
-                Ice.Lib.ExceptionBox.Show(ex);
+                ExceptionBox.Show(ex);
             }
 
             // LastView is read even after a failed delete. When it is the header view, focus
@@ -1130,7 +1131,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             }
             catch (Exception ex)
             {
-                Ice.Lib.ExceptionBox.Show(ex);
+                ExceptionBox.Show(ex);
             }
 
 
@@ -1330,7 +1331,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
 					}
 					catch (Exception ex)
 					{
-						Ice.Lib.ExceptionBox.Show(ex);
+						ExceptionBox.Show(ex);
 					}
 					break;
                 case "CalculateTaxes":

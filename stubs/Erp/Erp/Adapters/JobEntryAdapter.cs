@@ -1,5 +1,4 @@
 // Stand-in for the job entry adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
 using System.Data;
 using Erp.BO;
 using Erp.Services.BO;
@@ -8,11 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class JobEntryAdapter : EpiBaseAdapter
+    public class JobEntryAdapter
     {
-        public JobEntryAdapter(object sender) : base(sender)
+        public JobEntryAdapter(object sender)
         {
             JobEntryList = new JobEntryListDataSet();
+        }
+
+        public bool BOConnect()
+        {
+            return true;
         }
 
         public enum JobStatusType
@@ -37,9 +41,9 @@ namespace Erp.Adapters
             JobEntryList.Clear();
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            DataTable jobs = SeedData.Table("JobHead").Copy();
+            DataTable jobs = ContainerTrackingSvc.Seed("JobHead").Copy();
             if (DefaultSearchJobStatus != JobStatusType.All)
                 foreach (DataRow job in jobs.Select("JobClosed = " + (DefaultSearchJobStatus == JobStatusType.Closed ? "false" : "true")))
                     job.Delete();
@@ -47,10 +51,13 @@ namespace Erp.Adapters
             return jobs;
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data.</summary>
+        public DataSet InvokeSearch(SearchOptions opts)
         {
             JobEntryList.JobHeadList.Clear();
-            Fill(JobEntryList.JobHeadList, picked);
+            using (var form = new EpiSearchBase { Text = "Job Search" })
+                JobEntryList.JobHeadList.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return JobEntryList;
         }
     }
 }

@@ -1,5 +1,4 @@
 // Stand-in for the lot selection adapter: lists a part's lots, makes new lot numbers, tells whether a lot still needs its attributes
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Erp.BO;
@@ -9,7 +8,7 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class LotSelectUpdateAdapter : EpiBaseAdapter
+    public class LotSelectUpdateAdapter
     {
         public enum TransactionSourceMode
         {
@@ -18,9 +17,14 @@ namespace Erp.Adapters
             JobRct
         }
 
-        public LotSelectUpdateAdapter(object sender) : base(sender)
+        public LotSelectUpdateAdapter(object sender)
         {
             LotSelectUpdateList = new LotSelectUpdateListDataSet();
+        }
+
+        public bool BOConnect()
+        {
+            return true;
         }
 
         public LotSelectUpdateListDataSet LotSelectUpdateList { get; private set; }
@@ -30,31 +34,34 @@ namespace Erp.Adapters
         /// <summary>The part whose lots the search lists.</summary>
         public string PartNumber { get; set; }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            DataTable lots = SeedData.Table("PartLot").Clone();
-            foreach (DataRow lot in SeedData.Table("PartLot").Rows.Cast<DataRow>().Where(r => (string)r["PartNum"] == PartNumber))
+            DataTable lots = ContainerTrackingSvc.Seed("PartLot").Clone();
+            foreach (DataRow lot in ContainerTrackingSvc.Seed("PartLot").Rows.Cast<DataRow>().Where(r => (string)r["PartNum"] == PartNumber))
                 lots.ImportRow(lot);
             return lots;
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data.</summary>
+        public DataSet InvokeSearch(SearchOptions opts)
         {
             LotSelectUpdateList.PartLotList.Clear();
-            Fill(LotSelectUpdateList.PartLotList, picked);
+            using (var form = new EpiSearchBase { Text = "Lot Search" })
+                LotSelectUpdateList.PartLotList.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return LotSelectUpdateList;
         }
 
         /// <summary>A lot needs its attributes when it is not yet a lot of the part on the server.</summary>
         public bool ChkForNeedsLotAttrs(string partNum, string lotNum, string transactionType, ref bool needsAttributes)
         {
-            needsAttributes = !string.IsNullOrEmpty(lotNum) && SeedData.Table("PartLot").Select("PartNum = '" + partNum.Replace("'", "''") + "' AND LotNum = '" + lotNum.Replace("'", "''") + "'").Length == 0;
+            needsAttributes = !string.IsNullOrEmpty(lotNum) && ContainerTrackingSvc.Seed("PartLot").Select("PartNum = '" + partNum.Replace("'", "''") + "' AND LotNum = '" + lotNum.Replace("'", "''") + "'").Length == 0;
             return true;
         }
 
         /// <summary>The next lot number of the part: its lots' highest trailing number plus one.</summary>
         public bool GenerateNewLotNum(string partNum, ref string lotNum)
         {
-            int highest = SeedData.Table("PartLot").Select("PartNum = '" + partNum.Replace("'", "''") + "'")
+            int highest = ContainerTrackingSvc.Seed("PartLot").Select("PartNum = '" + partNum.Replace("'", "''") + "'")
                 .Select(r => new string(((string)r["LotNum"]).Reverse().TakeWhile(char.IsDigit).Reverse().ToArray()))
                 .Select(d => d == "" ? 0 : int.Parse(d)).DefaultIfEmpty(0).Max();
             lotNum = partNum + "-" + (highest + 1).ToString("000");

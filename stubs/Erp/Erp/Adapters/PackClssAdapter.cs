@@ -1,5 +1,4 @@
 // Stand-in for the package class maintenance adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
 using System.Data;
 using Erp.BO;
 using Erp.Services.BO;
@@ -8,11 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class PackClssAdapter : EpiBaseAdapter
+    public class PackClssAdapter
     {
-        public PackClssAdapter(object sender) : base(sender)
+        public PackClssAdapter(object sender)
         {
             PackClssData = new PackClssDataSet();
+        }
+
+        public bool BOConnect()
+        {
+            return true;
         }
 
         public PackClssDataSet PackClssData { get; private set; }
@@ -27,15 +31,18 @@ namespace Erp.Adapters
             PackClssData.Clear();
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            return SeedData.Table("PackClss");
+            return ContainerTrackingSvc.Seed("PackClss");
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data.</summary>
+        public DataSet InvokeSearch(SearchOptions opts)
         {
             PackClssData.PackClss.Clear();
-            Fill(PackClssData.PackClss, picked);
+            using (var form = new EpiSearchBase { Text = "Package Class Search" })
+                PackClssData.PackClss.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return PackClssData;
         }
     }
 }

@@ -1,5 +1,4 @@
 // Stand-in for the package type maintenance adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
 using System.Data;
 using Erp.BO;
 using Erp.Services.BO;
@@ -8,11 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class PackingAdapter : EpiBaseAdapter
+    public class PackingAdapter
     {
-        public PackingAdapter(object sender) : base(sender)
+        public PackingAdapter(object sender)
         {
             PackingData = new PackingDataSet();
+        }
+
+        public bool BOConnect()
+        {
+            return true;
         }
 
         public PackingDataSet PackingData { get; private set; }
@@ -27,15 +31,18 @@ namespace Erp.Adapters
             PackingData.Clear();
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            return SeedData.Table("Packing");
+            return ContainerTrackingSvc.Seed("Packing");
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data.</summary>
+        public DataSet InvokeSearch(SearchOptions opts)
         {
             PackingData.Packing.Clear();
-            Fill(PackingData.Packing, picked);
+            using (var form = new EpiSearchBase { Text = "Package Search" })
+                PackingData.Packing.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return PackingData;
         }
     }
 }

@@ -1,44 +1,52 @@
-// Stand-in for the supplier maintenance adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
+// Stand-in for the supplier client adapter
 using System.Data;
-using Erp.BO;
+using System.Linq;
 using Erp.Services.BO;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class VendorAdapter : EpiBaseAdapter
+    public class VendorAdapter
     {
-        public VendorAdapter(object sender) : base(sender)
+        public VendorAdapter(object trans)
         {
-            VendorData = new VendorDataSet();
         }
 
-        public VendorDataSet VendorData { get; private set; }
+        /// <summary>The search form InvokeSearch shows.</summary>
+        public EpiSearchBase SearchForm { get; set; }
+
+        public void BOConnect()
+        {
+        }
+
+        public Erp.BO.VendorListDataSet VendorList { get; } = new Erp.BO.VendorListDataSet();
+
+        public Erp.BO.VendorDataSet VendorData { get; } = new Erp.BO.VendorDataSet();
+
+        public void ClearList()
+        {
+            VendorList.Clear();
+        }
 
         public void ClearData()
         {
             VendorData.Clear();
         }
 
-        public void ClearList()
+        /// <summary>The supplier picked in the search form becomes the list, and the data with its purchase points.</summary>
+        public void InvokeSearch(SearchOptions options)
         {
-            VendorData.Clear();
-        }
-
-        protected override DataTable SearchRecords(SearchOptions opts)
-        {
-            return SeedData.Table("Vendor");
-        }
-
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
-        {
-            VendorData.Vendor.Clear();
-            VendorData.VendorPP.Clear();
-            Fill(VendorData.Vendor, picked);
-            foreach (DataRow vendor in picked)
-                Fill(VendorData.VendorPP, SeedData.Table("VendorPP").Select("VendorNum = " + vendor["VendorNum"]));
+            ClearList();
+            ClearData();
+            DataTable picked = (SearchForm ?? new Erp.UI.Searches.VendorSearchForm()).Pick(ContainerTrackingSvc.Seed("Vendor"), options);
+            VendorList.VendorList.Merge(picked);
+            foreach (DataRow vendor in picked.Rows)
+            {
+                VendorData.Vendor.ImportRow(vendor);
+                foreach (DataRow purPoint in ContainerTrackingSvc.Seed("VendorPP").Select("VendorNum = " + vendor["VendorNum"]))
+                    VendorData.VendorPP.ImportRow(purPoint);
+            }
         }
     }
 }

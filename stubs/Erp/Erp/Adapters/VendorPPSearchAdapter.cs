@@ -1,5 +1,4 @@
 // Stand-in for the supplier and purchase point search adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
 using System.Data;
 using Erp.BO;
 using Erp.Services.BO;
@@ -8,11 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class VendorPPSearchAdapter : EpiBaseAdapter
+    public class VendorPPSearchAdapter
     {
-        public VendorPPSearchAdapter(object sender) : base(sender)
+        public VendorPPSearchAdapter(object sender)
         {
             VendorPPSearchList = new VendorPPSearchListDataSet();
+        }
+
+        public bool BOConnect()
+        {
+            return true;
         }
 
         public VendorPPSearchListDataSet VendorPPSearchList { get; private set; }
@@ -27,15 +31,18 @@ namespace Erp.Adapters
             VendorPPSearchList.Clear();
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            return SeedData.Table("VendorPP");
+            return ContainerTrackingSvc.Seed("VendorPP");
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data.</summary>
+        public DataSet InvokeSearch(SearchOptions opts)
         {
             VendorPPSearchList.VendorPPList.Clear();
-            Fill(VendorPPSearchList.VendorPPList, picked);
+            using (var form = new EpiSearchBase { Text = "Purchase Point Search" })
+                VendorPPSearchList.VendorPPList.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return VendorPPSearchList;
         }
     }
 }

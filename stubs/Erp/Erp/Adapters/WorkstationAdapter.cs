@@ -29,12 +29,12 @@ namespace Erp.Adapters
         {
             WorkstationData.Clear();
             string key = "WorkstationID = '" + (workstationID ?? "").Replace("'", "''") + "'";
-            DataRow[] found = SeedData.Table("Workstation").Select(key);
+            DataRow[] found = ContainerTrackingSvc.Seed("Workstation").Select(key);
             if (found.Length == 0)
                 throw new Ice.Common.BusinessObjectException("Workstation " + workstationID + " not found.");
             foreach (DataRow row in found)
                 WorkstationData.WorkStation.ImportRow(row);
-            foreach (DataRow row in SeedData.Table("Device").Select(key))
+            foreach (DataRow row in ContainerTrackingSvc.Seed("Device").Select(key))
                 WorkstationData.Device.ImportRow(row);
             WorkstationData.AcceptChanges();
             return true;

@@ -1,4 +1,4 @@
-// Stand-in for the purchase order release search business object's data set
+// Stand-in for the PO release search DataSet
 using System.Data;
 
 namespace Erp.BO
@@ -7,7 +7,8 @@ namespace Erp.BO
     {
         public PORelSearchDataSet()
         {
-            DataSetBuilder.Table(this, "PORel", "PONum:i POLine:i PORelNum:i VendorNum:i VendorNumVendorID JobNum AssemblySeq:i OprSeq:i JobSeqType PartNum RelQty:d");
+            DataSetName = "PORelSearchDataSet";
+            TableSpec.Add(this, new RowTable("PORel"), "i:PONum,POLine,PORelNum,VendorNum,AssemblySeq,OprSeq; m:RelQty,OurUnitCost; d:DueDate; b:OpenRelease; s:Company,PartNum,LineDesc,ContainerID,VendorNumVendorID,JobNum,JobSeqType", "PONum", "POLine", "PORelNum");
         }
 
         public RowTable PORel { get { return (RowTable)Tables["PORel"]; } }

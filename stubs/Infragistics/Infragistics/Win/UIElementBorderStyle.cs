@@ -15,6 +15,8 @@ namespace Infragistics.Win
         Rounded1,
         Rounded4,
         TwoColor,
+        Rounded,
+        RaisedSoft,
         InsetSoft
     }
 }

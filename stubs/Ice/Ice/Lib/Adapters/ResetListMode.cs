@@ -1,9 +1,12 @@
-// Stand-in for how an adapter's last save changed its list
+// Stand-in for how an adapter's list was reset after its last save
 namespace Ice.Lib.Adapters
 {
     public enum ResetListMode
     {
         None,
+        FromBaseList,
+        FromParentRow,
+        ByRow,
         NewRecord,
         ResetList
     }

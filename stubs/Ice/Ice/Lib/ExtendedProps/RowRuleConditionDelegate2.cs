@@ -1,4 +1,4 @@
-// Stand-in for a row rule's condition method
+// Stand-in for a row rule's condition computed by the screen
 namespace Ice.Lib.ExtendedProps
 {
     public delegate bool RowRuleConditionDelegate2(RowRuleDelegateArgs args);

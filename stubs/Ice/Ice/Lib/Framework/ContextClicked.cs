@@ -1,4 +1,4 @@
-// Stand-in for the delegate of a context-menu entry a transaction registers
+// Stand-in for the handler of a field's context-menu search: gets the field's value, returns its new value
 
 namespace Ice.Lib.Framework
 {

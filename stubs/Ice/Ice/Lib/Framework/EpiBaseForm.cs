@@ -23,11 +23,6 @@ namespace Ice.Lib.Framework
                 trans.EpiBaseForm = this;
         }
 
-        public EpiTransaction Transaction
-        {
-            get { return trans; }
-        }
-
         public Ice.Core.Session Session
         {
             get { return trans == null ? null : trans.Session; }
@@ -36,11 +31,52 @@ namespace Ice.Lib.Framework
         /// <summary>Whether the screen was launched read-only, as a tracker.</summary>
         public bool IsTracker { get; set; }
 
+        public string EpiGuid { get; set; }
+
+        /// <summary>The arguments the form was launched with.</summary>
+        public LaunchFormOptions LaunchFormOpts { get; set; }
+
+        public LaunchFormOptions LaunchFormOptions
+        {
+            get { return LaunchFormOpts; }
+        }
+
+        /// <summary>The transaction the form shows.</summary>
+        public EpiTransaction Transaction { get { return trans; } }
+
+        /// <summary>The name of the search the form's search tool opens.</summary>
         public string SearchName { get; set; }
+
+        /// <summary>The currency the form shows amounts in.</summary>
+        public CurrencyToggleCode CurrencyToggleCode { get; set; }
 
         public MemoHelper MemoHelper { get; set; }
 
         public ChangeLogHelper ChangeLogHelper { get; set; }
+
+        public CurrencyToggleCode GetCurrentCurrencyToggleCode()
+        {
+            return CurrencyToggleCode;
+        }
+
+        /// <summary>Whether the screen only shows its data: every bound field but the key fields is read-only.</summary>
+        public bool IsEpiReadOnly { get; set; }
+
+        /// <summary>Greys out the tool of this key.</summary>
+        public void DisableTool(string key)
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+                if (manager.Tools.Exists(key))
+                    manager.Tools[key].SharedProps.Enabled = false;
+        }
+
+        /// <summary>Enables the tool of that key in the form's toolbars.</summary>
+        public void EnableTool(string key)
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+                if (manager.Tools.Exists(key))
+                    manager.Tools[key].SharedProps.Enabled = true;
+        }
 
         protected virtual void OnFormLoad()
         {
@@ -51,49 +87,44 @@ namespace Ice.Lib.Framework
         {
         }
 
-        protected virtual void OnClickSearch(Ice.Lib.Searches.SearchOptions options)
-        {
-        }
-
-        public void EnableTool(string key)
-        {
-            foreach (UltraToolbarsManager manager in Managers())
-                if (manager.Tools.Exists(key))
-                    manager.Tools[key].SharedProps.Enabled = true;
-        }
-
-        public void DisableTool(string key)
-        {
-            foreach (UltraToolbarsManager manager in Managers())
-                if (manager.Tools.Exists(key))
-                    manager.Tools[key].SharedProps.Enabled = false;
-        }
-
         /// <summary>Adds the tools the form's handlers expect and its designer does not make (called by the launch before the transaction loads, and on load).</summary>
         public void PrepareTools()
         {
             foreach (UltraToolbarsManager manager in Managers())
-            {
                 AddStandardTools(manager);
-                if (trans != null)
-                    AddNewTools(manager);
-            }
         }
 
-        public string EpiGuid { get; set; }
+        protected virtual void OnClickSearch(Ice.Lib.Searches.SearchOptions options)
+        {
+        }
 
-        /// <summary>The arguments the form was launched with.</summary>
-        public object LaunchFormOpts { get; set; }
+        /// <summary>Saves the transaction's changes.</summary>
+        protected virtual void performUpdate(bool silent)
+        {
+            var records = trans as EpiMultiViewTransaction;
+            if (records != null)
+                records.Update();
+        }
+
+        protected virtual void OnLoadFromCache()
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && trans != null)
+                trans.Dispose(true);
+            base.Dispose(disposing);
+        }
 
         protected override void OnLoad(EventArgs e)
         {
             foreach (UltraToolbarsManager manager in Managers())
             {
                 AddStandardTools(manager);
-                if (trans != null)
-                    AddNewTools(manager);
                 manager.ToolClick += (s, args) => { if (args.Tool != null) OnToolClick(args.Tool.Key); };
             }
+            OnFormLoad();
             base.OnLoad(e);
             if (trans != null)
                 Bind(this);
@@ -115,6 +146,7 @@ namespace Ice.Lib.Framework
 
         protected virtual void OnClickNew()
         {
+            OnClickNew("");
         }
 
         protected virtual void OnClickNew(string newButtonText)
@@ -159,8 +191,9 @@ namespace Ice.Lib.Framework
                 case "ExitTool": Close(); break;
                 case "PrimarySearchTool": OnClickSearch(new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog)); break;
                 case "MemoTool": if (MemoHelper != null) MemoHelper.Launch(); break;
+                case "ChangeLogTool": if (ChangeLogHelper != null) ChangeLogHelper.Show(); break;
                 default:
-                    if (key.StartsWith("EpiAddNew"))
+                    if (key.StartsWith("EpiAddNew", StringComparison.Ordinal))
                         OnClickNew(key.Substring("EpiAddNew".Length));
                     else
                         OnClickMiscTool(key);
@@ -171,40 +204,53 @@ namespace Ice.Lib.Framework
         /// <summary>The toolbars managers the form holds in its fields (the designer's baseToolbarsManager).</summary>
         private IEnumerable<UltraToolbarsManager> Managers()
         {
-            for (Type type = GetType(); type != typeof(EpiBaseForm); type = type.BaseType)
+            for (System.Type type = GetType(); type != typeof(EpiBaseForm); type = type.BaseType)
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
                     if (field.FieldType == typeof(UltraToolbarsManager) && field.GetValue(this) != null)
                         yield return (UltraToolbarsManager)field.GetValue(this);
         }
 
-        /// <summary>The tools every form has though its designer does not make them: Clear and Refresh in the File menu.</summary>
-        private static void AddStandardTools(UltraToolbarsManager manager)
+        /// <summary>The tools every form has though its designer does not make them: Clear and Refresh in the File menu,
+        /// Memo and Change Log in the Tools menu, EpiAddNew{name} in the New menu for each view with a new-record action;
+        /// the Actions menu shows when it holds tools.</summary>
+        private void AddStandardTools(UltraToolbarsManager manager)
         {
-            foreach (string key in new[] { "ClearTool", "RefreshTool", "ChangeLogTool", "MemoTool" })
-                if (!manager.Tools.Exists(key))
-                {
-                    var tool = new ButtonTool(key);
-                    tool.SharedPropsInternal.Caption = key.Substring(0, key.Length - 4);
-                    manager.Tools.Add(tool);
-                    if (manager.Tools.Exists("FileMenu"))
-                        ((PopupMenuTool)manager.Tools["FileMenu"]).Tools.Add(new ButtonTool(key));
-                }
+            IEnumerable<EpiDataView> views = trans == null ? new EpiDataView[0] : trans.Views().Where(v => v.AddNewName != null).OrderBy(v => v.AddNewName.Length);
+            foreach (string key in new[] { "ClearTool", "RefreshTool" })
+                AddTool(manager, key, key.Substring(0, key.Length - 4), "FileMenu");
+            if (MemoHelper != null || ChangeLogHelper != null || trans is EpiMultiViewTransaction)
+                foreach (string key in new[] { "MemoTool", "ChangeLogTool" })
+                    AddTool(manager, key, key.Substring(0, key.Length - 4), "ToolsMenu");
+            foreach (EpiDataView view in views)
+                AddTool(manager, "EpiAddNew" + view.AddNewName, view.AddNewText + " " + view.ViewName, "NewMenuTool");
+            if (manager.Tools.Exists("ActionsMenu") && ((PopupMenuTool)manager.Tools["ActionsMenu"]).Tools.Count > 0)
+                manager.Tools["ActionsMenu"].SharedPropsInternal.Visible = true;
         }
 
-        /// <summary>A New-menu tool (EpiAddNew + key) for each of the transaction's views made with a new-record key.</summary>
-        private void AddNewTools(UltraToolbarsManager manager)
+        private static void AddTool(UltraToolbarsManager manager, string key, string caption, string menu)
         {
-            foreach (FieldInfo field in trans.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            if (manager.Tools.Exists(key))
+                return;
+            var tool = new ButtonTool(key);
+            tool.SharedPropsInternal.Caption = caption;
+            manager.Tools.Add(tool);
+            if (manager.Tools.Exists(menu))
+                ((PopupMenuTool)manager.Tools[menu]).Tools.Add(new ButtonTool(key));
+        }
+
+        /// <summary>The field's context menu offers the search; its answer becomes the field's value.</summary>
+        private static void AddContextSearch(Control control, EpiDataView view, string column, KeyValuePair<string, ContextClicked> search)
+        {
+            control.ContextMenuStrip = new ContextMenuStrip();
+            ToolStripItem item = control.ContextMenuStrip.Items.Add(search.Key);
+            item.Name = search.Key;
+            item.Click += (s, e) =>
             {
-                var view = field.GetValue(trans) as EpiDataView;
-                if (view == null || view.AddNewKey == null || manager.Tools.Exists("EpiAddNew" + view.AddNewKey))
-                    continue;
-                var tool = new ButtonTool("EpiAddNew" + view.AddNewKey);
-                tool.SharedPropsInternal.Caption = System.Text.RegularExpressions.Regex.Replace(view.AddNewKey, "(?<=[a-z])(?=[A-Z])", " ");
-                manager.Tools.Add(tool);
-                if (manager.Tools.Exists("NewMenuTool"))
-                    ((PopupMenuTool)manager.Tools["NewMenuTool"]).Tools.Add(new ButtonTool(tool.Key));
-            }
+                object value = view.CurrentDataRow == null ? null : view.CurrentDataRow[column];
+                object answer = search.Value(control, value);
+                if (!Equals(answer, value))
+                    view.SetValue(column, answer);
+            };
         }
 
         /// <summary>Binds every control with an EpiBinding "View.Column" to that view of the transaction.</summary>
@@ -217,12 +263,15 @@ namespace Ice.Lib.Framework
                 {
                     string[] parts = bound.EpiBinding.Split(new[] { '.' }, 2);
                     var view = trans.EpiDataViews[parts[0]] as EpiDataView;
+                    System.Reflection.PropertyInfo keyField = control.GetType().GetProperty("EpiKeyField");
                     if (view != null)
-                        view.Bind(bound, parts.Length > 1 ? parts[1] : null);
+                    {
+                        view.Bind(bound, parts.Length > 1 ? parts[1] : null, IsEpiReadOnly && (keyField == null || !(bool)keyField.GetValue(control)));
+                        control.Enter += (s, e) => trans.LastView = view;
+                    }
+                    if (view != null && trans.ContextHandlers.ContainsKey(bound.EpiBinding))
+                        AddContextSearch(control, view, parts[1], trans.ContextHandlers[bound.EpiBinding]);
                 }
-                var tree = control as EpiTreeView;
-                if (tree != null)
-                    tree.Transaction = trans;
                 Bind(control);
             }
         }

@@ -18,7 +18,7 @@ namespace Ice.Lib.Framework
         public EpiBaseForm Open()
         {
             InitializeLaunch();
-            lForm.LaunchFormOpts = LaunchFormOptions;
+            lForm.LaunchFormOpts = LaunchFormOptions as LaunchFormOptions;
             lForm.PrepareTools();
             lTrans.TransactionLoad();
             return lForm;

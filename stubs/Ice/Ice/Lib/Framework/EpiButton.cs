@@ -1,4 +1,4 @@
-// Stand-in for the framework's button; a button bound to a view's pseudo-column hands its click to the transaction
+// Stand-in for the framework's button: a click on a button bound to "view.button" reaches the transaction's OnButtonClick
 using System;
 using System.Windows.Forms;
 
@@ -14,7 +14,7 @@ namespace Ice.Lib.Framework
 
         public string EpiGuid { get; set; }
 
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public bool EpiKeyField { get; set; }
 
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
 
@@ -25,16 +25,17 @@ namespace Ice.Lib.Framework
             this.view = view;
         }
 
+        /// <summary>A button is enabled unless a row rule disables it.</summary>
         public void ShowValue(object value, bool readOnly)
         {
-            Enabled = !readOnly || view.CurrentDataRow != null && !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.ReadOnly) && !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.Disabled);
+            Enabled = !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.Disabled) && !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.ReadOnly);
         }
 
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
             if (view != null && view.Transaction != null)
-                view.Transaction.ButtonClicked(EpiBinding);
+                view.Transaction.ButtonClick(EpiBinding);
         }
     }
 }

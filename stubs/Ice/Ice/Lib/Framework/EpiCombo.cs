@@ -16,10 +16,6 @@ namespace Ice.Lib.Framework
 
         public string EpiBOName { get; set; }
 
-        public string EpiTableName { get; set; }
-
-        public string EpiFieldName { get; set; }
-
         public string[] EpiColumns { get; set; }
 
         public string EpiSort { get; set; }
@@ -43,15 +39,22 @@ namespace Ice.Lib.Framework
             get { return !string.IsNullOrEmpty(EpiFieldName) ? EpiFieldName : (EpiBOName ?? "").Split(':').Last(); }
         }
 
+        /// <summary>The server's records of the list (none when the combo names no list).</summary>
+        protected virtual DataTable List()
+        {
+            System.Type seed = System.Type.GetType("Erp.Services.BO.ContainerTrackingSvc, Stubs.Erp");
+            return seed == null || string.IsNullOrEmpty(ListName) ? null : (DataTable)seed.GetMethod("Seed").Invoke(null, new object[] { ListName });
+        }
+
         /// <summary>Lists the server's records that pass the filters and tells the handlers.</summary>
         public void Retrieve()
         {
-            Type seed = Type.GetType("Erp.Services.BO.SeedData, Stubs.Erp");
-            if (seed == null || string.IsNullOrEmpty(ListName))
+            DataTable list = List();
+            if (list == null)
                 return;
-            var records = new DataView(((DataTable)seed.GetMethod("Table").Invoke(null, new object[] { ListName })).Copy());
+            var records = new DataView(list.Copy());
             records.RowFilter = string.Join(" AND ", new[] { SearchFilter }.Concat(filtersAppend ?? new string[0])
-                .Where(f => !string.IsNullOrEmpty(f)).Select(f => "(" + f + ")"));
+                .Where(f => !string.IsNullOrEmpty(f) && Applies(list, f)).Select(f => "(" + f + ")"));
             records.Sort = string.IsNullOrEmpty(EpiSort) ? "" : EpiSort;
             var ds = new DataSet();
             ds.Tables.Add(records.ToTable());
@@ -63,8 +66,23 @@ namespace Ice.Lib.Framework
                 DataRetrieved(ds);
         }
 
-        protected override void OnBound()
+        /// <summary>Whether the list can take the filter: a stand-in list holds only some of the server's columns and fills in no filter parameters.</summary>
+        private static bool Applies(DataTable list, string filter)
         {
+            try
+            {
+                list.Select(filter);
+                return true;
+            }
+            catch (Exception e) when (e is EvaluateException || e is SyntaxErrorException)
+            {
+                return false;
+            }
+        }
+
+        public override void Attach(EpiDataView view, string column)
+        {
+            base.Attach(view, column);
             Retrieve();
         }
 

@@ -11,33 +11,31 @@ namespace Ice.Lib.Framework
     {
         private readonly List<RowRule> rowRules = new List<RowRule>();
         private readonly List<KeyValuePair<IEpiBoundControl, string>> bound = new List<KeyValuePair<IEpiBoundControl, string>>();
+        private readonly HashSet<IEpiBoundControl> readOnlyControls = new HashSet<IEpiBoundControl>();
         private readonly HashSet<System.Windows.Forms.Control> hidden = new HashSet<System.Windows.Forms.Control>();
         private readonly List<EpiDataView> children = new List<EpiDataView>();
-        private readonly Dictionary<string, SettingStyle> manual = new Dictionary<string, SettingStyle>();
         private DataView view;
         private bool showing;
+        private int row;
         private EpiDataView parent;
-        private string[] parentColumns;
-        private string[] childColumns;
+        private string[] parentColumns, childColumns;
+        private readonly Dictionary<string, SettingStyle> manualSettings = new Dictionary<string, SettingStyle>();
+        private string staticFilter;
 
         public EpiDataView()
         {
         }
 
-        /// <summary>A view the user adds rows to with the New menu's entry of this key.</summary>
-        public EpiDataView(bool addNew, string addNewKey, string addNewCaption)
+        /// <summary>A view whose records the user adds with the form's EpiAddNew{newName} tool.</summary>
+        public EpiDataView(bool addNew, string newName, string newText)
         {
-            AddNewKey = addNew ? addNewKey : null;
-            AddNewCaption = addNewCaption;
+            AddNewName = addNew ? newName : null;
+            AddNewText = newText;
         }
 
-        public EpiDataView(bool addNew, string addNewKey) : this(addNew, addNewKey, null)
+        public EpiDataView(bool addNew, string newName) : this(addNew, newName, null)
         {
         }
-
-        public string AddNewKey { get; private set; }
-
-        public string AddNewCaption { get; private set; }
 
         public event EpiViewNotification EpiViewNotification;
 
@@ -45,87 +43,9 @@ namespace Ice.Lib.Framework
 
         public event EpiRowChanged EpiRowChanged;
 
-        public bool HasRow
-        {
-            get { return view != null && Row >= 0 && Row < view.Count; }
-        }
+        public string AddNewName { get; private set; }
 
-        /// <summary>What the user does when picking another row (grid, list, tree): the handlers may refuse it with an exception.</summary>
-        public void MoveTo(int row)
-        {
-            int previous = Row;
-            if (EpiRowChanging != null)
-                EpiRowChanging(new EpiRowChangingArgs(this, previous, row));
-            Row = row;
-            if (Transaction != null)
-                Transaction.LastView = this;
-            Refilter();
-            if (EpiRowChanged != null)
-                EpiRowChanged(new EpiRowChangedArgs(this, row, previous));
-            Show();
-        }
-
-        /// <summary>This view shows the rows of its parent's current row: its columns equal to the parent's.</summary>
-        public void SetParentView(EpiDataView parentView, string parentColumn, string childColumn)
-        {
-            SetParentView(parentView, new[] { parentColumn }, new[] { childColumn });
-        }
-
-        public void SetParentView(EpiDataView parentView, string column)
-        {
-            SetParentView(parentView, column, column);
-        }
-
-        public void SetParentView(EpiDataView parentView, string[] parentColumns, string[] childColumns)
-        {
-            parent = parentView;
-            this.parentColumns = parentColumns;
-            this.childColumns = childColumns;
-            parentView.children.Add(this);
-            Follow();
-        }
-
-        /// <summary>Shows the current row again in the bound controls.</summary>
-        public void EpiDataChanged()
-        {
-            Show();
-        }
-
-        public void ClearManualRowProps()
-        {
-            manual.Clear();
-            Show();
-        }
-
-        public void SetCurrentRowPropertyManually(string column, SettingStyle style)
-        {
-            manual[column] = style;
-            Show();
-        }
-
-        /// <summary>The children follow this view's current row.</summary>
-        private void Refilter()
-        {
-            foreach (EpiDataView child in children)
-                child.Follow();
-        }
-
-        private void Follow()
-        {
-            if (view == null || parent == null || parent.view == null)
-                return;
-            DataRowView at = parent.HasRow ? parent.view[parent.Row] : null;
-            view.RowFilter = at == null ? "1 = 0" : string.Join(" AND ", childColumns.Select((c, i) => c + " = " + Literal(at[parentColumns[i]])));
-            if (Row >= view.Count || Row < 0)
-                Row = view.Count > 0 ? 0 : -1;
-            Refilter();
-            Show();
-        }
-
-        private static string Literal(object value)
-        {
-            return value is string ? "'" + ((string)value).Replace("'", "''") + "'" : value == DBNull.Value ? "NULL" : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
-        }
+        public string AddNewText { get; private set; }
 
         public string ViewName { get; set; }
 
@@ -142,18 +62,85 @@ namespace Ice.Lib.Framework
                 view = value;
                 if (view != null)
                     view.ListChanged += OnListChanged;
-                Row = view != null && view.Count > 0 ? 0 : -1;
-                Follow();
+                row = view != null && view.Count > 0 ? 0 : -1;
             }
         }
 
-        public int Row { get; set; }
+        /// <summary>The current row; a move to another row is offered to EpiRowChanging (a handler throws to refuse it), raises EpiRowChanged and moves the child views to their first row.</summary>
+        public int Row
+        {
+            get { return row; }
+            set
+            {
+                int last = row;
+                if (last == value)
+                    return;
+                if (EpiRowChanging != null)
+                    EpiRowChanging(new EpiRowChangingArgs(this, last, value));
+                row = value;
+                FilterChildren();
+                Show();
+                if (value >= 0 && EpiRowChanged != null)
+                    EpiRowChanged(new EpiRowChangedArgs(this, last, value));
+            }
+        }
+
+        public bool HasRow
+        {
+            get { return CurrentDataRow != null; }
+        }
+
+        /// <summary>A filter the view always keeps, beside its parent's keys.</summary>
+        public string StaticFilter
+        {
+            get { return staticFilter; }
+            set { staticFilter = value; Filter(); }
+        }
+
+        public void SetParentView(EpiDataView parentView, string parentColumn, string childColumn)
+        {
+            SetParentView(parentView, new[] { parentColumn }, new[] { childColumn });
+        }
+
+        public void SetParentView(EpiDataView parentView, string column)
+        {
+            SetParentView(parentView, column, column);
+        }
+
+        /// <summary>Makes this view show only the rows whose child columns hold the parent's current row's values.</summary>
+        public void SetParentView(EpiDataView parentView, string[] parentColumns, string[] childColumns)
+        {
+            parent = parentView;
+            this.parentColumns = parentColumns;
+            this.childColumns = childColumns;
+            parentView.children.Add(this);
+            Filter();
+        }
 
         public int Column { get; set; } = -1;
 
         public DataRow CurrentDataRow
         {
             get { return view != null && Row >= 0 && Row < view.Count ? view[Row].Row : null; }
+        }
+
+        /// <summary>Puts a setting on a column of the current row, beside what the row rules say.</summary>
+        public void SetCurrentRowPropertyManually(string column, SettingStyle style)
+        {
+            manualSettings[column] = style;
+            Show();
+        }
+
+        public void ClearManualRowProps()
+        {
+            manualSettings.Clear();
+            Show();
+        }
+
+        /// <summary>The data changed: the bound controls show it again.</summary>
+        public void EpiDataChanged()
+        {
+            Show();
         }
 
         public void AddRowRule(RowRule rule)
@@ -165,22 +152,38 @@ namespace Ice.Lib.Framework
         /// <summary>Tells the view's handlers and controls that its rows or current row changed.</summary>
         public void Notify(EpiNotifyArgs args)
         {
-            if (view != null)
-                Row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+            int next = view == null || view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
+            if (Transaction == null || Transaction.ViewChangeAsRowChange)
+                Row = next;
+            else
+                row = next;
+            FilterChildren();
             if (args.NotifyType == EpiTransaction.NotifyType.AddNew && Transaction != null)
                 Transaction.LastView = this;
-            Refilter();
             if (EpiViewNotification != null)
                 EpiViewNotification(this, args);
             Show();
         }
 
         /// <summary>Binds a control to a column of this view; it shows the current row from now on.</summary>
+        public void Bind(IEpiBoundControl control, string column, bool readOnly)
+        {
+            if (readOnly)
+                readOnlyControls.Add(control);
+            Bind(control, column);
+        }
+
         public void Bind(IEpiBoundControl control, string column)
         {
             bound.Add(new KeyValuePair<IEpiBoundControl, string>(control, column));
             control.Attach(this, column);
             Show();
+        }
+
+        /// <summary>Stops showing the view in the control (before it is bound to another column).</summary>
+        public void Unbind(IEpiBoundControl control)
+        {
+            bound.RemoveAll(p => p.Key == control);
         }
 
         /// <summary>What a bound control writes when the user changes it: the current row's column.</summary>
@@ -206,20 +209,61 @@ namespace Ice.Lib.Framework
         public bool HasSetting(string binding, SettingStyle style)
         {
             DataRowView row = view != null && Row >= 0 && Row < view.Count ? view[Row] : null;
-            SettingStyle set;
-            if (binding.StartsWith(ViewName + ".") && manual.TryGetValue(binding.Substring(ViewName.Length + 1), out set) && set == style)
-                return true;
-            return rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Covers(binding) && a.Style == style);
+            string column = binding.Substring(binding.IndexOf('.') + 1);
+            SettingStyle manual;
+            return manualSettings.TryGetValue(column, out manual) && manual == style
+                || rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Style == style && a.Applies(binding));
         }
 
         private void OnListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             if (view.Count == 0)
-                Row = -1;
-            else if (Row < 0 || Row >= view.Count)
-                Row = 0;
-            Refilter();
+                row = -1;
+            else if (row < 0 || row >= view.Count)
+                row = 0;
+            FilterChildren();
             Show();
+        }
+
+        private void FilterChildren()
+        {
+            foreach (EpiDataView child in children)
+                child.Filter();
+        }
+
+        /// <summary>Keeps the static filter and the parent's keys; a changed filter moves the view to its first row.</summary>
+        private void Filter()
+        {
+            if (view == null)
+                return;
+            var parts = new List<string>();
+            if (!string.IsNullOrEmpty(staticFilter))
+                parts.Add("(" + staticFilter + ")");
+            if (parent != null)
+            {
+                DataRow current = parent.CurrentDataRow;
+                for (int i = 0; i < childColumns.Length; i++)
+                    parts.Add(current == null ? "1 = 0" : "[" + childColumns[i] + "] = " + Literal(current[parentColumns[i]]));
+            }
+            string filter = string.Join(" AND ", parts);
+            if (view.RowFilter != filter)
+            {
+                view.RowFilter = filter;
+                row = view.Count > 0 ? 0 : -1;
+            }
+            FilterChildren();
+            Show();
+        }
+
+        private static string Literal(object value)
+        {
+            if (value is string || value is Guid)
+                return "'" + value.ToString().Replace("'", "''") + "'";
+            if (value is DateTime)
+                return "#" + ((DateTime)value).ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "#";
+            if (value == null || value is DBNull)
+                return "NULL";
+            return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>Shows the current row in every bound control, read-only where the column or a row rule says so.</summary>
@@ -234,8 +278,9 @@ namespace Ice.Lib.Framework
                 foreach (var pair in bound)
                 {
                     string binding = ViewName + "." + pair.Value;
-                    DataColumn column = pair.Value != null && view != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
-                    bool readOnly = row == null || column == null || true.Equals(column.ExtendedProperties["ReadOnly"])
+                    DataColumn column = view != null && pair.Value != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
+                    bool readOnly = pair.Value == null ? readOnlyControls.Contains(pair.Key)
+                        : row == null || column == null || readOnlyControls.Contains(pair.Key) || true.Equals(column.ExtendedProperties["ReadOnly"])
                         || HasSetting(binding, SettingStyle.ReadOnly) || HasSetting(binding, SettingStyle.Disabled);
                     pair.Key.ShowValue(row == null || column == null ? null : row[column], readOnly);
                     var control = pair.Key as System.Windows.Forms.Control;

@@ -1,21 +1,21 @@
-// Stand-in for the arguments of a view's row change
+// Stand-in for the arguments of a view's move to another row
 using System;
 
 namespace Ice.Lib.Framework
 {
     public class EpiRowChangedArgs : EventArgs
     {
-        public EpiRowChangedArgs(EpiDataView view, int currentRow, int previousRow)
+        public EpiRowChangedArgs(EpiDataView view, int lastRow, int currentRow)
         {
             CurrentView = view;
+            LastRow = lastRow;
             CurrentRow = currentRow;
-            PreviousRow = previousRow;
         }
 
         public EpiDataView CurrentView { get; private set; }
 
-        public int CurrentRow { get; private set; }
+        public int LastRow { get; private set; }
 
-        public int PreviousRow { get; private set; }
+        public int CurrentRow { get; private set; }
     }
 }

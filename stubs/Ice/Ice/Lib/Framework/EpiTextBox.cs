@@ -1,25 +1,48 @@
-// Stand-in for the framework's text box, bound to its view column; the user's text is written when validated
+// Stand-in for the framework's text box, bound to its view column; a new EpiBinding binds it to that column
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiTextBox : TextBox, System.ComponentModel.ISupportInitialize, IEpiBoundControl
+    public class EpiTextBox : TextBox, ISupportInitialize, IEpiBoundControl
     {
         private EpiDataView view;
         private string column;
+        private string binding;
 
-        public string EpiBinding { get; set; }
+        public EpiTextBox()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
+        public string EpiBinding
+        {
+            get { return binding; }
+            set
+            {
+                binding = value;
+                if (view == null || view.Transaction == null || value == null || !value.Contains("."))
+                    return;
+                string[] parts = value.Split(new[] { '.' }, 2);
+                var next = view.Transaction.EpiDataViews[parts[0]] as EpiDataView;
+                view.Unbind(this);
+                if (next != null)
+                    next.Bind(this, parts[1]);
+            }
+        }
 
         public string DBColumn { get; set; }
 
         public string EpiGuid { get; set; }
 
-        public object EpiLabel { get; set; }
+        public string EpiLabel { get; set; }
 
         public bool EpiKeyField { get; set; }
 
         public Infragistics.Win.Appearance Appearance { get; set; }
+
+        public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
 
         public void Attach(EpiDataView view, string column)
         {
@@ -27,17 +50,29 @@ namespace Ice.Lib.Framework
             this.column = column;
         }
 
-        public void ShowValue(object value, bool readOnly)
+        public virtual void ShowValue(object value, bool readOnly)
         {
-            Text = value == null || value == DBNull.Value ? "" : Convert.ToString(value);
-            ReadOnly = readOnly && !EpiKeyField;
+            Text = FormatValue(value);
+            ReadOnly = readOnly;
+        }
+
+        /// <summary>The text the column's value shows as.</summary>
+        protected virtual string FormatValue(object value)
+        {
+            return value == null || value is DBNull ? string.Empty : Convert.ToString(value);
+        }
+
+        /// <summary>The column's value the user's text stands for.</summary>
+        protected virtual object ParseText(string text)
+        {
+            return text;
         }
 
         protected override void OnValidated(EventArgs e)
         {
             base.OnValidated(e);
             if (view != null && !ReadOnly)
-                view.SetValue(column, Text);
+                view.SetValue(column, ParseText(Text));
         }
 
         public void BeginInit()

@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinStatusBar;
 
@@ -10,6 +11,7 @@ namespace Ice.Lib.Framework
     public class EpiTransaction : ILaunch
     {
         private readonly object sender;
+        private readonly System.Collections.Generic.Stack<string> statusTexts = new System.Collections.Generic.Stack<string>();
 
         public enum NotifyType
         {
@@ -45,57 +47,96 @@ namespace Ice.Lib.Framework
 
         public TransactionEvent CurrentEvent { get; private set; }
 
-        /// <summary>The view the user last worked in.</summary>
-        public EpiDataView LastView { get; set; }
-
         public string Name { get; set; }
 
-        /// <summary>The screen's main adapter: the first one made for this transaction.</summary>
-        public EpiBaseAdapter PrimaryAdapter { get; set; }
+        /// <summary>Raised when the user moves to another view (LastView changes).</summary>
+        public event EpiViewChanged EpiViewChanged;
 
-        /// <summary>The screen's form.</summary>
-        public EpiBaseForm EpiBaseForm { get; set; }
-
-        public bool ViewChangeAsRowChange { get; set; }
-
-        /// <summary>Whether the user answered No to saving the changes: they are to be dropped.</summary>
-        public bool DialogReject { get; private set; }
-
+        /// <summary>Raised before the user moves to another view (ChangeView).</summary>
         public event EpiViewChanging EpiViewChanging;
 
-        /// <summary>The context-menu entries registered on bindings ("View.Column").</summary>
-        public System.Collections.Generic.List<Tuple<string, string, ContextClicked>> ContextHandlers { get; } = new System.Collections.Generic.List<Tuple<string, string, ContextClicked>>();
+        private EpiDataView lastView;
 
-        public virtual void Dispose(bool disposing)
+        /// <summary>The view the user worked in last.</summary>
+        public EpiDataView LastView
         {
+            get { return lastView; }
+            set
+            {
+                EpiDataView old = lastView;
+                lastView = value;
+                if (old != null && value != null && old != value && EpiViewChanged != null)
+                    EpiViewChanged(new EpiViewChangedArgs(old, value));
+            }
         }
 
-        /// <summary>A button bound to a view's column was clicked.</summary>
-        protected virtual void OnButtonClick(string epiBinding)
+        /// <summary>The user switches to another view: the handlers hear of it first.</summary>
+        public void ChangeView(EpiDataView proposed)
         {
+            if (EpiViewChanging != null && proposed != LastView)
+                EpiViewChanging(new EpiViewChangingArgs(LastView, proposed));
+            LastView = proposed;
         }
 
-        public void ButtonClicked(string epiBinding)
+        /// <summary>The form the launch made with this transaction.</summary>
+        public EpiBaseForm EpiBaseForm { get; internal set; }
+
+        public string WhoAmI { get { return GetType().FullName; } }
+
+        public TransactionEvent GetCurrentEvent()
         {
-            OnButtonClick(epiBinding);
+            return CurrentEvent;
         }
 
-        public void RegisterContextHandler(string binding, string caption, ContextClicked handler, string image)
+        /// <summary>The screen's views, in no order.</summary>
+        public System.Collections.Generic.IEnumerable<EpiDataView> Views()
         {
-            ContextHandlers.Add(Tuple.Create(binding, caption, handler));
+            return EpiDataViews.Values.OfType<EpiDataView>();
         }
 
-        /// <summary>Before the screen leaves its changes (another record, closing, a new record): the user says whether to save them.</summary>
-        public bool ConfirmUpdate()
+        /// <summary>Whether a view's notification that moves its current row raises EpiRowChanged.</summary>
+        public bool ViewChangeAsRowChange { get; set; } = true;
+
+        /// <summary>The adapter the primary search of the screen runs on.</summary>
+        public EpiBaseAdapter PrimaryAdapter { get; set; }
+
+        /// <summary>The context-menu searches of bound fields, by "View.Column": caption and handler.</summary>
+        public System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<string, ContextClicked>> ContextHandlers { get; }
+            = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<string, ContextClicked>>();
+
+        /// <summary>The status bar panel the screen's status texts show in.</summary>
+        public UltraStatusPanel StatusPanel { get; set; }
+
+        /// <summary>Set when the user answered No to a confirm: the changes are to be dropped.</summary>
+        public bool DialogReject { get; private set; }
+
+        public bool ConfirmDelete(bool prompt)
+        {
+            return EpiMessageBox.Show(EpiString.GetString("ConfirmDelete"), EpiString.GetString("Confirmation"), MessageBoxButtons.YesNo) == DialogResult.Yes;
+        }
+
+        /// <summary>Asks whether to save when prompted: Yes saves, No drops the changes (DialogReject), Cancel stops.</summary>
+        public bool ConfirmUpdate(bool prompt)
         {
             DialogReject = false;
-            TransactionEvent happening = CurrentEvent;
-            CurrentEvent = TransactionEvent.None;
-            if (happening != TransactionEvent.ReadListBefore && happening != TransactionEvent.Close && happening != TransactionEvent.AddingNew)
+            if (!prompt)
                 return true;
-            DialogResult answer = Ice.Lib.EpiMessageBox.Show("Save changes?", Name ?? "Save", MessageBoxButtons.YesNoCancel);
+            DialogResult answer = EpiMessageBox.Show(EpiString.GetString("SaveChanges"), EpiString.GetString("Confirmation"), MessageBoxButtons.YesNoCancel);
             DialogReject = answer == DialogResult.No;
             return answer != DialogResult.Cancel;
+        }
+
+        public bool ConfirmAddNew(bool prompt)
+        {
+            return !prompt || EpiMessageBox.Show(EpiString.GetString("AddNew"), EpiString.GetString("Confirmation"), MessageBoxButtons.YesNo) == DialogResult.Yes;
+        }
+
+        /// <summary>Before the screen leaves its changes (another record, closing, a new record) the user says whether to save them.</summary>
+        public bool ConfirmUpdate()
+        {
+            TransactionEvent happening = CurrentEvent;
+            CurrentEvent = TransactionEvent.None;
+            return ConfirmUpdate(happening == TransactionEvent.ReadListBefore || happening == TransactionEvent.Close || happening == TransactionEvent.AddingNew);
         }
 
         public bool ConfirmUndo()
@@ -107,31 +148,14 @@ namespace Ice.Lib.Framework
         public bool ConfirmAddNew()
         {
             CurrentEvent = TransactionEvent.None;
-            return true;
+            return ConfirmAddNew(false);
         }
 
         /// <summary>The user confirms the delete.</summary>
         public bool ConfirmDelete()
         {
             CurrentEvent = TransactionEvent.None;
-            return Ice.Lib.EpiMessageBox.Show("Delete this record?", Name ?? "Delete", MessageBoxButtons.YesNo) == DialogResult.Yes;
-        }
-
-        /// <summary>Tells every view's handlers and controls that their rows changed.</summary>
-        public void NotifyAll()
-        {
-            NotifyAll(true);
-        }
-
-        public void NotifyAll(bool toControls)
-        {
-            foreach (EpiDataView view in EpiDataViews.Values)
-                view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
-        }
-
-        public void NotifyAll(NotifyType notifyType, EpiDataView view)
-        {
-            view.Notify(new EpiNotifyArgs(this, view.Row, notifyType));
+            return ConfirmDelete(true);
         }
 
         public void TranBeginEdit()
@@ -145,22 +169,47 @@ namespace Ice.Lib.Framework
                 row.EndEdit();
         }
 
-        /// <summary>The user switches to another view.</summary>
-        public void ChangeView(EpiDataView proposed)
-        {
-            if (EpiViewChanging != null && proposed != LastView)
-                EpiViewChanging(new EpiViewChangingArgs(LastView, proposed));
-            LastView = proposed;
-        }
-
-        /// <summary>The status bar panel the screen's status texts show in.</summary>
-        public UltraStatusPanel StatusPanel { get; set; }
-
         public virtual void TransactionLoad()
         {
         }
 
         protected void PreTransactionLoad(object trans)
+        {
+        }
+
+        public void RegisterContextHandler(string binding, string caption, ContextClicked handler, string group)
+        {
+            ContextHandlers[binding] = new System.Collections.Generic.KeyValuePair<string, ContextClicked>(caption, handler);
+        }
+
+        /// <summary>Tells every view, and so every bound control, to show its current row again.</summary>
+        public void NotifyAll()
+        {
+            foreach (EpiDataView view in Views().ToList())
+                view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
+        }
+
+        public void NotifyAll(bool initialize)
+        {
+            NotifyAll();
+        }
+
+        public void NotifyAll(NotifyType notifyType, EpiDataView startView)
+        {
+            NotifyAll();
+        }
+
+        /// <summary>What a click on a bound button (EpiBinding "view.button") does.</summary>
+        protected virtual void OnButtonClick(string epiBinding)
+        {
+        }
+
+        internal void ButtonClick(string epiBinding)
+        {
+            OnButtonClick(epiBinding);
+        }
+
+        public virtual void Dispose(bool disposing)
         {
         }
 
@@ -179,12 +228,9 @@ namespace Ice.Lib.Framework
         /// <summary>Shows the text on the status panel until the returned object is disposed.</summary>
         public StatusDisposer PushDisposableStatusText(string text, bool showWaitCursor)
         {
-            string before = StatusPanel == null ? null : StatusPanel.Text;
             PushStatusText(text, showWaitCursor);
-            return new StatusDisposer(this, before);
+            return new StatusDisposer(this);
         }
-
-        private readonly System.Collections.Generic.Stack<string> statusTexts = new System.Collections.Generic.Stack<string>();
 
         public void PushStatusText(string text, bool showWaitCursor)
         {
@@ -193,10 +239,10 @@ namespace Ice.Lib.Framework
                 StatusPanel.Text = text;
         }
 
-        /// <summary>Shows again the status text from before the last push.</summary>
+        /// <summary>Shows again the status text from before the last PushStatusText.</summary>
         public void PopStatus()
         {
-            string before = statusTexts.Count > 0 ? statusTexts.Pop() : null;
+            string before = statusTexts.Count == 0 ? null : statusTexts.Pop();
             if (StatusPanel != null)
                 StatusPanel.Text = before;
         }
@@ -204,12 +250,10 @@ namespace Ice.Lib.Framework
         public sealed class StatusDisposer : IDisposable
         {
             private readonly EpiTransaction trans;
-            private readonly string text;
 
-            public StatusDisposer(EpiTransaction trans, string text)
+            internal StatusDisposer(EpiTransaction trans)
             {
                 this.trans = trans;
-                this.text = text;
             }
 
             public void Dispose()

@@ -1,4 +1,5 @@
-// Stand-in for a tree level: the view column(s) whose rows become nodes
+// Stand-in for one level of a tree: the "View.Column" (or columns) of its nodes, their titles and the folder they sit in
+
 namespace Ice.Lib.Framework
 {
     public class EpiTreeBinding
@@ -8,28 +9,32 @@ namespace Ice.Lib.Framework
         {
         }
 
-        public EpiTreeBinding(string[] bindings, string[] prefixes, int imageIndex)
+        public EpiTreeBinding(string[] bindings, string[] titles, int imageIndex)
         {
             Bindings = bindings;
-            Prefixes = prefixes;
+            Titles = titles;
             ImageIndex = imageIndex;
         }
 
         public string[] Bindings { get; private set; }
 
-        public string[] Prefixes { get; private set; }
+        public string[] Titles { get; private set; }
 
         public int ImageIndex { get; private set; }
 
-        public bool ColumnCaption { get; set; }
+        public string ViewName { get { return Bindings[0].Split('.')[0]; } }
 
+        /// <summary>The word that heads the node's text when ColumnCaption is set.</summary>
         public string ColumnString { get; set; }
 
+        public bool ColumnCaption { get; set; }
+
+        /// <summary>The folder node the level's nodes are grouped under (null for none).</summary>
         public string FolderText { get; private set; }
 
-        public void SetAsFolderNode(string text, bool showWhenEmpty, bool expanded, bool sorted)
+        public void SetAsFolderNode(string folderText, bool showEmpty, bool expanded, bool sorted)
         {
-            FolderText = text;
+            FolderText = folderText;
         }
     }
 }

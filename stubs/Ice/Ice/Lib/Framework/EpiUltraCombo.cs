@@ -22,58 +22,55 @@ namespace Ice.Lib.Framework
 
         public bool RetrieveOnActivate { get; set; }
 
+        public bool EpiKeyField { get; set; }
+
+        /// <summary>The column of the bound view that takes the picked item's description.</summary>
         public string DescColumnName { get; set; }
+
+        public string EpiTableName { get; set; }
+
+        public string EpiFieldName { get; set; }
+
+        public Size PreferredDropDownSize { get; set; }
 
         public object IDataViewer { get; set; }
 
         public string RowFilter { get; set; }
 
-        public Size PreferredDropDownSize { get; set; }
+        /// <summary>The combo lists the same items as the other.</summary>
+        public void AssociateCombo(EpiUltraCombo other)
+        {
+            var items = other.DataSource as System.Data.DataView;
+            if (items == null && other.DataSource is System.Data.DataTable)
+                items = ((System.Data.DataTable)other.DataSource).DefaultView;
+            if (items == null)
+                return;
+            ValueMember = other.ValueMember;
+            DisplayMember = other.DisplayMember;
+            DataSource = new System.Data.DataView(items.Table);
+        }
 
         /// <summary>The columns the drop-down shows; the list shows its display member.</summary>
         public void SetColumnFilter(string[] columns)
         {
         }
 
-        public void Attach(EpiDataView view, string column)
+        /// <summary>Binds to the column; a combo with no list of its own lists the column's codes (ExtendedProperties["CodeList"]).</summary>
+        public virtual void Attach(EpiDataView view, string column)
         {
             this.view = view;
             this.column = column;
-            OnBound();
-        }
-
-        protected bool IsBound
-        {
-            get { return view != null; }
-        }
-
-        protected EpiDataView BoundView
-        {
-            get { return view; }
-        }
-
-        protected string BoundColumn
-        {
-            get { return column; }
-        }
-
-        /// <summary>Done once the control is bound to its view.</summary>
-        protected virtual void OnBound()
-        {
-        }
-
-        /// <summary>Shows the same list as this combo in the other one.</summary>
-        public void AssociateCombo(EpiUltraCombo other)
-        {
-            if (DataSource != null && other.DataSource == null)
+            if (DataSource == null && view.dataView != null && view.dataView.Table.Columns.Contains(column)
+                && view.dataView.Table.Columns[column].ExtendedProperties["CodeList"] is System.Data.DataTable)
             {
-                other.ValueMember = ValueMember;
-                other.DisplayMember = DisplayMember;
-                other.DataSource = DataSource;
+                var codes = (System.Data.DataTable)view.dataView.Table.Columns[column].ExtendedProperties["CodeList"];
+                ValueMember = codes.Columns[0].ColumnName;
+                DisplayMember = codes.Columns[1].ColumnName;
+                DataSource = codes;
             }
         }
 
-        public void ShowValue(object value, bool readOnly)
+        public virtual void ShowValue(object value, bool readOnly)
         {
             Value = value;
             Enabled = !readOnly;
@@ -84,6 +81,8 @@ namespace Ice.Lib.Framework
             base.OnSelectedValueChanged(e);
             if (view != null && SelectedIndex >= 0)
                 view.SetValue(column, SelectedValue);
+            if (view != null && SelectedIndex >= 0 && DescColumnName != null)
+                view.SetValue(DescColumnName, Text);
         }
     }
 }

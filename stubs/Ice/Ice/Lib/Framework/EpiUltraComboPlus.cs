@@ -1,13 +1,12 @@
-// Stand-in for the framework's record navigation combo: lists its view's rows; picking one makes it the view's current row
+// Stand-in for the framework's record navigation combo: lists the rows of its view; picking one moves the view to it (unless the transaction refuses the move)
 using System;
-using Infragistics.Win.UltraWinGrid;
 
 namespace Ice.Lib.Framework
 {
     public class EpiUltraComboPlus : EpiUltraCombo
     {
-        private EpiDataView navigated;
-        private bool moving;
+        private EpiDataView view;
+        private bool showing;
 
         public bool ChangesRows { get; set; }
 
@@ -17,41 +16,45 @@ namespace Ice.Lib.Framework
 
         public bool IsEpiReadOnly { get; set; }
 
-        /// <summary>The combo that shows the list.</summary>
+        /// <summary>The combo of the navigation control.</summary>
         public EpiUltraCombo EpiCombo
         {
             get { return this; }
         }
 
-        public void Navigate(EpiDataView view, string column)
+        public override void Attach(EpiDataView view, string column)
         {
-            navigated = view;
-            ValueMember = column;
+            this.view = view;
             DisplayMember = column;
+            ValueMember = column;
             DataSource = view.dataView;
         }
 
-        protected override void OnBound()
+        public override void ShowValue(object value, bool readOnly)
         {
-            Navigate(BoundView, BoundColumn);
+            showing = true;
+            try
+            {
+                SelectedIndex = view.HasRow && view.Row < Items.Count ? view.Row : -1;
+            }
+            finally
+            {
+                showing = false;
+            }
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            if (navigated == null || moving || SelectedIndex < 0 || SelectedIndex == navigated.Row)
+            base.OnSelectedIndexChanged(e);
+            if (showing || !ChangesRows || view == null || SelectedIndex < 0 || SelectedIndex == view.Row)
                 return;
-            moving = true;
             try
             {
-                navigated.MoveTo(SelectedIndex);
+                view.Row = SelectedIndex;
             }
             catch (UIException)
             {
-                SelectedIndex = navigated.Row;
-            }
-            finally
-            {
-                moving = false;
+                ShowValue(null, false);
             }
         }
 

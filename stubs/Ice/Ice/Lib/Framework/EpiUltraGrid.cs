@@ -1,6 +1,7 @@
-// Stand-in for the framework's grid: bound to a whole view, shows its rows; picking a row makes it the view's current row
+// Stand-in for the framework's grid: shows the rows of its view (EpiBinding "View"); picking a row moves the view to it
 using System;
-using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Ice.Lib.Framework
@@ -16,32 +17,43 @@ namespace Ice.Lib.Framework
 
         public object EpiLabel { get; set; }
 
-        public string[] DocCurrencyCols { get; set; }
-
         public string[] BaseCurrencyCols { get; set; }
+
+        public string[] DocCurrencyCols { get; set; }
 
         public string[] DisabledColumns { get; set; }
 
         public string[] PreserveColSettings { get; set; }
 
+        public bool InsertNewRowAfterLastRow { get; set; }
+
+        public bool EpiAllowPaste { get; set; }
+
+        public bool EpiAllowPasteInsert { get; set; }
+
         public void Attach(EpiDataView view, string column)
         {
             this.view = view;
-            showing = true;
+            DataMember = "";
             DataSource = view.dataView;
-            showing = false;
         }
 
+        /// <summary>Shows the view's current row as the grid's current row; the grid is read-only where its binding is (a read-only form);
+        /// a cell opened for editing but not changed gives way to the view's values.</summary>
         public void ShowValue(object value, bool readOnly)
         {
-            if (view == null || DataSource != view.dataView)
-                return;
+            ReadOnly = readOnly;
             showing = true;
             try
             {
-                ReadOnly = false;
-                if (view.Row >= 0 && view.Row < base.Rows.Count && (CurrentRow == null || CurrentRow.Index != view.Row))
-                    new UltraGridRow(this, view.Row).Activate();
+                if (IsCurrentCellInEditMode && !IsCurrentCellDirty)
+                    CancelEdit();
+                System.Windows.Forms.DataGridViewColumn first = Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                if (view.HasRow && view.Row < RowCount && first != null && (CurrentRow == null || CurrentRow.Index != view.Row))
+                    CurrentCell = ((System.Windows.Forms.DataGridView)this).Rows[view.Row].Cells[first.Index];
+            }
+            catch (InvalidOperationException)
+            {
             }
             finally
             {
@@ -49,18 +61,38 @@ namespace Ice.Lib.Framework
             }
         }
 
+        /// <summary>The row the user picks becomes the view's current row, unless the transaction refuses the move.</summary>
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            if (view != null && !showing && CurrentRow != null && CurrentRow.Index != view.Row)
-                view.MoveTo(CurrentRow.Index);
+            if (showing || view == null || CurrentRow == null || CurrentRow.Index >= view.dataView.Count || CurrentRow.Index == view.Row)
+                return;
+            try
+            {
+                view.Transaction.LastView = view;
+                view.Row = CurrentRow.Index;
+            }
+            catch (UIException)
+            {
+                ShowValue(null, ReadOnly);
+            }
         }
 
-        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        /// <summary>An edited cell tells the view's handlers, as an edit in a bound field does.</summary>
+        protected override void OnCellEndEdit(System.Windows.Forms.DataGridViewCellEventArgs e)
         {
             base.OnCellEndEdit(e);
             if (view != null && !showing)
                 view.Notify(new EpiNotifyArgs(this, e.RowIndex, EpiTransaction.NotifyType.Initialize));
+        }
+
+        /// <summary>A value the transaction refuses is put back; its message shows when it has one.</summary>
+        protected override void OnDataError(bool displayErrorDialogIfNoHandler, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+            e.Cancel = true;
+            if (!(e.Exception is UIException) || e.Exception.Message != "")
+                ExceptionBox.Show(e.Exception);
         }
     }
 }

@@ -1,39 +1,37 @@
-// Stand-in for the framework's form functions: which sheet is active, whether the client runs in a browser
-using System.Linq;
+// Stand-in for the framework's form helpers: which sheet is active, whether the client runs in a browser
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
     public static class FormFunctions
     {
-        /// <summary>The key of the innermost pane whose tab is showing in this panel.</summary>
+        /// <summary>The key of the sheet (tab) shown at the front inside the panel, the innermost one where sheets nest.</summary>
         public static string GetActiveSheetKey(Control panel)
         {
-            string key = "";
-            Control at = panel;
-            while (at != null)
-            {
-                TabControl tabs = at.Controls.OfType<Control>().SelectMany(Descendants).OfType<TabControl>()
-                    .FirstOrDefault(t => t.SelectedTab != null && t.SelectedTab.Name != "");
-                if (tabs == null)
-                    break;
+            string key = null;
+            for (TabControl tabs = NearestTabs(panel); tabs != null && tabs.SelectedTab != null; tabs = NearestTabs(tabs.SelectedTab))
                 key = tabs.SelectedTab.Name;
-                at = tabs.SelectedTab;
-            }
             return key;
         }
 
+        /// <summary>Whether the client runs in a web browser: this one is a desktop program.</summary>
         public static bool IsEWA()
         {
             return false;
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        private static TabControl NearestTabs(Control parent)
         {
-            yield return control;
-            foreach (Control child in control.Controls)
-                foreach (Control inner in Descendants(child))
-                    yield return inner;
+            var queue = new Queue<Control>(new[] { parent });
+            while (queue.Count > 0)
+                foreach (Control child in queue.Dequeue().Controls)
+                {
+                    if (child is TabControl)
+                        return (TabControl)child;
+                    queue.Enqueue(child);
+                }
+            return null;
         }
     }
 }

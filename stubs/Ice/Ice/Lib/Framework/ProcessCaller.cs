@@ -1,7 +1,7 @@
-// Stand-in for the framework's program launcher: a program not installed here opens as a plain modal window showing what it was handed; searches run the named adapter
+// Stand-in for the framework's launcher: runs the search of the adapter of this name and hands back what was picked; a program
+// not installed here opens as a plain modal window showing what it was handed
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using Ice.Lib.Searches;
 
@@ -35,27 +35,32 @@ namespace Ice.Lib.Framework
             }
         }
 
-        /// <summary>Runs the search of the adapter of this name; the picked records come back as a data set.</summary>
-        public static object LaunchSearch(object sender, string adapterName, SearchOptions opts)
+        /// <summary>Makes the adapter of this class name for the sender, connects it and runs its InvokeSearch with the options.</summary>
+        public static object LaunchSearch(object sender, string adapterName, SearchOptions options)
         {
-            Type type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("Erp.Adapters." + adapterName, false) ?? a.GetType("Ice.Adapters." + adapterName, false))
-                .FirstOrDefault(t => t != null);
-            var adapter = (EpiBaseAdapter)Activator.CreateInstance(type, sender);
-            adapter.BOConnect();
-            if (adapter.InvokeSearch(opts) != System.Windows.Forms.DialogResult.OK)
-                return null;
-            return adapter.GetType().GetProperties().Select(p => p.GetValue(adapter, null)).OfType<DataSet>()
-                .FirstOrDefault(ds => ds.Tables.Cast<DataTable>().Any(t => t.Rows.Count > 0));
+            System.Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).FirstOrDefault(t => t.Name == adapterName);
+            if (type == null)
+                throw new UIException("No adapter " + adapterName + ".");
+            object adapter = Activator.CreateInstance(type, sender);
+            type.GetMethod("BOConnect").Invoke(adapter, null);
+            return type.GetMethod("InvokeSearch", new[] { typeof(SearchOptions) }).Invoke(adapter, new object[] { options });
         }
 
-        public static object LaunchSearch(object sender, string adapterName, string dataSetName, bool showDialog, bool singleSelect)
+        public static object LaunchSearch(object sender, string adapterName, string listName, bool singleSelect, bool showDialog)
         {
-            var opts = new SearchOptions(showDialog ? SearchMode.ShowDialog : SearchMode.AutoSearch)
+            return LaunchSearch(sender, adapterName, new SearchOptions(showDialog ? SearchMode.ShowDialog : SearchMode.ExactMatch) { SelectMode = singleSelect ? SelectMode.SingleSelect : SelectMode.MultiSelect });
+        }
+
+        private static System.Type[] Types(System.Reflection.Assembly assembly)
+        {
+            try
             {
-                DataSetMode = dataSetName == "List" ? DataSetMode.ListDataSet : DataSetMode.RowsDataSet,
-                SelectMode = singleSelect ? SelectMode.SingleSelect : SelectMode.MultiSelect
-            };
-            return LaunchSearch(sender, adapterName, opts);
+                return assembly.GetTypes();
+            }
+            catch (System.Reflection.ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null).ToArray();
+            }
         }
     }
 }

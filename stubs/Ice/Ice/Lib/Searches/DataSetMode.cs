@@ -1,10 +1,13 @@
-// Stand-in for what a search fills: the adapter's list or its full rows
-
+// Stand-in for the framework's choice of an adapter's DataSet: its list or its data
 namespace Ice.Lib.Searches
 {
     public enum DataSetMode
     {
+        List,
+        Data,
         RowsDataSet,
-        ListDataSet
+        ListDataSet,
+        ChildRowsDataSet,
+        NoChildDataSet
     }
 }

@@ -1,10 +1,11 @@
-// Stand-in for how a search runs: with its dialog or straight from its filter
-
+// Stand-in for the framework's search modes: show the search form, or show it with the search already run
 namespace Ice.Lib.Searches
 {
     public enum SearchMode
     {
         ShowDialog,
-        AutoSearch
+        AutoSearch,
+        Top,
+        ExactMatch
     }
 }

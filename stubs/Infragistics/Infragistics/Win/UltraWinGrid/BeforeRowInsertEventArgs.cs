@@ -1,4 +1,4 @@
-// Stand-in for the arguments of a grid's coming row insert
+// Stand-in for Infragistics.Win.UltraWinGrid.BeforeRowInsertEventArgs
 using System.ComponentModel;
 
 namespace Infragistics.Win.UltraWinGrid

@@ -1,4 +1,4 @@
-// Stand-in for the handler of a grid's coming row insert
+// Stand-in for Infragistics.Win.UltraWinGrid.BeforeRowInsertEventHandler
 namespace Infragistics.Win.UltraWinGrid
 {
     public delegate void BeforeRowInsertEventHandler(object sender, BeforeRowInsertEventArgs e);

@@ -1,4 +1,4 @@
-// Stand-in for the arguments of a grid's coming row delete
+// Stand-in for Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs
 using System.ComponentModel;
 
 namespace Infragistics.Win.UltraWinGrid

@@ -1,4 +1,4 @@
-// Stand-in for the handler of a grid's coming row delete
+// Stand-in for Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler
 namespace Infragistics.Win.UltraWinGrid
 {
     public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);

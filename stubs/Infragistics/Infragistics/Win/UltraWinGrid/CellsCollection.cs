@@ -1,27 +1,24 @@
-// Stand-in for a grid row's cells by column key
-using System.Linq;
-using System.Windows.Forms;
+// Stand-in for the cells of a grid row, by column key
+using System.Data;
 
 namespace Infragistics.Win.UltraWinGrid
 {
     public class CellsCollection
     {
+        private readonly DataRowView row;
         private readonly UltraGrid grid;
-        private readonly int row;
+        private readonly int index;
 
-        internal CellsCollection(UltraGrid grid, int row)
+        public CellsCollection(DataRowView row, UltraGrid grid = null, int index = -1)
         {
-            this.grid = grid;
             this.row = row;
+            this.grid = grid;
+            this.index = index;
         }
 
         public UltraGridCell this[string key]
         {
-            get
-            {
-                DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.DataPropertyName == key || c.Name == key);
-                return new UltraGridCell(column == null ? null : ((DataGridView)grid).Rows[row].Cells[column.Index]);
-            }
+            get { return new UltraGridCell(row, key, grid, index); }
         }
     }
 }

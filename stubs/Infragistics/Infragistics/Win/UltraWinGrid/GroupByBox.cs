@@ -1,4 +1,5 @@
 // Stand-in for a grid's group-by box settings
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public class GroupByBox

@@ -1,4 +1,5 @@
-// Stand-in for how far a grid scrolls
+// Stand-in for Infragistics.Win.UltraWinGrid.ScrollBounds
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ScrollBounds

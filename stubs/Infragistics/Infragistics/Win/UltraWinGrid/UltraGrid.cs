@@ -1,4 +1,4 @@
-// Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid, on a DataGridView: the designed band's visible columns, the rows of its data source
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid, on a DataGridView: its band's columns hidden, formatted and shown through their value lists as designed; Insert asks for a new row, Delete for deleting the current one
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -6,13 +6,11 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : DataGridView, ISupportInitialize
+    public class UltraGrid : DataGridView
     {
         public UltraGrid()
         {
             DisplayLayout = new UltraGridLayout();
-            Rows = new RowsCollection(this);
-            AutoGenerateColumns = true;
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -25,70 +23,81 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridLayout DisplayLayout { get; private set; }
 
-        public new RowsCollection Rows { get; private set; }
-
         public UpdateMode UpdateMode { get; set; }
+
+        /// <summary>The grid's rows, each with its cells by column key.</summary>
+        public new System.Collections.Generic.List<UltraGridRow> Rows
+        {
+            get { return base.Rows.Cast<DataGridViewRow>().Select(r => new UltraGridRow(r.DataBoundItem as System.Data.DataRowView, r.Index, this)).ToList(); }
+        }
 
         /// <summary>The row the user is on, or null.</summary>
         public UltraGridRow ActiveRow
         {
-            get { return CurrentRow == null ? null : new UltraGridRow(this, CurrentRow.Index); }
+            get { return CurrentRow == null ? null : new UltraGridRow(CurrentRow.DataBoundItem as System.Data.DataRowView, CurrentRow.Index, this); }
         }
 
-        /// <summary>Starts editing the active cell.</summary>
-        public bool PerformAction(UltraGridAction action)
+        public void PerformAction(UltraGridAction action)
         {
-            return action == UltraGridAction.EnterEditMode && CurrentCell != null && BeginEdit(true);
+            if (action == UltraGridAction.EnterEditMode)
+                BeginEdit(true);
+            else
+                EndEdit();
         }
 
-        public bool PerformAction(UltraGridAction action, bool shift, bool control)
+        public void PerformAction(UltraGridAction action, bool shift, bool control)
         {
-            return PerformAction(action);
+            PerformAction(action);
         }
 
-        /// <summary>Asks the handlers whether a row may be added; true when none cancelled.</summary>
-        public bool OnBeforeRowInsert()
+        protected override void OnKeyDown(KeyEventArgs e)
         {
-            var args = new BeforeRowInsertEventArgs();
-            if (BeforeRowInsert != null)
-                BeforeRowInsert(this, args);
-            return !args.Cancel;
+            base.OnKeyDown(e);
+            if (e.Handled)
+                return;
+            if (e.KeyCode == Keys.Insert && BeforeRowInsert != null)
+                BeforeRowInsert(this, new BeforeRowInsertEventArgs());
+            else if (e.KeyCode == Keys.Delete && BeforeRowsDeleted != null)
+                BeforeRowsDeleted(this, new BeforeRowsDeletedEventArgs());
         }
 
+        private UltraGridColumn Designed(int columnIndex)
+        {
+            string name = Columns[columnIndex].DataPropertyName;
+            return DisplayLayout.Bands.Count == 0 ? null : DisplayLayout.Bands[0].Columns.FirstOrDefault(c => string.Equals(c.Key, name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>Where the band is laid out, only its designed columns show, in their order, unless hidden there.</summary>
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);
-            UltraGridBand band = DisplayLayout.Bands.FirstOrDefault();
-            if (band == null || band.Columns.Count == 0)
-                return;
+            bool laidOut = DisplayLayout.Bands[0].Columns.Count > 0;
             foreach (DataGridViewColumn column in Columns)
             {
-                UltraGridColumn designed = band.Columns.Exists(column.DataPropertyName) ? band.Columns[column.DataPropertyName] : null;
-                column.Visible = designed != null && !designed.Hidden;
-                if (designed == null)
-                    continue;
-                if (!string.IsNullOrEmpty(designed.Header.Caption))
+                UltraGridColumn designed = Designed(column.Index);
+                if (designed != null && designed.Hidden || designed == null && laidOut)
+                    column.Visible = false;
+                if (designed != null && designed.Header.Caption != null)
                     column.HeaderText = designed.Header.Caption;
-                if (designed.Width > 0)
-                    column.Width = designed.Width;
+                if (designed != null)
+                    column.DisplayIndex = Math.Min(designed.Header.VisiblePosition, Columns.Count - 1);
             }
         }
 
-        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
-            var args = new BeforeRowsDeletedEventArgs();
-            if (BeforeRowsDeleted != null)
-                BeforeRowsDeleted(this, args);
-            e.Cancel = args.Cancel;
-            base.OnUserDeletingRow(e);
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
+            base.OnCellFormatting(e);
+            UltraGridColumn designed = e.ColumnIndex < 0 ? null : Designed(e.ColumnIndex);
+            if (designed == null || e.Value == null || e.Value is DBNull)
+                return;
+            string text = designed.ValueList == null ? null : designed.ValueList.GetText(e.Value);
+            if (text == null && designed.Format != null && e.Value is IFormattable)
+                text = ((IFormattable)e.Value).ToString(designed.Format, null);
+            if (text != null)
+            {
+                e.Value = text;
+                e.FormattingApplied = true;
+            }
         }
     }
 }

@@ -1,27 +1,34 @@
-// Stand-in for a grid cell
-using System.Windows.Forms;
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridCell: a row's value in one column, a grid cell that can be made the active one
+using System.Data;
 
 namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridCell
     {
-        private readonly DataGridViewCell cell;
+        private readonly DataRowView row;
+        private readonly string key;
+        private readonly UltraGrid grid;
+        private readonly int index;
 
-        internal UltraGridCell(DataGridViewCell cell)
+        public UltraGridCell(DataRowView row, string key, UltraGrid grid = null, int index = -1)
         {
-            this.cell = cell;
+            this.row = row;
+            this.key = key;
+            this.grid = grid;
+            this.index = index;
         }
 
         public object Value
         {
-            get { return cell == null ? null : cell.Value; }
+            get { return row[key]; }
         }
 
-        /// <summary>Makes this the grid's current cell.</summary>
+        /// <summary>Makes the cell the grid's current one (when its column is shown).</summary>
         public void Activate()
         {
-            if (cell != null && cell.Visible)
-                cell.DataGridView.CurrentCell = cell;
+            System.Windows.Forms.DataGridViewColumn column = grid == null ? null : grid.Columns[key];
+            if (column != null && column.Visible)
+                grid.CurrentCell = ((System.Windows.Forms.DataGridView)grid).Rows[index].Cells[column.Index];
         }
     }
 }

@@ -7,7 +7,16 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public List<UltraGridBand> BandsSerializer { get; } = new List<UltraGridBand>();
 
-        public List<UltraGridBand> Bands { get { return BandsSerializer; } }
+        /// <summary>The designed bands; a band the designer did not lay out is made empty.</summary>
+        public List<UltraGridBand> Bands
+        {
+            get
+            {
+                if (BandsSerializer.Count == 0)
+                    BandsSerializer.Add(new UltraGridBand(null, -1));
+                return BandsSerializer;
+            }
+        }
 
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
 
@@ -18,6 +27,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.Appearance Appearance { get; set; }
 
         public Infragistics.Win.DefaultableBoolean CaptionVisible { get; set; }
+
+        public int MaxBandDepth { get; set; }
 
         public int MaxColScrollRegions { get; set; }
 

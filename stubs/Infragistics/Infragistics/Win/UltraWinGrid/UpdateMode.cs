@@ -1,12 +1,13 @@
-// Stand-in for when a grid writes its edits to the data source
+// Stand-in for Infragistics.Win.UltraWinGrid.UpdateMode
+
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum UpdateMode
     {
-        OnCellChange,
-        OnCellChangeOrLostFocus,
         OnRowChange,
+        OnCellChange,
+        OnUpdate,
         OnRowChangeOrLostFocus,
-        OnUpdate
+        OnCellChangeOrLostFocus
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for how a date editor fills a partly typed date
+// Stand-in for Infragistics.Win.UltraWinMaskedEdit.AutoFillDate
+
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public enum AutoFillDate

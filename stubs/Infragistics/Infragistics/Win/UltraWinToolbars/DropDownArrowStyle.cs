@@ -7,6 +7,9 @@ namespace Infragistics.Win.UltraWinToolbars
         Default,
         None,
         Standard,
-        Segmented
+        Segmented,
+        SegmentedStateButton,
+        SegmentedSubItems,
+        ToolsOnly
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for a toolbars manager's root tools by key
+// Stand-in for Infragistics.Win.UltraWinToolbars.RootToolsCollection: the manager's own tools by key
 namespace Infragistics.Win.UltraWinToolbars
 {
     public class RootToolsCollection : ToolsCollection

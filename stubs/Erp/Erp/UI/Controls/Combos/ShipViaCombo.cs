@@ -1,19 +1,10 @@
-// Stand-in for the combo of the server's ship vias
-using Ice.Lib.Framework;
-
+// Stand-in for the ship via combo
 namespace Erp.UI.Controls.Combos
 {
-    public class ShipViaCombo : EpiCombo
+    public class ShipViaCombo : ListCombo
     {
-        public ShipViaCombo()
+        public ShipViaCombo() : base("ShipVia", null, "ShipViaCode", "Description")
         {
-            DisplayMember = "Description";
-            ValueMember = "ShipViaCode";
-        }
-
-        protected override string ListName
-        {
-            get { return "ShipVia"; }
         }
     }
 }

@@ -1,19 +1,10 @@
-// Stand-in for the combo of the server's document types
-using Ice.Lib.Framework;
-
+// Stand-in for the document type combo
 namespace Erp.UI.Controls.Combos
 {
-    public class TranDocTypeCombo : EpiCombo
+    public class TranDocTypeCombo : ListCombo
     {
-        public TranDocTypeCombo()
+        public TranDocTypeCombo() : base("TranDocType", null, "TranDocTypeID", "Description")
         {
-            DisplayMember = "Description";
-            ValueMember = "TranDocTypeID";
-        }
-
-        protected override string ListName
-        {
-            get { return "TranDocType"; }
         }
     }
 }

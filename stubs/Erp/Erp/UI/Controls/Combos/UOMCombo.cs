@@ -1,19 +1,10 @@
-// Stand-in for the combo of the server's units of measure
-using Ice.Lib.Framework;
-
+// Stand-in for the unit of measure combo
 namespace Erp.UI.Controls.Combos
 {
-    public class UOMCombo : EpiCombo
+    public class UOMCombo : ListCombo
     {
-        public UOMCombo()
+        public UOMCombo() : base("UOMSearch", null, "UOMCode", "UOMDesc")
         {
-            DisplayMember = "UOMCode";
-            ValueMember = "UOMCode";
-        }
-
-        protected override string ListName
-        {
-            get { return "UOMSearch"; }
         }
     }
 }
