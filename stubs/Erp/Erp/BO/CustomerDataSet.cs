@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public CustomerDataSet()
         {
-            DataSetBuilder.Table(this, "Customer", "CustNum:i CustID Name Address1 Address2 Address3 City State Zip Country");
+            TableSpec.Add(this, new RowTable("Customer"), "i:CustNum; s:CustID,Name,Address1,Address2,Address3,City,State,Zip,Country,RowMod; g:SysRowID");
         }
 
         public RowTable Customer { get { return (RowTable)Tables["Customer"]; } }

@@ -7,9 +7,9 @@ namespace Erp.BO
     {
         public FreightInfoRequestDataSet()
         {
-            DataSetBuilder.Table(this, "FreightInfoRequest", @"PackNum:i ShipmentType ShipViaCode Weight:d WeightUOM PkgCode PkgLength:d PkgWidth:d PkgHeight:d PkgSizeUOM
-                ShipToName ShipToAddress1 ShipToAddress2 ShipToAddress3 ShipToCity ShipToState ShipToZip ShipToCountry DeclaredIns:b DeclaredAmt:d COD:b CODAmount:d
-                SatDelivery:b ResDelivery:b PayFlag PayAccount");
+            TableSpec.Add(this, new RowTable("FreightInfoRequest"), @"i:PackNum; s:ShipmentType,ShipViaCode; m:Weight; s:WeightUOM,PkgCode; m:PkgLength,PkgWidth,PkgHeight;
+                s:PkgSizeUOM,ShipToName,ShipToAddress1,ShipToAddress2,ShipToAddress3,ShipToCity,ShipToState,ShipToZip,ShipToCountry; b:DeclaredIns;
+                m:DeclaredAmt; b:COD; m:CODAmount; b:SatDelivery,ResDelivery; s:PayFlag,PayAccount,RowMod; g:SysRowID");
         }
 
         public RowTable FreightInfoRequest { get { return (RowTable)Tables["FreightInfoRequest"]; } }

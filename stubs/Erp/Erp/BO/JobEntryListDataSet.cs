@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public JobEntryListDataSet()
         {
-            DataSetBuilder.Table(this, "JobHeadList", "JobNum PartNum PartDescription JobReleased:b JobClosed:b JobComplete:b");
+            TableSpec.Add(this, new RowTable("JobHeadList"), "s:JobNum,PartNum,PartDescription; b:JobReleased,JobClosed,JobComplete; s:RowMod; g:SysRowID");
         }
 
         public RowTable JobHeadList { get { return (RowTable)Tables["JobHeadList"]; } }

@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public JobOperSearchListDataSet()
         {
-            DataSetBuilder.Table(this, "JobOperList", "JobNum AssemblySeq:i OprSeq:i OpCode OpDesc SubContract:b OpComplete:b PartNum Description IUM");
+            TableSpec.Add(this, new RowTable("JobOperList"), "s:JobNum; i:AssemblySeq,OprSeq; s:OpCode,OpDesc; b:SubContract,OpComplete; s:PartNum,Description,IUM,RowMod; g:SysRowID");
         }
 
         public RowTable JobOperList { get { return (RowTable)Tables["JobOperList"]; } }

@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public LotSelectUpdateListDataSet()
         {
-            DataSetBuilder.Table(this, "PartLotList", "PartNum LotNum");
+            TableSpec.Add(this, new RowTable("PartLotList"), "s:PartNum,LotNum,RowMod; g:SysRowID");
         }
 
         public RowTable PartLotList { get { return (RowTable)Tables["PartLotList"]; } }

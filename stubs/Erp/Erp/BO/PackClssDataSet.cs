@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public PackClssDataSet()
         {
-            DataSetBuilder.Table(this, "PackClss", "PkgClass Description");
+            TableSpec.Add(this, new RowTable("PackClss"), "s:PkgClass,Description,RowMod; g:SysRowID");
         }
 
         public RowTable PackClss { get { return (RowTable)Tables["PackClss"]; } }

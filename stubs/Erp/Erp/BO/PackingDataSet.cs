@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public PackingDataSet()
         {
-            DataSetBuilder.Table(this, "Packing", "PkgCode Description Inactive:b PkgLength:d PkgWidth:d PkgHeight:d PkgSizeUOM");
+            TableSpec.Add(this, new RowTable("Packing"), "s:PkgCode,Description; b:Inactive; m:PkgLength,PkgWidth,PkgHeight; s:PkgSizeUOM,RowMod; g:SysRowID");
         }
 
         public RowTable Packing { get { return (RowTable)Tables["Packing"]; } }

@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public SelectSerialNumbersParamsDataSet()
         {
-            DataSetBuilder.Table(this, "SelectSerialNumbersParams", "partNum whereClause plant transType sourceRowID quantity:d");
+            TableSpec.Add(this, new RowTable("SelectSerialNumbersParams"), "s:partNum,whereClause,plant,transType,sourceRowID; m:quantity; s:RowMod; g:SysRowID");
         }
 
         public RowTable SelectSerialNumbersParams { get { return (RowTable)Tables["SelectSerialNumbersParams"]; } }

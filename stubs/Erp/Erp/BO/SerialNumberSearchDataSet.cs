@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public SerialNumberSearchDataSet()
         {
-            DataSetBuilder.Table(this, "SerialNumberSearch", "PartNum SerialNumber SNStatus JobNum");
+            TableSpec.Add(this, new RowTable("SerialNumberSearch"), "s:PartNum,SerialNumber,SNStatus,JobNum,RowMod; g:SysRowID");
         }
 
         public RowTable SerialNumberSearch { get { return (RowTable)Tables["SerialNumberSearch"]; } }

@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public ShipToDataSet()
         {
-            DataSetBuilder.Table(this, "ShipTo", "CustNum:i ShipToNum Name Address1 Address2 Address3 City State Zip Country");
+            TableSpec.Add(this, new RowTable("ShipTo"), "i:CustNum; s:ShipToNum,Name,Address1,Address2,Address3,City,State,Zip,Country,RowMod; g:SysRowID");
         }
 
         public RowTable ShipTo { get { return (RowTable)Tables["ShipTo"]; } }

@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public ShipViaListDataSet()
         {
-            DataSetBuilder.Table(this, "ShipViaList", "ShipViaCode Description TrackingURL TrackingNumPlaceHolder");
+            TableSpec.Add(this, new RowTable("ShipViaList"), "s:ShipViaCode,Description,TrackingURL,TrackingNumPlaceHolder,RowMod; g:SysRowID");
         }
 
         public RowTable ShipViaList { get { return (RowTable)Tables["ShipViaList"]; } }

@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public SubConShipEntryListDataSet()
         {
-            DataSetBuilder.Table(this, "SubShipHList", "Company PackNum:i VendorNumVendorID VendorNumName ShipDate:t ShipStatus");
+            TableSpec.Add(this, new RowTable("SubShipHList"), "s:Company; i:PackNum; s:VendorNumVendorID,VendorNumName; d:ShipDate; s:ShipStatus,RowMod; g:SysRowID");
         }
 
         public RowTable SubShipHList { get { return (RowTable)Tables["SubShipHList"]; } }

@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public UnfreightInfoResponseDataSet()
         {
-            DataSetBuilder.Table(this, "UnfreightCartonResponse", "PackNum:i ErrorFlag:b ErrorMessage");
+            TableSpec.Add(this, new RowTable("UnfreightCartonResponse"), "i:PackNum; b:ErrorFlag; s:ErrorMessage,RowMod; g:SysRowID");
         }
 
         public RowTable UnfreightCartonResponse { get { return (RowTable)Tables["UnfreightCartonResponse"]; } }

@@ -7,8 +7,8 @@ namespace Erp.BO
     {
         public VendorDataSet()
         {
-            DataSetBuilder.Table(this, "Vendor", "VendorNum:i VendorID Name Address1 Address2 Address3 City State Zip Country");
-            DataSetBuilder.Table(this, "VendorPP", "VendorNum:i PurPoint Name Address1 Address2 Address3 City State Zip Country");
+            TableSpec.Add(this, new RowTable("Vendor"), "i:VendorNum; s:VendorID,Name,Address1,Address2,Address3,City,State,Zip,Country,RowMod; g:SysRowID");
+            TableSpec.Add(this, new RowTable("VendorPP"), "i:VendorNum; s:PurPoint,Name,Address1,Address2,Address3,City,State,Zip,Country,RowMod; g:SysRowID");
         }
 
         public RowTable Vendor { get { return (RowTable)Tables["Vendor"]; } }

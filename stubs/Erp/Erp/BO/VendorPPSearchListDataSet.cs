@@ -7,7 +7,7 @@ namespace Erp.BO
     {
         public VendorPPSearchListDataSet()
         {
-            DataSetBuilder.Table(this, "VendorPPList", "VendorNum:i VendorNumVendorID PurPoint Name Address1 City State Zip Country");
+            TableSpec.Add(this, new RowTable("VendorPPList"), "i:VendorNum; s:VendorNumVendorID,PurPoint,Name,Address1,City,State,Zip,Country,RowMod; g:SysRowID");
         }
 
         public RowTable VendorPPList { get { return (RowTable)Tables["VendorPPList"]; } }

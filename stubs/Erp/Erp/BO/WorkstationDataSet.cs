@@ -7,8 +7,8 @@ namespace Erp.BO
     {
         public WorkstationDataSet()
         {
-            DataSetBuilder.Table(this, "Workstation", "WorkstationID Description UseManifest:b WeightType WeightCaptPt WebServiceUrl");
-            DataSetBuilder.Table(this, "Device", "WorkstationID Description Comport:i BaudRate:i Parity:i StopBits:i DataBits:i TimeOut:i AppendCR:b InquireMsg");
+            TableSpec.Add(this, new RowTable("Workstation"), "s:WorkstationID,Description; b:UseManifest; s:WeightType,WeightCaptPt,WebServiceUrl,RowMod; g:SysRowID");
+            TableSpec.Add(this, new RowTable("Device"), "s:WorkstationID,Description; i:Comport,BaudRate,Parity,StopBits,DataBits,TimeOut; b:AppendCR; s:InquireMsg,RowMod; g:SysRowID");
         }
 
         public RowTable WorkStation { get { return (RowTable)Tables["Workstation"]; } }
