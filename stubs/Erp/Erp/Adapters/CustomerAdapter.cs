@@ -1,5 +1,4 @@
 // Stand-in for the customer maintenance adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
 using System.Data;
 using Erp.BO;
 using Erp.Services.BO;
@@ -8,11 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class CustomerAdapter : SeedSearchAdapter
+    public class CustomerAdapter
     {
-        public CustomerAdapter(object sender) : base(sender)
+        public CustomerAdapter(object sender)
         {
             CustomerData = new CustomerDataSet();
+        }
+
+        public bool BOConnect()
+        {
+            return true;
         }
 
         public CustomerDataSet CustomerData { get; private set; }
@@ -27,15 +31,18 @@ namespace Erp.Adapters
             CustomerData.Clear();
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            return SeedData.Table("Customer");
+            return ContainerTrackingSvc.Seed("Customer");
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data.</summary>
+        public DataSet InvokeSearch(SearchOptions opts)
         {
             CustomerData.Customer.Clear();
-            Fill(CustomerData.Customer, picked);
+            using (var form = new EpiSearchBase { Text = "Customer Search" })
+                CustomerData.Customer.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return CustomerData;
         }
     }
 }

@@ -1,5 +1,4 @@
 // Stand-in for the job operation search adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
 using System.Data;
 using Erp.BO;
 using Erp.Services.BO;
@@ -8,11 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class JobOperSearchAdapter : SeedSearchAdapter
+    public class JobOperSearchAdapter
     {
-        public JobOperSearchAdapter(object sender) : base(sender)
+        public JobOperSearchAdapter(object sender)
         {
             JobOperSearchList = new JobOperSearchListDataSet();
+        }
+
+        public bool BOConnect()
+        {
+            return true;
         }
 
         public JobOperSearchListDataSet JobOperSearchList { get; private set; }
@@ -27,15 +31,18 @@ namespace Erp.Adapters
             JobOperSearchList.Clear();
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            return SeedData.Table("JobOper");
+            return ContainerTrackingSvc.Seed("JobOper");
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data; OK when any was picked.</summary>
+        public System.Windows.Forms.DialogResult InvokeSearch(SearchOptions opts)
         {
             JobOperSearchList.JobOperList.Clear();
-            Fill(JobOperSearchList.JobOperList, picked);
+            using (var form = new EpiSearchBase { Text = "Job Operation Search" })
+                JobOperSearchList.JobOperList.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return JobOperSearchList.JobOperList.Rows.Count > 0 ? System.Windows.Forms.DialogResult.OK : System.Windows.Forms.DialogResult.Cancel;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Erp.Adapters
 
         public Erp.BO.PORelSearchListDataSet PORelSearchList { get; } = new Erp.BO.PORelSearchListDataSet();
 
-        /// <summary>The releases picked in the search form are read and listed.</summary>
+        /// <summary>The releases picked in the search form are read and listed; OK when any was picked.</summary>
         public System.Windows.Forms.DialogResult InvokeSearch(SearchOptions options)
         {
             PORelSearchData.Clear();

@@ -1,5 +1,4 @@
 // Stand-in for the serial number search adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
 using System.Data;
 using Erp.BO;
 using Erp.Services.BO;
@@ -8,11 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class SerialNumberSearchAdapter : SeedSearchAdapter
+    public class SerialNumberSearchAdapter
     {
-        public SerialNumberSearchAdapter(object sender) : base(sender)
+        public SerialNumberSearchAdapter(object sender)
         {
             SerialNumberSearchData = new SerialNumberSearchDataSet();
+        }
+
+        public bool BOConnect()
+        {
+            return true;
         }
 
         public SerialNumberSearchDataSet SerialNumberSearchData { get; private set; }
@@ -27,15 +31,18 @@ namespace Erp.Adapters
             SerialNumberSearchData.Clear();
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            return SeedData.Table("SerialNumber");
+            return ContainerTrackingSvc.Seed("SerialNumber");
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data.</summary>
+        public DataSet InvokeSearch(SearchOptions opts)
         {
             SerialNumberSearchData.SerialNumberSearch.Clear();
-            Fill(SerialNumberSearchData.SerialNumberSearch, picked);
+            using (var form = new EpiSearchBase { Text = "Serial Number Search" })
+                SerialNumberSearchData.SerialNumberSearch.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return SerialNumberSearchData;
         }
     }
 }

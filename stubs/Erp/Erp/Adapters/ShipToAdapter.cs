@@ -1,5 +1,4 @@
 // Stand-in for the customer ship-to maintenance adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
 using System.Data;
 using Erp.BO;
 using Erp.Services.BO;
@@ -8,14 +7,24 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class ShipToAdapter : SeedSearchAdapter
+    public class ShipToAdapter
     {
-        public ShipToAdapter(object sender) : base(sender)
+        public ShipToAdapter(object sender)
         {
             ShipToData = new ShipToDataSet();
         }
 
+        public bool BOConnect()
+        {
+            return true;
+        }
+
         public ShipToDataSet ShipToData { get; private set; }
+
+        /// <summary>The search form InvokeSearch shows.</summary>
+        public EpiSearchBase SearchForm { get; set; }
+
+        public bool UseExternalColumns { get; set; }
 
         public void ClearData()
         {
@@ -27,15 +36,17 @@ namespace Erp.Adapters
             ShipToData.Clear();
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            return SeedData.Table("ShipTo");
+            return ContainerTrackingSvc.Seed("ShipTo");
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data.</summary>
+        public DataSet InvokeSearch(SearchOptions opts)
         {
             ShipToData.ShipTo.Clear();
-            Fill(ShipToData.ShipTo, picked);
+            ShipToData.ShipTo.Merge((SearchForm ?? new EpiSearchBase { Text = "Ship To Search" }).Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return ShipToData;
         }
     }
 }

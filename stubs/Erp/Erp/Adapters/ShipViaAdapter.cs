@@ -1,7 +1,5 @@
 // Stand-in for the ship via maintenance adapter: its search lists the server's records and keeps the rows picked
-using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using Erp.BO;
 using Erp.Services.BO;
 using Ice.Lib.Framework;
@@ -9,11 +7,16 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class ShipViaAdapter : SeedSearchAdapter
+    public class ShipViaAdapter
     {
-        public ShipViaAdapter(object sender) : base(sender)
+        public ShipViaAdapter(object sender)
         {
             ShipViaList = new ShipViaListDataSet();
+        }
+
+        public bool BOConnect()
+        {
+            return true;
         }
 
         public ShipViaListDataSet ShipViaList { get; private set; }
@@ -28,25 +31,29 @@ namespace Erp.Adapters
             ShipViaList.Clear();
         }
 
-        /// <summary>The ship vias the options' filters let through.</summary>
+        /// <summary>The ship vias the named search's list clause lets through.</summary>
         public DataSet GetList(SearchOptions opts, out bool morePages)
         {
             morePages = false;
+            string whereClause;
+            opts.NamedSearch.WhereClauses.TryGetValue("BaseList", out whereClause);
             ShipViaList.ShipViaList.Clear();
-            DataTable records = SearchRecords(opts);
-            Fill(ShipViaList.ShipViaList, records.Select(string.Join(" AND ", opts.NamedSearch.WhereClauses.Values.Where(w => !string.IsNullOrEmpty(w)))));
+            ShipViaList.ShipViaList.Merge(new DataView(SearchRecords(opts)) { RowFilter = whereClause ?? "" }.ToTable(), false, MissingSchemaAction.Ignore);
             return ShipViaList;
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        private DataTable SearchRecords(SearchOptions opts)
         {
-            return SeedData.Table("ShipVia");
+            return ContainerTrackingSvc.Seed("ShipVia");
         }
 
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
+        /// <summary>The records picked in the search form become the adapter's data.</summary>
+        public DataSet InvokeSearch(SearchOptions opts)
         {
             ShipViaList.ShipViaList.Clear();
-            Fill(ShipViaList.ShipViaList, picked);
+            using (var form = new EpiSearchBase { Text = "Ship Via Search" })
+                ShipViaList.ShipViaList.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
+            return ShipViaList;
         }
     }
 }

@@ -12,16 +12,24 @@ using Ice.Lib.Searches;
 
 namespace Erp.Adapters
 {
-    public class SubConShipEntryAdapter : SeedSearchAdapter
+    public class SubConShipEntryAdapter
     {
-        public SubConShipEntryAdapter(object sender) : base(sender)
+        private readonly EpiTransaction transaction;
+
+        public SubConShipEntryAdapter(object sender)
         {
+            transaction = sender as EpiTransaction;
             SubConShipEntryData = new SubConShipEntryDataSet();
             SubConShipEntryList = new SubConShipEntryListDataSet();
             PrimarySearchForm = "SubConShipEntrySearch";
         }
 
         public SubConShipEntryDataSet SubConShipEntryData { get; private set; }
+
+        public string PrimarySearchForm { get; private set; }
+
+        /// <summary>The search form InvokeSearch shows.</summary>
+        public EpiSearchBase SearchForm { get; set; }
 
         public SubConShipEntryListDataSet SubConShipEntryList { get; private set; }
 
@@ -31,7 +39,7 @@ namespace Erp.Adapters
 
         private string Company
         {
-            get { return Transaction != null && Transaction.Session != null ? Transaction.Session.CompanyID : ""; }
+            get { return transaction != null && transaction.Session != null ? transaction.Session.CompanyID : ""; }
         }
 
         private DataRow Head
@@ -59,20 +67,36 @@ namespace Erp.Adapters
             SubConShipEntryList.Clear();
         }
 
-        protected override DataTable SearchRecords(SearchOptions opts)
+        public bool BOConnect()
+        {
+            return true;
+        }
+
+        /// <summary>The pack slips picked in the search form become the list; a rows search reads the first one.</summary>
+        public System.Windows.Forms.DialogResult InvokeSearch(SearchOptions opts)
         {
             var list = new SubConShipEntryListDataSet();
             SubConShipEntrySvc.GetList(list);
-            return list.SubShipHList;
-        }
-
-        /// <summary>The picked pack slips become the list; a rows search reads the first one.</summary>
-        protected override void OnSearched(IList<DataRow> picked, SearchOptions opts)
-        {
+            List<DataRow> picked = (SearchForm ?? new EpiSearchBase { Text = "Subcontract Shipment Search" }).Pick(list.SubShipHList, opts).Rows.Cast<DataRow>().ToList();
             SubConShipEntryList.SubShipHList.Clear();
             Fill(SubConShipEntryList.SubShipHList, picked);
             if (opts.DataSetMode == DataSetMode.RowsDataSet && picked.Count > 0)
                 GetByID((int)picked[0]["PackNum"]);
+            return picked.Count > 0 ? System.Windows.Forms.DialogResult.OK : System.Windows.Forms.DialogResult.Cancel;
+        }
+
+        /// <summary>Puts copies of the rows into the table, column by column name.</summary>
+        private static void Fill(DataTable table, IEnumerable<DataRow> rows)
+        {
+            foreach (DataRow row in rows)
+            {
+                DataRow added = table.NewRow();
+                foreach (DataColumn column in row.Table.Columns)
+                    if (table.Columns.Contains(column.ColumnName))
+                        added[column.ColumnName] = row[column];
+                table.Rows.Add(added);
+            }
+            table.AcceptChanges();
         }
 
         public bool GetByID(int packNum)
@@ -260,7 +284,7 @@ namespace Erp.Adapters
             DataRow job = Seed("JobHead", "JobNum = " + Quote(jobNum), "Job " + jobNum + " not found.");
             if ((bool)job["JobClosed"])
                 throw new BusinessObjectException("Job " + jobNum + " is closed.");
-            message = SeedData.Table("JobOper").Select("JobNum = " + Quote(jobNum) + " AND SubContract = true AND OpComplete = false").Length == 0
+            message = ContainerTrackingSvc.Seed("JobOper").Select("JobNum = " + Quote(jobNum) + " AND SubContract = true AND OpComplete = false").Length == 0
                 ? "Job " + jobNum + " has no open subcontract operation." : "";
             return true;
         }
@@ -304,7 +328,7 @@ namespace Erp.Adapters
         public bool ChangeSubShipDJobNum()
         {
             DataRow line = Line;
-            DataRow job = SeedData.Table("JobHead").Select("JobNum = " + Quote(line["JobNum"].ToString())).FirstOrDefault();
+            DataRow job = ContainerTrackingSvc.Seed("JobHead").Select("JobNum = " + Quote(line["JobNum"].ToString())).FirstOrDefault();
             Set(line, "AssemblySeq", 0);
             Set(line, "OprSeq", 0);
             SetPart(line, job == null ? "" : job["PartNum"].ToString(), job == null ? "" : job["PartDescription"].ToString());
@@ -315,7 +339,7 @@ namespace Erp.Adapters
         {
             DataRow line = Line;
             Set(line, "OprSeq", 0);
-            DataRow oper = SeedData.Table("JobOper").Select("JobNum = " + Quote(line["JobNum"].ToString()) + " AND AssemblySeq = " + line["AssemblySeq"]).FirstOrDefault();
+            DataRow oper = ContainerTrackingSvc.Seed("JobOper").Select("JobNum = " + Quote(line["JobNum"].ToString()) + " AND AssemblySeq = " + line["AssemblySeq"]).FirstOrDefault();
             if (oper != null)
                 SetPart(line, oper["PartNum"].ToString(), oper["Description"].ToString());
             return true;
@@ -326,7 +350,7 @@ namespace Erp.Adapters
         {
             DataRow line = Line;
             string job = "JobNum = " + Quote(line["JobNum"].ToString()) + " AND AssemblySeq = " + line["AssemblySeq"] + " AND OprSeq = " + line["OprSeq"];
-            DataRow oper = SeedData.Table("JobOper").Select(job).FirstOrDefault();
+            DataRow oper = ContainerTrackingSvc.Seed("JobOper").Select(job).FirstOrDefault();
             if (oper != null)
                 SetPart(line, oper["PartNum"].ToString(), oper["Description"].ToString());
             DataRow release = ContainerTrackingSvc.Seed("PORel").Select(job.Replace("OprSeq", "JobSeq") + " AND JobSeqType = 'S'").FirstOrDefault();
@@ -383,14 +407,14 @@ namespace Erp.Adapters
         public bool CalculateWeight(int packNum, ref decimal weight)
         {
             weight = SubConShipEntryData.SubShipD.Select("PackNum = " + packNum).Sum(line =>
-                (decimal)line["ShipQty"] * SeedData.Table("Part").Select("PartNum = " + Quote(line["PartNum"].ToString())).Select(p => (decimal)p["NetWeight"]).FirstOrDefault());
+                (decimal)line["ShipQty"] * ContainerTrackingSvc.Seed("Part").Select("PartNum = " + Quote(line["PartNum"].ToString())).Select(p => (decimal)p["NetWeight"]).FirstOrDefault());
             return true;
         }
 
         /// <summary>The workstation's scale: its first device.</summary>
         public void GetScale(string workstationID, ref string device)
         {
-            device = SeedData.Table("Device").Select("WorkstationID = " + Quote(workstationID)).Select(d => d["Description"].ToString()).FirstOrDefault() ?? "";
+            device = ContainerTrackingSvc.Seed("Device").Select("WorkstationID = " + Quote(workstationID)).Select(d => d["Description"].ToString()).FirstOrDefault() ?? "";
         }
 
         /// <summary>The carrier takes pounds: a weight in kilograms is converted and saved.</summary>
@@ -410,7 +434,7 @@ namespace Erp.Adapters
         public bool GetLegalNumGenOpts(int packNum, ref bool requiresUserInput)
         {
             DataRow head = Head;
-            DataRow type = head == null ? null : SeedData.Table("TranDocType").Select("TranDocTypeID = " + Quote(head["TranDocTypeID"].ToString()) + " AND LegalNumberID <> ''").FirstOrDefault();
+            DataRow type = head == null ? null : ContainerTrackingSvc.Seed("TranDocType").Select("TranDocTypeID = " + Quote(head["TranDocTypeID"].ToString()) + " AND LegalNumberID <> ''").FirstOrDefault();
             requiresUserInput = false;
             if (type == null || head["LegalNumber"].ToString() != "")
                 return true;
@@ -458,7 +482,7 @@ namespace Erp.Adapters
         /// <summary>The document types of subcontract shipments, as a filter on the type's ID.</summary>
         public void GetAvailTranDocTypes(ref string availTypes)
         {
-            string[] types = SeedData.Table("TranDocType").Select("SystemTranID = 'SCShip'").Select(t => Quote(t["TranDocTypeID"].ToString())).ToArray();
+            string[] types = ContainerTrackingSvc.Seed("TranDocType").Select("SystemTranID = 'SCShip'").Select(t => Quote(t["TranDocTypeID"].ToString())).ToArray();
             availTypes = types.Length == 0 ? "" : "TranDocTypeID IN (" + string.Join(",", types) + ")";
         }
 
@@ -478,14 +502,14 @@ namespace Erp.Adapters
         /// <summary>Whether the serial number exists, and whether it is voided.</summary>
         public bool ValidateSN(string serialNumber, ref bool isVoided)
         {
-            DataRow serial = SeedData.Table("SerialNumber").Select("SerialNumber = " + Quote(serialNumber)).FirstOrDefault();
+            DataRow serial = ContainerTrackingSvc.Seed("SerialNumber").Select("SerialNumber = " + Quote(serialNumber)).FirstOrDefault();
             isVoided = serial != null && serial["SNStatus"].ToString() == "VOID";
             return serial != null;
         }
 
         private void SetPart(DataRow line, string partNum, string description)
         {
-            DataRow part = SeedData.Table("Part").Select("PartNum = " + Quote(partNum)).FirstOrDefault();
+            DataRow part = ContainerTrackingSvc.Seed("Part").Select("PartNum = " + Quote(partNum)).FirstOrDefault();
             Set(line, "PartNum", partNum);
             Set(line, "LineDesc", description);
             Set(line, "IUM", part == null ? "" : part["IUM"]);
@@ -510,7 +534,7 @@ namespace Erp.Adapters
 
         private static DataRow Seed(string table, string filter, string notFound)
         {
-            DataRow row = SeedData.Table(table).Select(filter).FirstOrDefault();
+            DataRow row = ContainerTrackingSvc.Seed(table).Select(filter).FirstOrDefault();
             if (row == null)
                 throw new BusinessObjectException(notFound);
             return row;

@@ -22,32 +22,31 @@ namespace Erp.Adapters
 
         public Erp.BO.VendorListDataSet VendorList { get; } = new Erp.BO.VendorListDataSet();
 
+        public Erp.BO.VendorDataSet VendorData { get; } = new Erp.BO.VendorDataSet();
+
         public void ClearList()
         {
             VendorList.Clear();
         }
-
-        /// <summary>The picked suppliers in full, with their purchase points.</summary>
-        public Erp.BO.VendorDataSet VendorData { get; } = new Erp.BO.VendorDataSet();
 
         public void ClearData()
         {
             VendorData.Clear();
         }
 
-        /// <summary>The supplier picked in the search form becomes the list.</summary>
+        /// <summary>The supplier picked in the search form becomes the list, and the data with its purchase points.</summary>
         public void InvokeSearch(SearchOptions options)
         {
             ClearList();
+            ClearData();
             DataTable picked = (SearchForm ?? new Erp.UI.Searches.VendorSearchForm()).Pick(ContainerTrackingSvc.Seed("Vendor"), options);
             VendorList.VendorList.Merge(picked);
             foreach (DataRow vendor in picked.Rows)
             {
                 VendorData.Vendor.ImportRow(vendor);
-                foreach (DataRow purPoint in SeedData.Table("VendorPP").Select("VendorNum = " + vendor["VendorNum"]))
-                    VendorData.VendorPP.Rows.Add(VendorData.VendorPP.Columns.Cast<DataColumn>().Select(c => purPoint.Table.Columns.Contains(c.ColumnName) ? purPoint[c.ColumnName] : null).ToArray());
+                foreach (DataRow purPoint in ContainerTrackingSvc.Seed("VendorPP").Select("VendorNum = " + vendor["VendorNum"]))
+                    VendorData.VendorPP.ImportRow(purPoint);
             }
-            VendorData.AcceptChanges();
         }
     }
 }

@@ -10,7 +10,12 @@ namespace Erp.BO
         /// <summary>Adds a table whose columns are listed as "i:A,B; b:C; d:D; m:E; s:F" (int, bool, date, decimal, string) with non-null defaults, keyed by the key columns.</summary>
         public static DataTable Add(DataSet set, string name, string columns, params string[] key)
         {
-            var table = new DataTable(name);
+            return Add(set, new DataTable(name), columns, key);
+        }
+
+        /// <summary>The same, into the given (typed) table.</summary>
+        public static T Add<T>(DataSet set, T table, string columns, params string[] key) where T : DataTable
+        {
             foreach (string group in columns.Split(';'))
             {
                 string[] parts = group.Split(':');

@@ -26,22 +26,16 @@ namespace Ice.Lib.ExtendedProps
         }
 
         /// <summary>A rule whose condition the screen computes from the row.</summary>
-        public RowRule(string columnName, RowRuleConditionDelegate2 condition, object argument)
+        public RowRule(string columnName, RowRuleConditionDelegate2 condition, object argument, params RuleAction[] actions)
         {
             ColumnName = columnName;
             ConditionDelegate2 = condition;
             Value = argument;
+            this.actions.AddRange(actions);
         }
 
         public RowRule(string columnName, RuleCondition condition, object value, params RuleAction[] actions)
             : this(columnName, condition, value)
-        {
-            this.actions.AddRange(actions);
-        }
-
-        /// <summary>A computed rule with its actions.</summary>
-        public RowRule(string columnName, RowRuleConditionDelegate2 condition, object argument, params RuleAction[] actions)
-            : this(columnName, condition, argument)
         {
             this.actions.AddRange(actions);
         }

@@ -5,12 +5,10 @@ namespace Ice.Lib.ExtendedProps
 {
     public class RuleAction
     {
-        /// <summary>For a row action with exceptions: the columns it leaves alone.</summary>
-        private string[] except;
-
-        private RuleAction(EpiTransaction trans, string binding, SettingStyle style, string[] columns = null)
+        private RuleAction(EpiTransaction trans, string binding, SettingStyle style, string[] columns = null, bool allBut = false)
         {
             Columns = columns;
+            AllBut = allBut;
             Transaction = trans;
             Binding = binding;
             Style = style;
@@ -26,6 +24,9 @@ namespace Ice.Lib.ExtendedProps
         /// <summary>For an action on a whole view (Binding is the view): the columns it covers, null for all.</summary>
         public string[] Columns { get; private set; }
 
+        /// <summary>Whether the action covers all the view's columns but its Columns.</summary>
+        public bool AllBut { get; private set; }
+
         /// <summary>Whether the action covers the control bound to "View.Column".</summary>
         public bool Applies(string binding)
         {
@@ -33,8 +34,7 @@ namespace Ice.Lib.ExtendedProps
                 return true;
             string[] parts = binding.Split(new[] { '.' }, 2);
             return !Binding.Contains(".") && Binding == parts[0] && parts.Length == 2
-                && (Columns == null || System.Array.Exists(Columns, c => string.Equals(c, parts[1], System.StringComparison.OrdinalIgnoreCase)))
-                && (except == null || !System.Array.Exists(except, c => string.Equals(c, parts[1], System.StringComparison.OrdinalIgnoreCase)));
+                && (Columns == null || System.Array.Exists(Columns, c => string.Equals(c, parts[1], System.StringComparison.OrdinalIgnoreCase)) != AllBut);
         }
 
         public static RuleAction DisableRow(EpiTransaction trans, string viewName)
@@ -42,10 +42,9 @@ namespace Ice.Lib.ExtendedProps
             return new RuleAction(trans, viewName, SettingStyle.Disabled);
         }
 
-        /// <summary>Disables the view's row but the columns given.</summary>
         public static RuleAction DisableRow(EpiTransaction trans, string viewName, string[] exceptColumns)
         {
-            return new RuleAction(trans, viewName, SettingStyle.Disabled) { except = exceptColumns };
+            return new RuleAction(trans, viewName, SettingStyle.Disabled, exceptColumns, true);
         }
 
         public static RuleAction DisableColumns(EpiTransaction trans, string viewName, string[] columns)

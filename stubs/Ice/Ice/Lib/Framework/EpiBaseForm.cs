@@ -23,6 +23,14 @@ namespace Ice.Lib.Framework
                 trans.EpiBaseForm = this;
         }
 
+        public Ice.Core.Session Session
+        {
+            get { return trans == null ? null : trans.Session; }
+        }
+
+        /// <summary>Whether the screen was launched read-only, as a tracker.</summary>
+        public bool IsTracker { get; set; }
+
         public string EpiGuid { get; set; }
 
         /// <summary>The arguments the form was launched with.</summary>
@@ -39,25 +47,12 @@ namespace Ice.Lib.Framework
         /// <summary>The name of the search the form's search tool opens.</summary>
         public string SearchName { get; set; }
 
-        public Ice.Core.Session Session
-        {
-            get { return trans == null ? null : trans.Session; }
-        }
-
-        /// <summary>Whether the screen was launched read-only, as a tracker.</summary>
-        public bool IsTracker { get; set; }
-
-        /// <summary>Called by the transaction once a record is read.</summary>
-        public virtual void OnAfterGetByID()
-        {
-        }
-
         /// <summary>The currency the form shows amounts in.</summary>
         public CurrencyToggleCode CurrencyToggleCode { get; set; }
 
-        internal MemoHelper MemoHelper { get; set; }
+        public MemoHelper MemoHelper { get; set; }
 
-        internal ChangeLogHelper ChangeLogHelper { get; set; }
+        public ChangeLogHelper ChangeLogHelper { get; set; }
 
         public CurrencyToggleCode GetCurrentCurrencyToggleCode()
         {
@@ -85,6 +80,18 @@ namespace Ice.Lib.Framework
 
         protected virtual void OnFormLoad()
         {
+        }
+
+        /// <summary>Called by the transaction once a record is read.</summary>
+        public virtual void OnAfterGetByID()
+        {
+        }
+
+        /// <summary>Adds the tools the form's handlers expect and its designer does not make (called by the launch before the transaction loads, and on load).</summary>
+        public void PrepareTools()
+        {
+            foreach (UltraToolbarsManager manager in Managers())
+                AddStandardTools(manager);
         }
 
         protected virtual void OnClickSearch(Ice.Lib.Searches.SearchOptions options)

@@ -12,13 +12,13 @@ namespace Ice.Lib.Framework
 
         public string DBColumn { get; set; }
 
-        public bool IsEpiReadOnly { get { return !Enabled; } set { Enabled = !value; } }
-
         public string EpiGuid { get; set; }
 
         public bool EpiKeyField { get; set; }
 
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+
+        public bool IsEpiReadOnly { get { return !Enabled; } set { Enabled = !value; } }
 
         public void Attach(EpiDataView view, string column)
         {

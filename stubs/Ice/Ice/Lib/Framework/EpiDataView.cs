@@ -39,9 +39,6 @@ namespace Ice.Lib.Framework
 
         public event EpiViewNotification EpiViewNotification;
 
-        /// <summary>Raised once the bound controls show the view's current state (stand-in helper for the tree).</summary>
-        internal event EventHandler Shown;
-
         public event EpiRowChanging EpiRowChanging;
 
         public event EpiRowChanged EpiRowChanged;
@@ -100,14 +97,14 @@ namespace Ice.Lib.Framework
             set { staticFilter = value; Filter(); }
         }
 
-        public void SetParentView(EpiDataView parentView, string column)
-        {
-            SetParentView(parentView, column, column);
-        }
-
         public void SetParentView(EpiDataView parentView, string parentColumn, string childColumn)
         {
             SetParentView(parentView, new[] { parentColumn }, new[] { childColumn });
+        }
+
+        public void SetParentView(EpiDataView parentView, string column)
+        {
+            SetParentView(parentView, column, column);
         }
 
         /// <summary>Makes this view show only the rows whose child columns hold the parent's current row's values.</summary>
@@ -160,9 +157,9 @@ namespace Ice.Lib.Framework
                 Row = next;
             else
                 row = next;
+            FilterChildren();
             if (args.NotifyType == EpiTransaction.NotifyType.AddNew && Transaction != null)
                 Transaction.LastView = this;
-            FilterChildren();
             if (EpiViewNotification != null)
                 EpiViewNotification(this, args);
             Show();
@@ -306,8 +303,6 @@ namespace Ice.Lib.Framework
             {
                 showing = false;
             }
-            if (Shown != null)
-                Shown(this, EventArgs.Empty);
         }
     }
 }

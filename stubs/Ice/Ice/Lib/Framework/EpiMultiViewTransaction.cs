@@ -25,9 +25,6 @@ namespace Ice.Lib.Framework
             get { return MainDataView != null && MainDataView.HasRow ? MainDataView.dataView[MainDataView.Row][KeyFieldName].ToString() : ""; }
         }
 
-        /// <summary>Set when the user answered No to a confirm: the changes are to be dropped.</summary>
-        public bool DialogReject { get; private set; }
-
         protected void loadEpiDataView(EpiDataView view, string viewName, DataTable table, bool readOnly)
         {
             view.dataView = new DataView(table);
@@ -75,27 +72,6 @@ namespace Ice.Lib.Framework
         public bool isNewRow(EpiDataView view)
         {
             return view.HasRow && view.dataView[view.Row].Row.RowState == DataRowState.Added;
-        }
-
-        public bool ConfirmDelete(bool prompt)
-        {
-            return EpiMessageBox.Show(EpiString.GetString("ConfirmDelete"), EpiString.GetString("Confirmation"), MessageBoxButtons.YesNo) == DialogResult.Yes;
-        }
-
-        /// <summary>Asks whether to save when prompted: Yes saves, No drops the changes (DialogReject), Cancel stops.</summary>
-        public bool ConfirmUpdate(bool prompt)
-        {
-            DialogReject = false;
-            if (!prompt)
-                return true;
-            DialogResult answer = EpiMessageBox.Show(EpiString.GetString("SaveChanges"), EpiString.GetString("Confirmation"), MessageBoxButtons.YesNoCancel);
-            DialogReject = answer == DialogResult.No;
-            return answer != DialogResult.Cancel;
-        }
-
-        public bool ConfirmAddNew(bool prompt)
-        {
-            return !prompt || EpiMessageBox.Show(EpiString.GetString("AddNew"), EpiString.GetString("Confirmation"), MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
         public virtual void ClearDataSets()

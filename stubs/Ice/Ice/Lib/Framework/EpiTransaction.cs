@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Infragistics.Win.UltraWinStatusBar;
 
 namespace Ice.Lib.Framework
@@ -51,6 +52,9 @@ namespace Ice.Lib.Framework
         /// <summary>Raised when the user moves to another view (LastView changes).</summary>
         public event EpiViewChanged EpiViewChanged;
 
+        /// <summary>Raised before the user moves to another view (ChangeView).</summary>
+        public event EpiViewChanging EpiViewChanging;
+
         private EpiDataView lastView;
 
         /// <summary>The view the user worked in last.</summary>
@@ -64,6 +68,14 @@ namespace Ice.Lib.Framework
                 if (old != null && value != null && old != value && EpiViewChanged != null)
                     EpiViewChanged(new EpiViewChangedArgs(old, value));
             }
+        }
+
+        /// <summary>The user switches to another view: the handlers hear of it first.</summary>
+        public void ChangeView(EpiDataView proposed)
+        {
+            if (EpiViewChanging != null && proposed != LastView)
+                EpiViewChanging(new EpiViewChangingArgs(LastView, proposed));
+            LastView = proposed;
         }
 
         /// <summary>The form the launch made with this transaction.</summary>
@@ -94,6 +106,68 @@ namespace Ice.Lib.Framework
 
         /// <summary>The status bar panel the screen's status texts show in.</summary>
         public UltraStatusPanel StatusPanel { get; set; }
+
+        /// <summary>Set when the user answered No to a confirm: the changes are to be dropped.</summary>
+        public bool DialogReject { get; private set; }
+
+        public bool ConfirmDelete(bool prompt)
+        {
+            return EpiMessageBox.Show(EpiString.GetString("ConfirmDelete"), EpiString.GetString("Confirmation"), MessageBoxButtons.YesNo) == DialogResult.Yes;
+        }
+
+        /// <summary>Asks whether to save when prompted: Yes saves, No drops the changes (DialogReject), Cancel stops.</summary>
+        public bool ConfirmUpdate(bool prompt)
+        {
+            DialogReject = false;
+            if (!prompt)
+                return true;
+            DialogResult answer = EpiMessageBox.Show(EpiString.GetString("SaveChanges"), EpiString.GetString("Confirmation"), MessageBoxButtons.YesNoCancel);
+            DialogReject = answer == DialogResult.No;
+            return answer != DialogResult.Cancel;
+        }
+
+        public bool ConfirmAddNew(bool prompt)
+        {
+            return !prompt || EpiMessageBox.Show(EpiString.GetString("AddNew"), EpiString.GetString("Confirmation"), MessageBoxButtons.YesNo) == DialogResult.Yes;
+        }
+
+        /// <summary>Before the screen leaves its changes (another record, closing, a new record) the user says whether to save them.</summary>
+        public bool ConfirmUpdate()
+        {
+            TransactionEvent happening = CurrentEvent;
+            CurrentEvent = TransactionEvent.None;
+            return ConfirmUpdate(happening == TransactionEvent.ReadListBefore || happening == TransactionEvent.Close || happening == TransactionEvent.AddingNew);
+        }
+
+        public bool ConfirmUndo()
+        {
+            CurrentEvent = TransactionEvent.None;
+            return true;
+        }
+
+        public bool ConfirmAddNew()
+        {
+            CurrentEvent = TransactionEvent.None;
+            return ConfirmAddNew(false);
+        }
+
+        /// <summary>The user confirms the delete.</summary>
+        public bool ConfirmDelete()
+        {
+            CurrentEvent = TransactionEvent.None;
+            return ConfirmDelete(true);
+        }
+
+        public void TranBeginEdit()
+        {
+        }
+
+        /// <summary>Ends the edit of the row.</summary>
+        public void TranEndEdit(DataRowView row)
+        {
+            if (row != null)
+                row.EndEdit();
+        }
 
         public virtual void TransactionLoad()
         {
@@ -126,55 +200,6 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>What a click on a bound button (EpiBinding "view.button") does.</summary>
-        /// <summary>Raised before the user switches to another view.</summary>
-        public event EpiViewChanging EpiViewChanging;
-
-        /// <summary>Whether the user answered No to saving the changes: they are to be dropped.</summary>
-        public bool DialogReject { get; private set; }
-
-        /// <summary>Before the screen leaves its changes (another record, closing, a new record): the user says whether to save them.</summary>
-        public bool ConfirmUpdate()
-        {
-            DialogReject = false;
-            TransactionEvent happening = CurrentEvent;
-            CurrentEvent = TransactionEvent.None;
-            if (happening != TransactionEvent.ReadListBefore && happening != TransactionEvent.Close && happening != TransactionEvent.AddingNew)
-                return true;
-            System.Windows.Forms.DialogResult answer = Ice.Lib.EpiMessageBox.Show("Save changes?", Name ?? "Save", System.Windows.Forms.MessageBoxButtons.YesNoCancel);
-            DialogReject = answer == System.Windows.Forms.DialogResult.No;
-            return answer != System.Windows.Forms.DialogResult.Cancel;
-        }
-
-        public bool ConfirmUndo()
-        {
-            CurrentEvent = TransactionEvent.None;
-            return true;
-        }
-
-        public bool ConfirmAddNew()
-        {
-            CurrentEvent = TransactionEvent.None;
-            return true;
-        }
-
-        /// <summary>The user confirms the delete.</summary>
-        public bool ConfirmDelete()
-        {
-            CurrentEvent = TransactionEvent.None;
-            return Ice.Lib.EpiMessageBox.Show("Delete this record?", Name ?? "Delete", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes;
-        }
-
-        public void TranBeginEdit()
-        {
-        }
-
-        /// <summary>Ends the edit of the row.</summary>
-        public void TranEndEdit(System.Data.DataRowView row)
-        {
-            if (row != null)
-                row.EndEdit();
-        }
-
         protected virtual void OnButtonClick(string epiBinding)
         {
         }

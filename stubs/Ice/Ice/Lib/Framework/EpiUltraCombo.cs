@@ -33,6 +33,10 @@ namespace Ice.Lib.Framework
 
         public Size PreferredDropDownSize { get; set; }
 
+        public object IDataViewer { get; set; }
+
+        public string RowFilter { get; set; }
+
         /// <summary>The combo lists the same items as the other.</summary>
         public void AssociateCombo(EpiUltraCombo other)
         {

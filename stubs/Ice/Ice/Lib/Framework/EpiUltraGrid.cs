@@ -1,6 +1,7 @@
 // Stand-in for the framework's grid: shows the rows of its view (EpiBinding "View"); picking a row moves the view to it
 using System;
 using System.Data;
+using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Ice.Lib.Framework
@@ -37,19 +38,26 @@ namespace Ice.Lib.Framework
             DataSource = view.dataView;
         }
 
-        /// <summary>Shows the view's current row as the grid's current row; the grid is read-only where its binding is (a read-only form).</summary>
+        /// <summary>Shows the view's current row as the grid's current row; the grid is read-only where its binding is (a read-only form);
+        /// a cell opened for editing but not changed gives way to the view's values.</summary>
         public void ShowValue(object value, bool readOnly)
         {
             ReadOnly = readOnly;
             showing = true;
             try
             {
-                System.Windows.Forms.DataGridViewColumn first = Columns.GetFirstColumn(System.Windows.Forms.DataGridViewElementStates.Visible);
+                if (IsCurrentCellInEditMode && !IsCurrentCellDirty)
+                    CancelEdit();
+                System.Windows.Forms.DataGridViewColumn first = Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
                 if (view.HasRow && view.Row < RowCount && first != null && (CurrentRow == null || CurrentRow.Index != view.Row))
                     CurrentCell = ((System.Windows.Forms.DataGridView)this).Rows[view.Row].Cells[first.Index];
             }
             catch (InvalidOperationException)
             {
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                // the grid has not taken the view's new rows yet; it shows them on its next change
             }
             finally
             {
@@ -74,14 +82,19 @@ namespace Ice.Lib.Framework
             }
         }
 
+        /// <summary>An edited cell tells the view's handlers, as an edit in a bound field does.</summary>
+        protected override void OnCellEndEdit(System.Windows.Forms.DataGridViewCellEventArgs e)
+        {
+            base.OnCellEndEdit(e);
+            if (view != null && !showing)
+                view.Notify(new EpiNotifyArgs(this, e.RowIndex, EpiTransaction.NotifyType.Initialize));
+        }
+
         /// <summary>A value the transaction refuses is put back; its message shows when it has one.</summary>
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
         {
             e.ThrowException = false;
             e.Cancel = true;
-            // an edit left open on a row the view has since filtered out or replaced has nothing left to write
-            if (e.Exception is NullReferenceException && (e.Context & System.Windows.Forms.DataGridViewDataErrorContexts.Commit) != 0)
-                return;
             if (!(e.Exception is UIException) || e.Exception.Message != "")
                 ExceptionBox.Show(e.Exception);
         }

@@ -1,4 +1,4 @@
-// Stand-in for the framework's form helpers
+// Stand-in for the framework's form helpers: which sheet is active, whether the client runs in a browser
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -15,6 +15,12 @@ namespace Ice.Lib.Framework
             return key;
         }
 
+        /// <summary>Whether the client runs in a web browser: this one is a desktop program.</summary>
+        public static bool IsEWA()
+        {
+            return false;
+        }
+
         private static TabControl NearestTabs(Control parent)
         {
             var queue = new Queue<Control>(new[] { parent });
@@ -26,12 +32,6 @@ namespace Ice.Lib.Framework
                     queue.Enqueue(child);
                 }
             return null;
-        }
-
-        /// <summary>Whether the client runs in a browser (never here).</summary>
-        public static bool IsEWA()
-        {
-            return false;
         }
     }
 }

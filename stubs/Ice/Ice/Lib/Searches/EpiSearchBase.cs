@@ -76,6 +76,8 @@ namespace Ice.Lib.Searches
                 view.Sort = string.Join(",", records.PrimaryKey.Select(c => c.ColumnName + " DESC"));
             DataTable found = view.ToTable(), picked = records.Clone();
             grdResults.MultiSelect = options.SelectMode == SelectMode.MultiSelect;
+            if (!string.IsNullOrEmpty(options.SearchTitle))
+                Text = options.SearchTitle;
             Search = startWith => found;
             if (options.SearchMode == SearchMode.ExactMatch)
                 foreach (DataRow row in found.Rows)

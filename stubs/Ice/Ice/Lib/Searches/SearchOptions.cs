@@ -35,7 +35,6 @@ namespace Ice.Lib.Searches
 
         public bool SortDescending { get; set; }
 
-        /// <summary>The search form's title.</summary>
         public string SearchTitle { get; set; }
 
         public string SearchName { get; set; }

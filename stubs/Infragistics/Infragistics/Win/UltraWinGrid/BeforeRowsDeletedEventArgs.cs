@@ -5,5 +5,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
+        public bool DisplayPromptMsg { get; set; }
     }
 }

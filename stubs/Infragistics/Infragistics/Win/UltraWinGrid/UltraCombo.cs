@@ -76,7 +76,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
         }
 
-
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 
         public CharacterCasing CharacterCasing { get; set; }

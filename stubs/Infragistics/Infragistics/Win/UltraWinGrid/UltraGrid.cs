@@ -31,23 +31,23 @@ namespace Infragistics.Win.UltraWinGrid
             get { return base.Rows.Cast<DataGridViewRow>().Select(r => new UltraGridRow(r.DataBoundItem as System.Data.DataRowView, r.Index, this)).ToList(); }
         }
 
+        /// <summary>The row the user is on, or null.</summary>
+        public UltraGridRow ActiveRow
+        {
+            get { return CurrentRow == null ? null : new UltraGridRow(CurrentRow.DataBoundItem as System.Data.DataRowView, CurrentRow.Index, this); }
+        }
+
         public void PerformAction(UltraGridAction action)
         {
-            // entering edit mode leaves the current cell ready: the grid edits it from the user's first keystroke
-            // (an edit opened here would write the untouched cell back on Mono)
-            if (action != UltraGridAction.EnterEditMode)
+            if (action == UltraGridAction.EnterEditMode)
+                BeginEdit(true);
+            else
                 EndEdit();
         }
 
         public void PerformAction(UltraGridAction action, bool shift, bool control)
         {
             PerformAction(action);
-        }
-
-        /// <summary>The row the user is on, or null.</summary>
-        public UltraGridRow ActiveRow
-        {
-            get { return CurrentRow == null ? null : new UltraGridRow(CurrentRow.DataBoundItem as System.Data.DataRowView, CurrentRow.Index, this); }
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -17,6 +17,5 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnsCollection Columns { get; } = new ColumnsCollection();
 
         public UltraGridOverride Override { get; private set; }
-
     }
 }

@@ -27,15 +27,8 @@ namespace Infragistics.Win.UltraWinGrid
         public void Activate()
         {
             System.Windows.Forms.DataGridViewColumn column = grid == null ? null : grid.Columns[key];
-            try
-            {
-                if (column != null && column.Visible)
-                    grid.CurrentCell = ((System.Windows.Forms.DataGridView)grid).Rows[index].Cells[column.Index];
-            }
-            catch (System.ArgumentOutOfRangeException)
-            {
-                // the grid has not yet taken the row its data source just added
-            }
+            if (column != null && column.Visible)
+                grid.CurrentCell = ((System.Windows.Forms.DataGridView)grid).Rows[index].Cells[column.Index];
         }
     }
 }

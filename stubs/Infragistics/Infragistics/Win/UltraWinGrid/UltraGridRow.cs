@@ -6,46 +6,41 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridRow
     {
+        private readonly DataRowView row;
+        private readonly UltraGrid grid;
+
         /// <summary>The row at that index of its list; a grid's row also lets its cells be activated.</summary>
         public UltraGridRow(DataRowView row, int index, UltraGrid grid = null)
         {
+            this.row = row;
+            this.grid = grid;
             Index = index;
             Cells = new CellsCollection(row, grid, index);
-            ListObject = row;
-            this.grid = grid;
         }
 
-        private readonly UltraGrid grid;
-
-        /// <summary>The row's list object and its index in the list.</summary>
-        public object ListObject { get; private set; }
+        public int Index { get; private set; }
 
         public int ListIndex
         {
             get { return Index; }
         }
 
-        /// <summary>Makes this the grid's current row (its first shown cell).</summary>
-        public void Activate()
+        /// <summary>The list item the row shows.</summary>
+        public object ListObject
         {
-            if (grid == null || Index >= ((System.Windows.Forms.DataGridView)grid).Rows.Count)
-                return;
-            try
-            {
-                System.Windows.Forms.DataGridViewCell cell = ((System.Windows.Forms.DataGridView)grid).Rows[Index].Cells.Cast<System.Windows.Forms.DataGridViewCell>().FirstOrDefault(c => c.Visible);
-                if (cell != null)
-                    grid.CurrentCell = cell;
-            }
-            catch (System.ArgumentOutOfRangeException)
-            {
-                // the grid has not yet taken the row its data source just added
-            }
+            get { return row; }
         }
-
-        public int Index { get; private set; }
 
         public CellsCollection Cells { get; private set; }
 
         public bool Selected { get; set; }
+
+        /// <summary>Makes this the grid's current row.</summary>
+        public void Activate()
+        {
+            System.Windows.Forms.DataGridViewColumn first = grid == null ? null : grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            if (first != null)
+                grid.CurrentCell = ((System.Windows.Forms.DataGridView)grid).Rows[Index].Cells[first.Index];
+        }
     }
 }

@@ -3,7 +3,7 @@ namespace Erp.UI.Controls.Combos
 {
     public class CountryCombo : ListCombo
     {
-        public CountryCombo() : base("ComboList", "Country", "Code", "Description")
+        public CountryCombo() : base("Country", null, "CountryNum", "Description")
         {
         }
     }

@@ -5,7 +5,7 @@ using Ice.Lib.Framework;
 
 namespace Erp.UI.Controls.Combos
 {
-    public abstract class ListCombo : EpiUltraCombo
+    public abstract class ListCombo : EpiCombo
     {
         private readonly string seed, list;
 
@@ -26,26 +26,10 @@ namespace Erp.UI.Controls.Combos
             RetrieveNow();
         }
 
-        public object EpiAltSearchMethod { get; set; }
-
-        public string EpiBOName { get; set; }
-
-        public string EpiSort { get; set; }
-
-        public object IDataViewer { get; set; }
-
-        public string SearchFilter { get; set; }
-
-        public string RowFilter { get; set; }
-
-        public string[] EpiFiltersAppend { get; set; }
-
-        public string[] EpiFiltersParams { get; set; }
-
         public string[] EpiHiddenColumnsAppend { get; set; }
 
         /// <summary>The server's list the combo shows: unless a combo reads its own, the seed table's rows of the list.</summary>
-        protected virtual DataTable List()
+        protected override DataTable List()
         {
             return new DataView(ContainerTrackingSvc.Seed(seed)) { RowFilter = list == null ? "" : "List = '" + list + "'" }.ToTable();
         }
@@ -53,7 +37,7 @@ namespace Erp.UI.Controls.Combos
         /// <summary>Reads the list from the server again.</summary>
         public void RetrieveNow()
         {
-            DataSource = new DataView(List());
+            Retrieve();
         }
 
         public void ForceRefreshList()

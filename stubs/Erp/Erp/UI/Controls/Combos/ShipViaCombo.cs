@@ -3,7 +3,7 @@ namespace Erp.UI.Controls.Combos
 {
     public class ShipViaCombo : ListCombo
     {
-        public ShipViaCombo() : base("ComboList", "ShipVia", "Code", "Description")
+        public ShipViaCombo() : base("ShipVia", null, "ShipViaCode", "Description")
         {
         }
     }

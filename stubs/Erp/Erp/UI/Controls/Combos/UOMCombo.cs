@@ -3,7 +3,7 @@ namespace Erp.UI.Controls.Combos
 {
     public class UOMCombo : ListCombo
     {
-        public UOMCombo() : base("ComboList", "UOM", "Code", "Description")
+        public UOMCombo() : base("UOMSearch", null, "UOMCode", "UOMDesc")
         {
         }
     }
