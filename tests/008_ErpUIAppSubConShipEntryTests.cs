@@ -147,12 +147,6 @@ namespace Erp.Tests
             };
         }
 
-        private static object Launched(int from, string program)
-        {
-            object value = ProcessCaller.Launched.Skip(from).Single(l => l.Key == program).Value;
-            return value is LaunchFormOptions ? ((LaunchFormOptions)value).ValueIn : value;
-        }
-
         /// <summary>Presses the dialog's button with this text (or name).</summary>
         private static bool Press(Form dialog, string button)
         {
@@ -319,8 +313,7 @@ namespace Erp.Tests
             Screen("SHIP01", (form, trans) =>
             {
                 int packNum = NewSlipWithLine(form, trans);
-                ComboBox shipVia = Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.ShipViaCode");
-                shipVia.SelectedIndex = Enumerable.Range(0, shipVia.Items.Count).Single(i => shipVia.GetItemText(shipVia.Items[i]) == "UPS Ground");
+                Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.ShipViaCode").SelectedIndex = 0;
                 Click(form, "GetWeight");
                 Assert.Equal(15m, trans.subShipHView.dataView[0]["Weight"]);
                 Click(form, "SaveTool");
@@ -371,17 +364,17 @@ namespace Erp.Tests
                 Assert.Equal("", Stored(packNum)["LegalNumber"]);
                 Assert.EndsWith(legalNumber + " voided: Printed on the wrong form", (string)Stored(packNum)["ShipLog"]);
 
-                string changeLog = null;
-                Answering(Answer("Heat treat to spec HT-4"), dialog =>
+                Type(Bound<TextBox>(form, "SubConCommentsPanel", "SubShipH.ShipComment"), "Fragile");
+                string[] log = null;
+                Answering(Answer("Ship by noon"), dialog =>
                 {
-                    changeLog = dialog.Name;
-                    dialog.Close();
-                    return true;
+                    log = Descendants(dialog).OfType<ListBox>().Single().Items.Cast<string>().ToArray();
+                    return Press(dialog, "OK");
                 });
                 Click(form, "MemoTool");
                 Click(form, "ChangeLogTool");
-                Assert.Equal("Heat treat to spec HT-4", MemoHelper.Memos[form.GetType().FullName + "/" + packNum]);
-                Assert.Equal("ChangeLog", changeLog);
+                Assert.Equal("Ship by noon", MemoHelper.Memos[typeof(Erp.UI.App.SubConShipEntry.SubConShipForm).FullName + "/" + packNum]);
+                Assert.Contains(log, entry => entry.EndsWith("ShipComment  -> Fragile"));
             });
         }
 

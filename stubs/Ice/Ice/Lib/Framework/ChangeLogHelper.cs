@@ -19,7 +19,7 @@ namespace Ice.Lib.Framework
         {
             this.form = form;
             form.ChangeLogHelper = this;
-            form.AddHelperTools();
+            form.PrepareTools();
         }
 
         public void AddChangeLogViewGroup(string groupName, EpiDataView[] views)

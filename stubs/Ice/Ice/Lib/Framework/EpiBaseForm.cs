@@ -227,14 +227,6 @@ namespace Ice.Lib.Framework
                 manager.Tools["ActionsMenu"].SharedPropsInternal.Visible = true;
         }
 
-        /// <summary>A memo or change-log helper made after the form loaded brings its tools (Memo, Change Log in the Tools menu).</summary>
-        internal void AddHelperTools()
-        {
-            foreach (UltraToolbarsManager manager in Managers())
-                foreach (string key in new[] { "MemoTool", "ChangeLogTool" })
-                    AddTool(manager, key, key.Substring(0, key.Length - 4), "ToolsMenu");
-        }
-
         private static void AddTool(UltraToolbarsManager manager, string key, string caption, string menu)
         {
             if (manager.Tools.Exists(key))

@@ -7,7 +7,6 @@ namespace Ice.Lib.Framework
 
         public object ValueIn { get; set; }
 
-        /// <summary>What the launched program hands back.</summary>
         public object ValueOut { get; set; }
 
         public bool SuppressFormSearch { get; set; }

@@ -15,7 +15,7 @@ namespace Ice.Lib.Framework
         {
             this.form = form;
             form.MemoHelper = this;
-            form.AddHelperTools();
+            form.PrepareTools();
         }
 
         public EpiTransaction Transaction { get { return form.Transaction; } }
