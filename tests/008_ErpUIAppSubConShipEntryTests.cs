@@ -450,5 +450,23 @@ namespace Erp.Tests
                 Assert.True(trans.subShipHView.HasRow);
             });
         }
+
+        [Fact]
+        public void TrackingPageButton()
+        {
+            Screen("SHIP01", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.ShipViaCode").SelectedIndex = 0;
+                Click(form, "GetWeight");
+                Click(form, "SaveTool");
+                Click(form, "CloseTool");
+                Click(form, "FreightTool");
+                int launched = ProcessCaller.Launched.Count;
+                Answering(Pressing("OK"));
+                Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.ShipURL"));
+                Assert.Contains("UPSG" + packNum.ToString("00000000"), ProcessCaller.Launched.Skip(launched).Single(l => l.Key == "Erp.UI.QuickShipLib").Value.ToString());
+            });
+        }
     }
 }
