@@ -353,7 +353,7 @@ namespace Erp.Adapters
             DataRow oper = ContainerTrackingSvc.Seed("JobOper").Select(job).FirstOrDefault();
             if (oper != null)
                 SetPart(line, oper["PartNum"].ToString(), oper["Description"].ToString());
-            DataRow release = ContainerTrackingSvc.Seed("PORel").Select(job + " AND JobSeqType = 'S'").FirstOrDefault();
+            DataRow release = ContainerTrackingSvc.Seed("PORel").Select(job.Replace("OprSeq", "JobSeq") + " AND JobSeqType = 'S'").FirstOrDefault();
             if (release != null)
                 foreach (string column in new[] { "PONum", "POLine", "PORelNum" })
                     Set(line, column, release[column]);
@@ -367,8 +367,9 @@ namespace Erp.Adapters
             DataRow release = ContainerTrackingSvc.Seed("PORel").Select("PONum = " + line["PONum"] + " AND JobSeqType = 'S'", "POLine, PORelNum").FirstOrDefault();
             if (release == null)
                 return true;
-            foreach (string column in new[] { "POLine", "PORelNum", "JobNum", "AssemblySeq", "OprSeq" })
+            foreach (string column in new[] { "POLine", "PORelNum", "JobNum", "AssemblySeq" })
                 Set(line, column, release[column]);
+            Set(line, "OprSeq", release["JobSeq"]);
             return true;
         }
 

@@ -8,7 +8,7 @@ namespace Erp.BO
         public PORelSearchDataSet()
         {
             DataSetName = "PORelSearchDataSet";
-            TableSpec.Add(this, new RowTable("PORel"), "i:PONum,POLine,PORelNum,VendorNum,AssemblySeq,OprSeq; m:RelQty,OurUnitCost; d:DueDate; b:OpenRelease; s:Company,PartNum,LineDesc,ContainerID,VendorNumVendorID,JobNum,JobSeqType", "PONum", "POLine", "PORelNum");
+            TableSpec.Add(this, new RowTable("PORel"), "i:PONum,POLine,PORelNum,VendorNum,AssemblySeq,JobSeq; m:RelQty,OurUnitCost; d:DueDate; b:OpenRelease; s:Company,PartNum,LineDesc,ContainerID,VendorNumVendorID,JobNum,JobSeqType", "PONum", "POLine", "PORelNum");
         }
 
         public RowTable PORel { get { return (RowTable)Tables["PORel"]; } }

@@ -55,6 +55,10 @@ namespace Ice.Lib.Framework
             catch (InvalidOperationException)
             {
             }
+            catch (ArgumentOutOfRangeException)
+            {
+                // the grid has not taken the view's new rows yet; it shows them on its next change
+            }
             finally
             {
                 showing = false;
