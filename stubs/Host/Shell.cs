@@ -15,8 +15,8 @@ namespace Host
         /// <summary>Loads the part's assembly beside the shell and opens its launch: transaction and form made, TransactionLoad run. Showing the form raises OnFormLoaded.</summary>
         public static EpiBaseForm Open(string assemblyName, object launchFormOptions = null)
         {
-            string path = Path.Combine(Path.GetDirectoryName(typeof(Shell).Assembly.Location), assemblyName + ".dll");
-            Assembly part = Assembly.LoadFrom(path);
+            // by name from the shell's folder (the test runner's shadow copies too, so a test and the shell share one copy)
+            Assembly part = Assembly.Load(assemblyName);
             var launch = (EpiBaseLaunch)Activator.CreateInstance(part.GetType("Ice.Lib.App.Launch", true));
             launch.Session = Session;
             launch.LaunchFormOptions = launchFormOptions;
