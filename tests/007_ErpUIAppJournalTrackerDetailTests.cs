@@ -11,6 +11,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>Part 007: the Journal Tracker Detail screen, started through the shell's loader and used like a user (seeded posted journals).</summary>
+    [Collection("Screens")]
     public class JournalTrackerDetailTests : IDisposable
     {
         private EpiBaseForm form;
@@ -107,9 +108,17 @@ namespace Erp.Tests
             });
         }
 
+        /// <summary>Brings the sheet to the front, as a user clicking its tab.</summary>
+        private void Front(string sheet)
+        {
+            var page = (TabPage)Named(form, sheet);
+            ((TabControl)page.Parent).SelectedTab = page;
+        }
+
         /// <summary>Types into the Journal sheet's field and leaves it, as a user does.</summary>
         private void Type(string name, string text)
         {
+            Front("journalPanel1");
             var box = Find<TextBox>("journalPanel1", name);
             box.Focus();
             box.Text = text;
@@ -170,13 +179,13 @@ namespace Erp.Tests
             Open();
             TypeJournal("AR", 102);
             Assert.Equal(3, Trans.gljrndtlView.dataView.Count);
-            Assert.Equal(1, Trans.tranGLCView.dataView.Count);
+            Assert.Single(Trans.tranGLCView.dataView);
             Assert.Equal("1,065.00", Find<TextBox>("journalPanel1", "cedDebit").Text);
             Assert.Equal("USD", Tracker["CurrencyCode"]);
             AnswerMessage();
             TypeJournal("AR", 999);
             Assert.Equal("Journal 999 of journal code AR is not in book MAIN, fiscal year 2026.", messages.Single());
-            Assert.Equal(0, Trans.gljrndtlView.dataView.Count);
+            Assert.Empty(Trans.gljrndtlView.dataView);
         }
 
         [Fact]
@@ -234,6 +243,7 @@ namespace Erp.Tests
             Assert.Equal("journalDetailPanel1", FormFunctions.GetActiveSheetKey(Named(form, "mainPanel1")));
             Assert.Equal("3", Find<TextBox>("journalDetailPanel1", "numJournalLine").Text);
             Assert.Equal("Harbor Insurance Co", Find<TextBox>("tranGLCDetailPanel1", "txtKey1").Text);
+            Front("tranGLCDockPanel1");
             Assert.True(Find<TextBox>("tranGLCDetailPanel1", "txtKey3").Visible);
             Assert.False(Find<TextBox>("tranGLCDetailPanel1", "txtKey4").Visible);
             Find<DataGridView>("journalListPanel1", "grdList").CurrentCell = Find<DataGridView>("journalListPanel1", "grdList").Rows[1].Cells["Description"];
@@ -241,7 +251,7 @@ namespace Erp.Tests
             Assert.False(Find<TextBox>("tranGLCDetailPanel1", "txtKey3").Visible);
 
             TypeJournal("AR", 102);
-            ((ComboBox)Named(form, "navControl")).SelectedIndex = 2;
+            tree.SelectedNode = tree.Nodes[2];
             Assert.Equal("InvcTax", Trans.tranGLCView.CurrentDataRow["RelatedToFile"]);
             Assert.Equal("State sales tax", Find<TextBox>("tranGLCDetailPanel1", "txtKey3").Text);
             Assert.Equal("6.5", Find<TextBox>("tranGLCDetailPanel1", "txtKey6").Text);
@@ -268,7 +278,7 @@ namespace Erp.Tests
         {
             Open();
             TypeJournal("AP", 101);
-            Tool("ClearTool").PerformClick();
+            Screen.Click(form, "ClearTool");
             Assert.Equal(0, Tracker["JournalNum"]);
             Assert.Equal(DBNull.Value, Tracker["JournalCode"]);
             Assert.Equal(0, Trans.gljrndtlView.dataView.Count + Trans.tranGLCView.dataView.Table.Rows.Count);

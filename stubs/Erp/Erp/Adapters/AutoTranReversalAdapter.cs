@@ -27,9 +27,8 @@ namespace Erp.Adapters
                 .GroupBy(l => new { Book = l["BookID"], Code = l["JournalCode"], Year = l["FiscalYear"], Suffix = l["FiscalYearSuffix"], Num = l["JournalNum"] }))
                 found.Rows.Add(journal.Key.Book, journal.Key.Code, journal.Key.Year, journal.Key.Suffix, journal.Key.Num, journal.First()["Description"], journal.First()["JEDate"]);
             var picked = new DataSet();
-            picked.Tables.Add(found.Clone());
-            foreach (DataRow row in options.SearchMode == SearchMode.ShowDialog ? SearchDialog.Pick("Journal Search", found, options.SelectMode) : found.Rows.Cast<DataRow>().ToList())
-                picked.Tables[0].ImportRow(row);
+            using (var form = new EpiSearchBase { Text = "Journal Search" })
+                picked.Tables.Add(form.Pick(found, options));
             return picked;
         }
     }

@@ -21,7 +21,7 @@ namespace Erp.Adapters
         {
         }
 
-        /// <summary>Lists the periods the filter keeps (in the search window when the options say ShowDialog); the picked rows come back.</summary>
+        /// <summary>Lists the periods the filter keeps (in the search window unless the options say ExactMatch); the picked rows come back.</summary>
         public DataSet InvokeSearch(SearchOptions options)
         {
             DataTable list = GLBookPerSearchList.Tables[0];
@@ -30,9 +30,8 @@ namespace Erp.Adapters
                     list.Rows.Add(book["BookID"], period["FiscalCalendarID"], period["FiscalYear"], period["FiscalYearSuffix"], period["FiscalPeriod"], period["StartDate"], period["EndDate"]);
             DataTable found = new DataView(list, options.PreLoadSearchFilter, "BookID, FiscalYear, FiscalPeriod", DataViewRowState.CurrentRows).ToTable();
             var picked = new DataSet();
-            picked.Tables.Add(found.Clone());
-            foreach (DataRow row in options.SearchMode == SearchMode.ShowDialog ? SearchDialog.Pick("Fiscal Period Search", found, options.SelectMode) : found.Rows.Cast<DataRow>().ToList())
-                picked.Tables[0].ImportRow(row);
+            using (var form = new EpiSearchBase { Text = "Fiscal Period Search" })
+                picked.Tables.Add(form.Pick(found, options));
             return picked;
         }
     }
