@@ -1168,7 +1168,7 @@ namespace Erp.UI.App.GLJournalEntry
 								// From the group summary list the journal sheet is not activated
 								// or focused, so the user stays on the group pane.
 								if ( sActiveSheetKey != "grpSummaryList"){ // in the group summary list re-directed to the grp summary pane before moving to tge journal pane.
-									this.mainPanel1.ActivateSheet("journal");
+									this.mainPanel1.ActivateSheet("journalDock");
 									this.mainPanel1.journalDockPanel1.journalHedDockPanel1.journalPanel1.txtDescription.Focus();
 								}
 							}
@@ -1192,7 +1192,7 @@ namespace Erp.UI.App.GLJournalEntry
 							if (trans.GetNewStatisticalGLJrnHed())
 							{
 								if ( sActiveSheetKey != "grpSummaryList"){ // in the group summary list re-directed to the grp summary pane before moving to tge journal pane.
-									this.mainPanel1.ActivateSheet("journal");
+									this.mainPanel1.ActivateSheet("journalDock");
 									this.mainPanel1.journalDockPanel1.journalHedDockPanel1.journalPanel1.txtDescription.Focus();
 								}
 							}

@@ -729,6 +729,8 @@ namespace Erp.UI.App.GLJournalEntry
         {
             SearchOptions extRefCodesSearchOpts = new SearchOptions(SearchMode.AutoSearch);
             extRefCodesSearchOpts.DataSetMode = DataSetMode.RowsDataSet;
+            DataSet extRefCodes = (DataSet)ProcessCaller.LaunchSearch(this, "GLRefCodeAdapter", extRefCodesSearchOpts);
+            ExtRefCodesView.dataView = extRefCodes.Tables[0].DefaultView;
         }
         #endregion
         #region OnChangeExtRefCode

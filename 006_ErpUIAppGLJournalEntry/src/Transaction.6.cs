@@ -430,10 +430,10 @@ namespace Erp.UI.App.GLJournalEntry
                 {
                     switch (((EpiContextMenuItem)sender).Binding.EpiBinding)
                     {
-                        case "GLJrnDtlMnlDEASch.SchFiscalYear":
+                        case "GLJournalDetailDEASch.SchFiscalYear":
                             returnValue = selectedFiscalYear;
                             break;
-                        case "GLJrnDtlMnlDEASch.SchFiscalYearSuffix":
+                        case "GLJournalDetailDEASch.SchFiscalYearSuffix":
                             returnValue = selectedFiscalYearSuffix;
                             break;
                     }

@@ -24,6 +24,10 @@ namespace Erp.UI.App.GLJournalEntry
 			epiNotifyArgs.NotifyTree = false; //Ignore the connecting layer because I'm creating the series of events that I want
 			return epiNotifyArgs;
 		}
+		private Ice.Lib.Framework.EpiNotifyArgs NewEpiNotifyArgsExceptTree(object sender, int row)
+		{
+			return NewEpiNotifyArgsExceptTree(sender, row, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize);
+		}
 		#endregion //Generated ChangeHandlers & ValueGets
 		#region Generated Business Rule Delegates
 		internal string GetStatFormat(int precision){

@@ -7,6 +7,15 @@ namespace Ice.Common
     {
         public BusinessObjectException(string message) : base(message)
         {
+            ExceptionMessageList = new System.Collections.Generic.List<BusinessObjectMessage> { new BusinessObjectMessage(message, null) };
         }
+
+        /// <summary>An error raised by the server method of that name.</summary>
+        public BusinessObjectException(string message, string method) : base(message)
+        {
+            ExceptionMessageList = new System.Collections.Generic.List<BusinessObjectMessage> { new BusinessObjectMessage(message, method) };
+        }
+
+        public System.Collections.Generic.List<BusinessObjectMessage> ExceptionMessageList { get; private set; }
     }
 }

@@ -14,5 +14,13 @@ namespace Ice.Core
         public string UserID { get; private set; }
 
         public string CompanyID { get; set; }
+
+        /// <summary>The modules the company's licence covers.</summary>
+        public System.Collections.Generic.ICollection<string> LicensedModules { get; } = new System.Collections.Generic.HashSet<string>();
+
+        public bool ModuleLicensed(Enum module)
+        {
+            return LicensedModules.Contains(module.ToString());
+        }
     }
 }

@@ -19,5 +19,16 @@ namespace Ice.Lib
         {
             return MessageBox.Show(text, caption, buttons, icon);
         }
+
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(owner, text, caption, buttons, icon);
+        }
+
+        /// <summary>The string-table text of the key, filled with the arguments.</summary>
+        public static DialogResult ShowLocale(string textKey, string captionKey, MessageBoxButtons buttons, MessageBoxIcon icon, params object[] arguments)
+        {
+            return MessageBox.Show(string.Format(Ice.Lib.Framework.EpiString.GetString(textKey), arguments), Ice.Lib.Framework.EpiString.GetString(captionKey), buttons, icon);
+        }
     }
 }

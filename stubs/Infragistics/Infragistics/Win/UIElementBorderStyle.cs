@@ -14,6 +14,9 @@ namespace Infragistics.Win
         Dotted,
         Rounded1,
         Rounded4,
-        TwoColor
+        TwoColor,
+        Formless,
+        RaisedSoft,
+        Rounded
     }
 }

@@ -23,7 +23,38 @@ namespace Ice.Lib.ExtendedProps
             this.actions.AddRange(actions);
         }
 
+        public RowRule(string columnName, RowRuleConditionDelegate2 conditionDelegate, object arg)
+            : this(columnName, RuleCondition.Equal, arg)
+        {
+            ConditionDelegate = conditionDelegate;
+        }
+
+        public RowRule(string columnName, RuleCondition condition, object value, RowRuleActionDelegate2 actionDelegate, object arg)
+            : this(columnName, condition, value)
+        {
+            ActionDelegate = actionDelegate;
+        }
+
+        /// <summary>A rule on two constants: it holds while left meets the condition with right (Disabled: while left is true).</summary>
+        public RowRule(bool left, RuleCondition condition, bool right)
+            : this(null, condition, right)
+        {
+            SetCondition(left, condition, right);
+        }
+
         public string ColumnName { get; private set; }
+
+        public RowRuleConditionDelegate2 ConditionDelegate { get; private set; }
+
+        public RowRuleActionDelegate2 ActionDelegate { get; private set; }
+
+        private bool? constant;
+
+        public void SetCondition(bool left, RuleCondition condition, bool right)
+        {
+            Condition = condition;
+            constant = condition == RuleCondition.Disabled ? left : (condition == RuleCondition.NotEqual ? left != right : left == right);
+        }
 
         public RuleCondition Condition { get; private set; }
 
@@ -39,9 +70,14 @@ namespace Ice.Lib.ExtendedProps
         /// <summary>Whether the condition holds on this row; numbers compare as numbers, the rest as text.</summary>
         public bool Holds(DataRowView row)
         {
-            if (row == null || ColumnName == null || !row.Row.Table.Columns.Contains(ColumnName))
+            if (constant.HasValue)
+                return constant.Value;
+            if (ConditionDelegate != null)
+                return ConditionDelegate(new RowRuleDelegateArgs(row, Value));
+            string columnName = ColumnName == null ? null : ColumnName.Substring(ColumnName.LastIndexOf('.') + 1);
+            if (row == null || columnName == null || !row.Row.Table.Columns.Contains(columnName))
                 return false;
-            object current = row[ColumnName];
+            object current = row[columnName];
             int compared;
             decimal left, right;
             if (decimal.TryParse(Convert.ToString(current, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out left)

@@ -19,7 +19,13 @@ namespace Ice.Lib.Framework
         public EpiBaseForm(EpiTransaction trans)
         {
             this.trans = trans;
+            trans.EpiBaseForm = this;
         }
+
+        /// <summary>The search the search tool opens.</summary>
+        public string SearchName { get; set; }
+
+        public bool AutoToggleDeleteButton { get; set; }
 
         public string EpiGuid { get; set; }
 
@@ -31,13 +37,19 @@ namespace Ice.Lib.Framework
             foreach (UltraToolbarsManager manager in Managers())
             {
                 AddStandardTools(manager);
+                AddNewTools(manager);
                 manager.ToolClick += (s, args) => { if (args.Tool != null) OnToolClick(args.Tool.Key); };
             }
+            OnFormLoad();
             base.OnLoad(e);
             if (trans != null)
                 Bind(this);
             SetDisplay();
             OnFormLoaded();
+        }
+
+        protected virtual void OnFormLoad()
+        {
         }
 
         protected virtual void OnFormLoaded()
@@ -54,6 +66,7 @@ namespace Ice.Lib.Framework
 
         protected virtual void OnClickNew()
         {
+            OnClickNew("");
         }
 
         protected virtual void OnClickNew(string newButtonText)
@@ -80,6 +93,10 @@ namespace Ice.Lib.Framework
         {
         }
 
+        protected virtual void OnClickSearch(Ice.Lib.Searches.SearchOptions options)
+        {
+        }
+
         protected virtual void OnClickMiscTool(string toolKey)
         {
         }
@@ -90,13 +107,23 @@ namespace Ice.Lib.Framework
             switch (key)
             {
                 case "NewTool": OnClickNew(); break;
-                case "SaveTool": OnClickSave(); break;
+                case "SaveTool":
+                    if (trans != null)
+                        trans.SetCurrentEvent(TransactionEvent.UPDATE);
+                    OnClickSave();
+                    break;
+                case "PrimarySearchTool": OnClickSearch(new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog)); break;
                 case "DeleteTool": OnClickDelete(); break;
                 case "UndoTool": OnClickUndo(); break;
                 case "ClearTool": OnClickClear(); break;
                 case "RefreshTool": OnClickRefresh(); break;
                 case "ExitTool": Close(); break;
-                default: OnClickMiscTool(key); break;
+                default:
+                    if (key.StartsWith("EpiAddNew"))
+                        OnClickNew(key.Substring("EpiAddNew".Length));
+                    else
+                        OnClickMiscTool(key);
+                    break;
             }
         }
 
@@ -123,18 +150,35 @@ namespace Ice.Lib.Framework
                 }
         }
 
+        /// <summary>An "EpiAddNew" + name tool in the New menu for each view made with a new-record action, unless the designer made it.</summary>
+        private void AddNewTools(UltraToolbarsManager manager)
+        {
+            if (trans == null)
+                return;
+            foreach (EpiDataView view in trans.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                .Where(f => f.FieldType == typeof(EpiDataView)).Select(f => f.GetValue(trans)).OfType<EpiDataView>())
+                if (view.AddNewName != null && !manager.Tools.Exists("EpiAddNew" + view.AddNewName))
+                {
+                    var tool = new ButtonTool("EpiAddNew" + view.AddNewName);
+                    tool.SharedPropsInternal.Caption = view.AddNewName;
+                    manager.Tools.Add(tool);
+                    if (manager.Tools.Exists("NewMenuTool"))
+                        ((PopupMenuTool)manager.Tools["NewMenuTool"]).Tools.Add(new ButtonTool(tool.Key));
+                }
+        }
+
         /// <summary>Binds every control with an EpiBinding "View.Column" to that view of the transaction.</summary>
         private void Bind(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
                 var bound = control as IEpiBoundControl;
-                if (bound != null && !string.IsNullOrEmpty(bound.EpiBinding) && bound.EpiBinding.Contains("."))
+                if (bound != null && !string.IsNullOrEmpty(bound.EpiBinding))
                 {
                     string[] parts = bound.EpiBinding.Split(new[] { '.' }, 2);
                     var view = trans.EpiDataViews[parts[0]] as EpiDataView;
                     if (view != null)
-                        view.Bind(bound, parts[1]);
+                        view.Bind(bound, parts.Length > 1 ? parts[1] : null);
                 }
                 Bind(control);
             }

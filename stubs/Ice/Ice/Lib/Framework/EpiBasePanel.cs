@@ -9,5 +9,7 @@ namespace Ice.Lib.Framework
         public string EpiGuid { get; set; }
 
         public UltraDockManager TabDockManager { get; set; }
+
+        public int EpiTabIndex { get; set; }
     }
 }

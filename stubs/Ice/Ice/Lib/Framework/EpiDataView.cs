@@ -12,8 +12,97 @@ namespace Ice.Lib.Framework
         private readonly List<RowRule> rowRules = new List<RowRule>();
         private readonly List<KeyValuePair<IEpiBoundControl, string>> bound = new List<KeyValuePair<IEpiBoundControl, string>>();
         private readonly HashSet<System.Windows.Forms.Control> hidden = new HashSet<System.Windows.Forms.Control>();
+        private readonly Dictionary<string, SettingStyle> currentRowProps = new Dictionary<string, SettingStyle>();
+        private readonly Dictionary<string, SettingStyle> manualRowProps = new Dictionary<string, SettingStyle>();
+        private readonly List<EpiDataView> children = new List<EpiDataView>();
+        private EpiDataView parent;
+        private string[] parentColumns, childColumns;
         private DataView view;
         private bool showing;
+        private int row = -1;
+
+        public EpiDataView()
+        {
+        }
+
+        /// <summary>A view whose new records are made with the action of this name (the form's "EpiAddNew" + name tool).</summary>
+        public EpiDataView(bool addNew, string addNewName, string addNewCaption)
+        {
+            AddNewName = addNew ? addNewName : null;
+        }
+
+        public string AddNewName { get; private set; }
+
+        public event EpiRowChanging EpiRowChanging;
+
+        public event EpiRowChanged EpiRowChanged;
+
+        public bool IsDisposed { get; private set; }
+
+        public void Dispose()
+        {
+            IsDisposed = true;
+        }
+
+        public DataView DataView { get { return dataView; } set { dataView = value; } }
+
+        public bool HasRow { get { return CurrentDataRow != null; } }
+
+        public ICollection<string> MyRowProps { get { return manualRowProps.Keys; } }
+
+        /// <summary>The view shows only the rows whose child columns hold the parent's current row's values.</summary>
+        public void SetParentView(EpiDataView parentView, string[] parentColumnNames, string[] childColumnNames)
+        {
+            parent = parentView;
+            parentColumns = parentColumnNames;
+            childColumns = childColumnNames;
+            parent.children.Add(this);
+            Refilter();
+        }
+
+        private void Refilter()
+        {
+            if (view == null || parent == null)
+                return;
+            DataRow parentRow = parent.CurrentDataRow;
+            view.RowFilter = parentRow == null ? "1 = 0" : string.Join(" AND ", childColumns.Select((c, i) => "[" + c + "] = "
+                + (parentRow[parentColumns[i]] is string ? "'" + ((string)parentRow[parentColumns[i]]).Replace("'", "''") + "'" : Convert.ToString(parentRow[parentColumns[i]], System.Globalization.CultureInfo.InvariantCulture))));
+        }
+
+        public void ClearRowRules()
+        {
+            rowRules.Clear();
+        }
+
+        public void ClearManualRowProps()
+        {
+            manualRowProps.Clear();
+        }
+
+        public void ClearManualRowProp(string column)
+        {
+            manualRowProps.Remove(column);
+            Show();
+        }
+
+        /// <summary>A setting on a column of the current row, until the row changes.</summary>
+        public void SetCurrentRowProperty(string column, SettingStyle style)
+        {
+            currentRowProps[column] = style;
+        }
+
+        /// <summary>A setting on a column that holds until it is cleared.</summary>
+        public void SetCurrentRowPropertyManually(string column, SettingStyle style)
+        {
+            manualRowProps[column] = style;
+            Show();
+        }
+
+        /// <summary>The data changed in code: the bound controls show it again.</summary>
+        public void EpiDataChanged()
+        {
+            Show();
+        }
 
         public event EpiViewNotification EpiViewNotification;
 
@@ -32,11 +121,32 @@ namespace Ice.Lib.Framework
                 view = value;
                 if (view != null)
                     view.ListChanged += OnListChanged;
+                Refilter();
                 Row = view != null && view.Count > 0 ? 0 : -1;
+                Show();
             }
         }
 
-        public int Row { get; set; }
+        /// <summary>The current row; a change is told to EpiRowChanging/EpiRowChanged, and the child views follow it.</summary>
+        public int Row
+        {
+            get { return row; }
+            set
+            {
+                if (row == value)
+                    return;
+                if (EpiRowChanging != null)
+                    EpiRowChanging(new EpiRowChangingArgs(this, row, value));
+                int last = row;
+                row = value;
+                currentRowProps.Clear();
+                foreach (EpiDataView child in children)
+                    child.Refilter();
+                if (EpiRowChanged != null)
+                    EpiRowChanged(new EpiRowChangedArgs(this, last, row));
+                Show();
+            }
+        }
 
         public int Column { get; set; } = -1;
 
@@ -56,7 +166,7 @@ namespace Ice.Lib.Framework
         {
             if (view != null)
                 Row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
-            if (EpiViewNotification != null)
+            if (EpiViewNotification != null && (Transaction == null || !Transaction.NotificationsSuspended))
                 EpiViewNotification(this, args);
             Show();
         }
@@ -66,6 +176,9 @@ namespace Ice.Lib.Framework
         {
             bound.Add(new KeyValuePair<IEpiBoundControl, string>(control, column));
             control.Attach(this, column);
+            var focusable = control as System.Windows.Forms.Control;
+            if (focusable != null)
+                focusable.Enter += (sender, e) => { if (Transaction != null) Transaction.LastView = this; };
             Show();
         }
 
@@ -81,20 +194,37 @@ namespace Ice.Lib.Framework
             if (Equals(row[column], stored))
                 return;
             Column = row.Table.Columns.IndexOf(column);
-            row.BeginEdit();
-            row[column] = stored;
-            row.EndEdit();
+            try
+            {
+                row.BeginEdit();
+                row[column] = stored;
+                row.EndEdit();
+            }
+            catch (Exception refused)
+            {
+                // A refused value reverts; the screen has told the user already unless the server refused it.
+                row.CancelEdit();
+                if (!(refused is UIException))
+                    Ice.Lib.ExceptionBox.Show(refused);
+                Show();
+            }
         }
 
         /// <summary>Whether the row rules now hold a setting of this style on the binding.</summary>
         public bool HasSetting(string binding, SettingStyle style)
         {
             DataRowView row = view != null && Row >= 0 && Row < view.Count ? view[Row] : null;
-            return rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Binding == binding && a.Style == style);
+            string column = binding.Substring(binding.IndexOf('.') + 1);
+            SettingStyle set;
+            if ((currentRowProps.TryGetValue(column, out set) || manualRowProps.TryGetValue(column, out set)) && set == style)
+                return true;
+            return rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Covers(binding) && a.Style == style);
         }
 
         private void OnListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
+            foreach (EpiDataView child in children)
+                child.Refilter();
             if (view.Count == 0)
                 Row = -1;
             else if (Row < 0 || Row >= view.Count)
@@ -111,10 +241,19 @@ namespace Ice.Lib.Framework
             try
             {
                 DataRow row = CurrentDataRow;
+                DataRowView rowView = row == null ? null : view[Row];
+                foreach (RowRule rule in rowRules.Where(r => r.Holds(rowView)).ToList())
+                {
+                    if (rule.ActionDelegate != null)
+                        rule.ActionDelegate(new RowRuleDelegateArgs(rowView, rule.Value));
+                    foreach (RuleAction action in rule.Actions.Where(a => a.Value != null && a.Binding.StartsWith(ViewName + ".")))
+                        if (row != null && !Equals(row[action.Binding.Substring(ViewName.Length + 1)], action.Value))
+                            row[action.Binding.Substring(ViewName.Length + 1)] = action.Value;
+                }
                 foreach (var pair in bound)
                 {
                     string binding = ViewName + "." + pair.Value;
-                    DataColumn column = view != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
+                    DataColumn column = view != null && pair.Value != null && view.Table.Columns.Contains(pair.Value) ? view.Table.Columns[pair.Value] : null;
                     bool readOnly = row == null || column == null || true.Equals(column.ExtendedProperties["ReadOnly"])
                         || HasSetting(binding, SettingStyle.ReadOnly) || HasSetting(binding, SettingStyle.Disabled);
                     pair.Key.ShowValue(row == null || column == null ? null : row[column], readOnly);

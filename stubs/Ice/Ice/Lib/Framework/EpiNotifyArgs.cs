@@ -21,6 +21,15 @@ namespace Ice.Lib.Framework
             NotifyType = notifyType;
         }
 
+        public EpiNotifyArgs(object sender, int row, int column, bool notifyTree)
+            : this(sender, row, column)
+        {
+            NotifyTree = notifyTree;
+        }
+
+        /// <summary>Whether the tree rebuilds on this notification.</summary>
+        public bool NotifyTree { get; set; } = true;
+
         public object Sender { get; private set; }
 
         public int Row { get; private set; }

@@ -22,6 +22,47 @@ namespace Ice.Lib.Framework
 
         public bool RetrieveOnActivate { get; set; }
 
+        public delegate string CodeDescListDelegate(string tableName, string fieldName, string codeDescList);
+
+        public event CodeDescListDelegate CodeDescListFetched;
+
+        public string EpiFieldName { get; set; }
+
+        public string EpiTableName { get; set; }
+
+        public string EpiAltSearchMethod { get; set; }
+
+        public string DescColumnName { get; set; }
+
+        public string[] EpiFiltersAppend { get; set; }
+
+        public string[] EpiFiltersParams { get; set; }
+
+        public string[] EpiHiddenColumnsAppend { get; set; }
+
+        public string SearchFilter { get; set; }
+
+        public AutoWidthOptions AutoWidthOption { get; set; }
+
+        /// <summary>The combo whose list this one shares.</summary>
+        public void AssociateCombo(EpiUltraCombo combo)
+        {
+            combo.DisplayMember = DisplayMember;
+            combo.ValueMember = ValueMember;
+            combo.DataSource = DataSource;
+        }
+
+        /// <summary>Fetches the list again: the code/description list the handlers of CodeDescListFetched give.</summary>
+        public void ForceRefreshList()
+        {
+            if (CodeDescListFetched != null && EpiTableName != null)
+                CodeDescListFetched(EpiTableName, EpiFieldName, string.Empty);
+        }
+
+        public void FilterColumns(string[] columns)
+        {
+        }
+
         public Size PreferredDropDownSize { get; set; }
 
         /// <summary>The columns the drop-down shows; the list shows its display member.</summary>

@@ -9,6 +9,11 @@ namespace Ice.Lib.Framework
 
         public bool ChangesRows { get; set; }
 
+        public string EpiBinding { get; set; }
+
+        /// <summary>The list part of the navigation combo.</summary>
+        public EpiUltraCombo EpiCombo { get; } = new EpiUltraCombo();
+
         public EpiStyleSettings EpiStyleSettings { get; set; }
     }
 }

@@ -19,5 +19,11 @@ namespace Infragistics.Win.UltraWinDock
         public ChildPaneStyle ChildPaneStyle { get; set; }
 
         public Size UnfilledSize { get; set; }
+
+        public Guid DockedBefore { get; set; }
+
+        public Point FloatingLocation { get; set; }
+
+        public int SelectedTabIndex { get; set; }
     }
 }

@@ -35,12 +35,14 @@ namespace Infragistics.Win.UltraWinDock
         public PaneSettings DefaultPaneSettings { get; } = new PaneSettings();
 
         /// <summary>Every control pane of every area, by key.</summary>
-        public IDictionary<string, DockableControlPane> ControlPanes
+        public ControlPanesCollection ControlPanes
         {
             get
             {
-                return Flatten(DockAreas).OfType<DockableControlPane>().Where(p => p.Key != null)
-                    .GroupBy(p => p.Key).ToDictionary(g => g.Key, g => g.First());
+                var panes = new ControlPanesCollection();
+                foreach (var pane in Flatten(DockAreas).OfType<DockableControlPane>().Where(p => p.Key != null).GroupBy(p => p.Key))
+                    panes[pane.Key] = pane.First();
+                return panes;
             }
         }
 
@@ -64,6 +66,10 @@ namespace Infragistics.Win.UltraWinDock
                 var area = pane as DockAreaPane;
                 if (area != null)
                     foreach (DockablePaneBase child in Flatten(area.Panes))
+                        yield return child;
+                var group = pane as DockableGroupPane;
+                if (group != null)
+                    foreach (DockablePaneBase child in Flatten(group.Panes))
                         yield return child;
             }
         }

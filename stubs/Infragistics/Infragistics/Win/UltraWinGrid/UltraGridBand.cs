@@ -14,6 +14,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool ColHeadersVisible { get; set; }
 
+        public ColumnsCollection Columns { get; } = new ColumnsCollection();
+
         public UltraGridOverride Override { get; private set; }
     }
 }

@@ -8,6 +8,7 @@ namespace Infragistics.Win.UltraWinTabs
         Standard,
         Flat,
         Office2003,
-        VisualStudio
+        VisualStudio,
+        ExcelTab
     }
 }

@@ -25,6 +25,20 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
+        public int IndexOf(string key)
+        {
+            return FindIndex(t => t.Key == key);
+        }
+
+        /// <summary>Puts a placement of the manager's tool of that key at the index.</summary>
+        public void InsertTool(int index, string key)
+        {
+            ToolBase tool = manager != null && manager.Tools.Exists(key) ? manager.Tools[key] : null;
+            base.Insert(index, tool is PopupMenuTool ? new PopupMenuTool(key) : (ToolBase)new ButtonTool(key));
+            if (Changed != null)
+                Changed();
+        }
+
         public bool Exists(string key)
         {
             return this.Any(t => t.Key == key);

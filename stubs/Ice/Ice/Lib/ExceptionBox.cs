@@ -2,7 +2,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Ice.Lib.Framework
+namespace Ice.Lib
 {
     public static class ExceptionBox
     {

@@ -1,0 +1,37 @@
+// Stand-in for the framework's image library: no images, each name an index of an empty list
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Ice.Lib
+{
+    public static class EpiUIImages
+    {
+        public enum ImageAppearanceTypes
+        {
+            None
+        }
+
+        public enum ImageSizes
+        {
+            Small,
+            Large
+        }
+
+        public static ImageList SmallEnabledImages { get; } = new ImageList();
+
+        public static int IndexOf(string name)
+        {
+            return SmallEnabledImages.Images.IndexOfKey(name);
+        }
+
+        public static Image GetImage(string name)
+        {
+            return SmallEnabledImages.Images[name];
+        }
+
+        public static Image GetImage(string name, ImageAppearanceTypes appearance, ImageSizes size)
+        {
+            return GetImage(name);
+        }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the handler of a view's current-row change
+namespace Ice.Lib.Framework
+{
+    public delegate void EpiRowChanging(EpiRowChangingArgs args);
+}

@@ -1,0 +1,13 @@
+// Stand-in for Infragistics.Win.UltraWinGrid.CellClickAction: what a cell click does
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum CellClickAction
+    {
+        Default,
+        Edit,
+        EditAndSelectText,
+        RowSelect,
+        CellSelect
+    }
+}
