@@ -38,6 +38,7 @@ namespace Ice.Lib.Framework
             {
                 AddStandardTools(manager);
                 AddNewTools(manager);
+                ShowFilledMenus(manager);
                 manager.ToolClick += (s, args) => { if (args.Tool != null) OnToolClick(args.Tool.Key); };
             }
             OnFormLoad();
@@ -148,6 +149,14 @@ namespace Ice.Lib.Framework
                     if (manager.Tools.Exists("FileMenu"))
                         ((PopupMenuTool)manager.Tools["FileMenu"]).Tools.Add(new ButtonTool(key));
                 }
+        }
+
+        /// <summary>A menu the designer left hidden shows once it holds a tool the user can see.</summary>
+        private static void ShowFilledMenus(UltraToolbarsManager manager)
+        {
+            foreach (PopupMenuTool menu in manager.Tools.OfType<PopupMenuTool>())
+                if (!menu.SharedPropsInternal.Visible && menu.Tools.Any(t => manager.Tools.Exists(t.Key) && manager.Tools[t.Key].SharedPropsInternal.Visible && !(manager.Tools[t.Key] is PopupMenuTool)))
+                    menu.SharedPropsInternal.Visible = true;
         }
 
         /// <summary>An "EpiAddNew" + name tool in the New menu for each view made with a new-record action, unless the designer made it.</summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiTextBox : TextBox, IEpiBoundControl
+    public class EpiTextBox : TextBox, IEpiBoundControl, System.ComponentModel.ISupportInitialize
     {
         private EpiDataView view;
         private string column;
@@ -40,6 +40,14 @@ namespace Ice.Lib.Framework
         protected virtual string ShowText(object value)
         {
             return Convert.ToString(value);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         protected override void OnValidated(EventArgs e)

@@ -69,8 +69,16 @@ namespace Ice.Lib.Framework
                     return;
                 EpiDataView before = lastView;
                 lastView = value;
-                if (EpiViewChanged != null)
-                    EpiViewChanged(new EpiViewChangedArgs(before, value));
+                try
+                {
+                    if (EpiViewChanged != null && before != null)
+                        EpiViewChanged(new EpiViewChangedArgs(before, value));
+                }
+                catch (UIException)
+                {
+                    // The screen vetoed the move (its save of the view left failed): the last view stays.
+                    lastView = before;
+                }
             }
         }
 

@@ -4,6 +4,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class AppearancesHolder
     {
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

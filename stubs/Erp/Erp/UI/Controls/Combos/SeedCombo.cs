@@ -9,7 +9,7 @@ namespace Erp.UI.Controls.Combos
     {
         protected SeedCombo(string table, string valueMember, string displayMember)
         {
-            DataTable list = GLJournalEntrySvc.Seed.Tables[table].DefaultView.ToTable(true, valueMember, displayMember);
+            DataTable list = GLJournalEntrySvc.Seed.Tables[table].DefaultView.ToTable(true, valueMember == displayMember ? new[] { valueMember } : new[] { valueMember, displayMember });
             ValueMember = valueMember;
             DisplayMember = displayMember;
             DataSource = list;
