@@ -94,7 +94,7 @@ namespace Erp.Adapters
             DataRow book = GLJournalEntrySvc.Find("GLBook", "BookID = " + Q(group["BookID"])).First();
             string filter = "BookID = " + Q(group["BookID"]) + " AND FiscalYear = " + group["FiscalYear"] + " AND FiscalYearSuffix = " + Q(group["FiscalYearSuffix"]) + " AND JournalCode = " + Q(group["JournalCode"]);
             int last = GLJournalEntrySvc.Journals.GLJrnHed.Select(filter).Concat(GLJournalEntryData.GLJrnHed.Select(filter)).Select(j => (int)j["JournalNum"]).DefaultIfEmpty(0).Max();
-            DataRow row = GLJournalEntryData.GLJrnHed.NewRow();
+            DataRow row = new GLJournalEntryDataSet().GLJrnHed.NewRow();
             foreach (string column in new[] { "Company", "GroupID", "BookID", "FiscalCalendarID", "FiscalYear", "FiscalYearSuffix", "FiscalPeriod", "JournalCode", "JEDate", "CurrencyCode", "JournalCodeJrnlDescription", "DspFiscalPeriod", "RateGrpCode" })
                 row[column] = group[column];
             row["JournalNum"] = last + 1;
@@ -103,7 +103,8 @@ namespace Erp.Adapters
             row["EnteredBy"] = User;
             row["CreateDate"] = DateTime.Today;
             row["RowMod"] = "A";
-            GLJournalEntryData.GLJrnHed.Rows.Add(row);
+            row.Table.Rows.Add(row);
+            GLJournalEntryData.GLJrnHed.ImportRow(row);
             return true;
         }
 
@@ -124,14 +125,15 @@ namespace Erp.Adapters
                 + " AND JournalCode = " + Q(journalCode) + " AND JournalNum = " + journalNum).First();
             DataRow book = GLJournalEntrySvc.Find("GLBook", "BookID = " + Q(bookID)).First();
             int last = GLJournalEntryData.GLJrnDtlMnl.Select(JournalFilter((string)header["FiscalCalendarID"], fiscalYear, suffix, bookID, journalCode, journalNum)).Select(l => (int)l["JournalLine"]).DefaultIfEmpty(0).Max();
-            DataRow row = GLJournalEntryData.GLJrnDtlMnl.NewRow();
+            DataRow row = new GLJournalEntryDataSet().GLJrnDtlMnl.NewRow();
             foreach (string column in new[] { "Company", "GroupID", "BookID", "FiscalCalendarID", "FiscalYear", "FiscalYearSuffix", "FiscalPeriod", "JournalCode", "JournalNum", "JEDate", "CurrencyCode", "Statistical", "StatUOMCode", "DspFiscalPeriod" })
                 row[column] = header[column];
             row["JournalLine"] = last + 1;
             row["COACode"] = book["COACode"];
             row["CreateDate"] = DateTime.Today;
             row["RowMod"] = "A";
-            GLJournalEntryData.GLJrnDtlMnl.Rows.Add(row);
+            row.Table.Rows.Add(row);
+            GLJournalEntryData.GLJrnDtlMnl.ImportRow(row);
             return true;
         }
 
@@ -639,7 +641,7 @@ namespace Erp.Adapters
 
         private void AddScheduleLine(DataRow line, int sequence, DataRow period, decimal amount, decimal percent)
         {
-            DataRow schedule = GLJournalEntryData.GLJrnDtlMnlDEASch.NewRow();
+            DataRow schedule = new GLJournalEntryDataSet().GLJrnDtlMnlDEASch.NewRow();
             foreach (string column in new[] { "Company", "GroupID", "FiscalCalendarID", "FiscalYear", "FiscalYearSuffix", "BookID", "JournalCode", "JournalNum", "JournalLine" })
                 schedule[column] = line[column];
             schedule["AmortSeq"] = sequence;
@@ -654,7 +656,8 @@ namespace Erp.Adapters
             schedule["AmortAmt"] = schedule["DispAmortAmt"] = schedule["DocAmortAmt"] = schedule["DispDocAmortAmt"] = amount;
             schedule["AmortPercent"] = percent;
             schedule["RowMod"] = "A";
-            GLJournalEntryData.GLJrnDtlMnlDEASch.Rows.Add(schedule);
+            schedule.Table.Rows.Add(schedule);
+            GLJournalEntryData.GLJrnDtlMnlDEASch.ImportRow(schedule);
         }
 
         public bool DeleteAmortizationSchedule(string calendarID, int fiscalYear, string suffix, string bookID, string journalCode, int journalNum, int journalLine)

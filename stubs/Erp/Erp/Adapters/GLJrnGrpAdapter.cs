@@ -55,7 +55,7 @@ namespace Erp.Adapters
         public bool GetNewGLJrnGrp()
         {
             DataRow book = GLJournalEntrySvc.Find("GLBook", "MainBook = true").First();
-            DataRow row = GLJrnGrpData.GLJrnGrp.NewRow();
+            DataRow row = new GLJrnGrpDataSet().GLJrnGrp.NewRow();
             row["Company"] = Company;
             row["BookMode"] = "M";
             row["FiscalPeriodType"] = "S";
@@ -63,7 +63,8 @@ namespace Erp.Adapters
             row["RowMod"] = "A";
             SetBook(row, book);
             SetDate(row, DateTime.Today);
-            GLJrnGrpData.GLJrnGrp.Rows.Add(row);
+            row.Table.Rows.Add(row);
+            GLJrnGrpData.GLJrnGrp.ImportRow(row);
             return true;
         }
 

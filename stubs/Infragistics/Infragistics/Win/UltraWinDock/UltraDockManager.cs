@@ -98,11 +98,11 @@ namespace Infragistics.Win.UltraWinDock
                 panes[0].Control.Dock = DockStyle.Fill;
                 return;
             }
-            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key };
+            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key ?? string.Empty };
             foreach (DockableControlPane pane in panes)
             {
                 Control oldWindow = pane.Control.Parent;
-                pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key };
+                pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key ?? string.Empty };
                 pane.Control.Dock = DockStyle.Fill;
                 pane.Page.Controls.Add(pane.Control);
                 tabs.TabPages.Add(pane.Page);
