@@ -39,6 +39,52 @@ namespace Erp.Tests
             Assert.Empty(seen);
         }
 
+        [Fact]
+        public void BalancedJournalIsSavedAndPosted()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "POSTGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Type(Panel(form, "journalPanel1"), "txtDescription", "Rent");
+            Line(form, "6100", "cedDebit", "250");
+            Line(form, "1000", "cedCredit", "250");
+            Screen.Click(form, "SaveTool");
+            DataRow journal = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'POSTGRP'").Single();
+            Assert.Equal("Rent", journal["Description"]);
+            Assert.Equal(250m, journal["TotDebit"]);
+            Assert.Equal(250m, journal["TotCredit"]);
+            Assert.Equal(250m, GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'POSTGRP' AND GLAccount = '6100'").Single()["TotDebit"]);
+
+            Screen.Click(form, "PostTool");
+            Assert.True((bool)journal["Posted"]);
+            Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'POSTGRP'"));
+            Assert.Single(seen);
+            form.Close();
+        }
+
+        private static void NewGroup(Form form, string groupID)
+        {
+            Screen.Click(form, "EpiAddNewNewGroup");
+            Type(form, "txtGrpID", groupID);
+            Pick(form, "cboJournal", "GJ");
+            Screen.Click(form, "SaveTool");
+        }
+
+        /// <summary>A new line on the account with the amount in the debit or credit box.</summary>
+        private static void Line(Form form, string account, string amountBox, string amount)
+        {
+            Screen.Click(form, "EpiAddNewNewJournalLine");
+            Control line = Panel(form, "lineDetailPanel1");
+            Type(line, "glaeGLAccount", account);
+            Type(line, amountBox, amount);
+        }
+
+        private static Control Panel(Form form, string name)
+        {
+            return form.Controls.Find(name, true).First();
+        }
+
         /// <summary>The user types into the box and leaves it.</summary>
         private static void Type(Control parent, string name, string text)
         {

@@ -201,7 +201,7 @@ namespace Erp.UI.App.GLJournalEntry
 		{
 			bool value = false;
 			
-			if(this.GLJrnHedView.HasRow)
+			if(this.GLJrnHedView.HasRow && this.GLJrnDetView.HasRow)
 			{
 				if(this.GLJrnHedView.DataView[this.GLJrnHedView.Row]["TaxHandling"].ToString() == "0" || Convert.ToBoolean(this.GLJrnHedView.DataView[this.GLJrnHedView.Row]["CorrAccounting"]))
 				{					
@@ -222,7 +222,7 @@ namespace Erp.UI.App.GLJournalEntry
 		
 		private bool disTaxableAmtInTranCurr(Ice.Lib.ExtendedProps.RowRuleDelegateArgs args)
 		{
-			if(this.GLJrnHedView.HasRow)
+			if(this.GLJrnHedView.HasRow && this.GLJrnDetView.HasRow)
 			{
 				if(!Convert.ToBoolean(this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["TaxLine"])
 				   || this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["TaxableLine"].ToString().Length != 0
@@ -237,7 +237,7 @@ namespace Erp.UI.App.GLJournalEntry
 		
 		private bool disTaxableAmtInBookCurr(Ice.Lib.ExtendedProps.RowRuleDelegateArgs args)
 		{
-			if(this.GLJrnHedView.HasRow)
+			if(this.GLJrnHedView.HasRow && this.GLJrnDetView.HasRow)
 			{
 				if(!Convert.ToBoolean(this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["TaxLine"])
 				   || this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["TaxableLine"].ToString().Length != 0)
@@ -252,7 +252,7 @@ namespace Erp.UI.App.GLJournalEntry
 		private bool disAutoCompleteButton(Ice.Lib.ExtendedProps.RowRuleDelegateArgs args)
 		{
 			bool value = false;
-			if(this.GLJrnHedView.HasRow)
+			if(this.GLJrnHedView.HasRow && this.GLJrnDetView.HasRow)
 			{
 				if(!Convert.ToBoolean(this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["TaxLine"])
 				   || (Convert.ToDecimal(this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["TaxableAmtInTranCurr"]) == 0 && Convert.ToDecimal(this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["TaxableAmtInBookCurr"]) == 0)
@@ -272,7 +272,7 @@ namespace Erp.UI.App.GLJournalEntry
 		private bool disTranCurrency(Ice.Lib.ExtendedProps.RowRuleDelegateArgs args)
 		{
 			bool value = false;
-			if (this.GLJrnHedView.HasRow)
+			if (this.GLJrnHedView.HasRow && this.GLJrnDetView.HasRow)
 			{
 				if(Convert.ToBoolean(this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["TaxLine"]) && this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["TaxableLine"].ToString().Length != 0 && Convert.ToBoolean(this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["CurrAcct"]))
 				    value = true;
