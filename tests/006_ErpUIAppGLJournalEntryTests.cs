@@ -63,6 +63,48 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void GroupIsFoundBySearchAndItsFieldRulesHold()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "SRCHGRP");
+            Screen.Click(form, "ClearTool");
+            Assert.Equal("", Screen.Find<TextBox>(form, "txtGrpID").Text);
+            PickInSearch("GroupID", "SRCHGRP");
+            Screen.Click(form, "PrimarySearchTool");
+            Assert.Equal("SRCHGRP", Screen.Find<TextBox>(form, "txtGrpID").Text);
+
+            Pick(form, "cboGLBook", "LOCAL");
+            Assert.Equal("EUR", Screen.Find<TextBox>(form, "txtCurrency").Text);
+            PickInSearch("FiscalYear", 2027);
+            Screen.Find<Button>(form, "btnYearSearch").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("2027", Screen.Find<TextBox>(form, "txtFiscalYear").Text);
+            Assert.Empty(seen);
+            Pick(form, "cboJournal", "AP");
+            Assert.Equal("GJ", Screen.Find<ComboBox>(form, "cboJournal").SelectedValue);
+            Assert.StartsWith("BusinessObjectException", seen.Single());
+            form.Close();
+        }
+
+        /// <summary>Picks the record with the value in the search dialog that opens next, and presses OK.</summary>
+        private static void PickInSearch(string column, object value)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var search = Application.OpenForms.OfType<SearchForm>().FirstOrDefault(f => f.Visible);
+                if (search == null || !search.IsHandleCreated)
+                    return;
+                timer.Dispose();
+                var grid = (DataGridView)search.Controls["grdResults"];
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(((DataRowView)r.DataBoundItem)[column], value)).Cells[0];
+                ((Button)search.Controls["btnOK"]).PerformClick();
+            };
+            timer.Start();
+        }
+
         private static void NewGroup(Form form, string groupID)
         {
             Screen.Click(form, "EpiAddNewNewGroup");
@@ -116,7 +158,7 @@ namespace Erp.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != form);
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != form && !(f is SearchForm));
                 if (dialog == null)
                     return;
                 List<Control> all = All(dialog).ToList();

@@ -97,6 +97,10 @@ namespace Erp.Adapters
             if (stored == null)
                 return false;
             GLJrnGrpData.GLJrnGrp.ImportRow(stored);
+            DataRow row = Row;
+            string holder = (string)stored["ActiveUserID"];
+            row["IsLcked"] = holder.Length > 0 && holder != User;
+            row["LockStatus"] = (bool)row["IsLcked"] ? "Locked by " + holder : string.Empty;
             GLJrnGrpData.AcceptChanges();
             return true;
         }
@@ -111,8 +115,6 @@ namespace Erp.Adapters
             if (holder.Length > 0 && holder != User)
                 throw new BusinessObjectException("Group " + groupID + " is in use by " + holder + ".", "UpdateActiveUserID");
             stored["ActiveUserID"] = User;
-            stored["IsLcked"] = true;
-            stored["LockStatus"] = "L";
             stored.AcceptChanges();
         }
 
@@ -125,8 +127,6 @@ namespace Erp.Adapters
             if ((string)stored["ActiveUserID"] != User)
                 return false;
             stored["ActiveUserID"] = string.Empty;
-            stored["IsLcked"] = false;
-            stored["LockStatus"] = string.Empty;
             stored.AcceptChanges();
             return true;
         }
@@ -144,8 +144,6 @@ namespace Erp.Adapters
                     throw new BusinessObjectException("Group " + row["GroupID"] + " already exists.", "Update");
                 row["RowMod"] = string.Empty;
                 row["ActiveUserID"] = User;
-                row["IsLcked"] = true;
-                row["LockStatus"] = "L";
                 GLJournalEntrySvc.Groups.GLJrnGrp.LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);
             }
             GLJrnGrpData.AcceptChanges();
