@@ -88,6 +88,32 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void LineEditsUndoAndTheLineDeletes()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "EDITGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "100");
+            Line(form, "1000", "cedCredit", "100");
+            Screen.Click(form, "SaveTool");
+            Control line = Sheet(form, "journalLine");
+            Type(line, "txtDescription", "Paper");
+            Screen.Click(form, "UndoTool");
+            Assert.Equal("", Screen.Find<TextBox>(line, "txtDescription").Text);
+            Assert.Empty(seen);
+
+            Sheet(form, "journalLine");
+            Screen.Find<TextBox>(line, "txtDescription").Focus();
+            Screen.Click(form, "DeleteTool");
+            Assert.Single(seen);
+            Assert.Single(GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'EDITGRP'"));
+            Screen.Click(form, "RefreshTool");
+            Assert.Equal(1, Screen.Find<DataGridView>(form, "grdJournalList").RowCount);
+            form.Close();
+        }
+
         /// <summary>Picks the record with the value in the search dialog that opens next, and presses OK.</summary>
         private static void PickInSearch(string column, object value)
         {
@@ -122,6 +148,17 @@ namespace Erp.Tests
             Type(line, amountBox, amount);
         }
 
+        /// <summary>The user brings the sheet's tab (and the tabs holding it) to the front; its panel.</summary>
+        private static Control Sheet(Form form, string key)
+        {
+            var page = (TabPage)form.Controls.Find(key, true).First(c => c is TabPage);
+            for (Control c = page; c != null; c = c.Parent)
+                if (c is TabPage)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            Application.DoEvents();
+            return page.Controls[0];
+        }
+
         private static Control Panel(Form form, string name)
         {
             return form.Controls.Find(name, true).First();
@@ -131,6 +168,7 @@ namespace Erp.Tests
         private static void Type(Control parent, string name, string text)
         {
             var box = Screen.Find<TextBox>(parent, name);
+            box.Focus();
             box.Text = text;
             var args = new System.ComponentModel.CancelEventArgs();
             Invoke(box, "OnValidating", args);

@@ -40,7 +40,8 @@ namespace Ice.Lib.Framework
         /// <summary>The key of the innermost sheet in front.</summary>
         internal string ActiveSheetKey()
         {
-            DockableControlPane pane = baseDockManager.ControlPanes.Values.FirstOrDefault(p => p.IsSelected);
+            DockableControlPane pane = baseDockManager.ControlPanes.Values.FirstOrDefault(p => p.IsSelected && p.Control != null && p.Control.ContainsFocus)
+                ?? baseDockManager.ControlPanes.Values.FirstOrDefault(p => p.IsSelected);
             if (pane == null)
                 return null;
             var nested = pane.Control as EpiDockManagerPanel;

@@ -59,7 +59,7 @@ namespace Ice.Lib.Framework
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            if (!showing && view != null && CurrentRow != null && view.Row != CurrentRow.Index)
+            if (!showing && ContainsFocus && view != null && CurrentRow != null && view.Row != CurrentRow.Index)
             {
                 if (view.Transaction != null)
                     view.Transaction.LastView = view;

@@ -98,6 +98,24 @@ namespace Infragistics.Win.UltraWinDock
                 panes[0].Control.Dock = DockStyle.Fill;
                 return;
             }
+            if (area.ChildPaneStyle != ChildPaneStyle.TabGroup && area.Panes.All(p => p is DockableControlPane))
+            {
+                // Panes not grouped as tabs stand one above the other; the last takes the rest.
+                var stack = new Panel { Dock = DockStyle.Fill, Name = area.Key ?? string.Empty };
+                for (int i = panes.Count - 1; i >= 0; i--)
+                {
+                    Control oldWindow = panes[i].Control.Parent;
+                    panes[i].Control.Dock = i == panes.Count - 1 ? DockStyle.Fill : DockStyle.Top;
+                    if (i < panes.Count - 1 && panes[i].Size.Height > 0)
+                        panes[i].Control.Height = panes[i].Size.Height;
+                    stack.Controls.Add(panes[i].Control);
+                    if (oldWindow is DockableWindow)
+                        oldWindow.Visible = false;
+                }
+                where.Controls.Add(stack);
+                stack.BringToFront();
+                return;
+            }
             var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key ?? string.Empty };
             foreach (DockableControlPane pane in panes)
             {
