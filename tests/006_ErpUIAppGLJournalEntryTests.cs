@@ -114,6 +114,46 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void LineAccountIsCheckedCurrencyConvertedAndTheJournalAutoBalanced()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "LINEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "9000", "cedDebit", "40");
+            Control line = Sheet(form, "journalLine");
+            Assert.True(Screen.Find<Control>(line, "eshInvalidGLAccount").Visible);
+            Type(line, "glaeGLAccount", "1200");
+            Assert.False(Screen.Find<Control>(line, "eshInvalidGLAccount").Visible);
+            Type(line, "cedDebitAcct", "-100");
+            Assert.Equal(110m, decimal.Parse(Screen.Find<TextBox>(line, "cedDebit").Text));
+            Screen.Find<Button>(line, "btnAutoBalance").PerformClick();
+            Application.DoEvents();
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'LINEGRP'", "JournalLine");
+            Assert.Equal(new[] { 110m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
+            Assert.Equal(new[] { 0m, 110m }, lines.Select(l => (decimal)l["TotCredit"]));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+
+        [Fact]
+        public void TreeNodesActivateTheirSheets()
+        {
+            var form = Screen.Open(Part);
+            Answer(form);
+            NewGroup(form, "TREEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "5");
+            Screen.Click(form, "SaveTool");
+            var tree = Screen.Find<TreeView>(form, "epiTreeView");
+            tree.SelectedNode = tree.Nodes[0];
+            Assert.True(Screen.Find<Control>(form, "txtGrpID").Visible);
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+            Assert.True(Screen.Find<Control>(Panel(form, "lineDetailPanel1"), "glaeGLAccount").Visible);
+            form.Close();
+        }
+
         /// <summary>Picks the record with the value in the search dialog that opens next, and presses OK.</summary>
         private static void PickInSearch(string column, object value)
         {

@@ -87,10 +87,10 @@ namespace Ice.Lib.Framework
             return CurrentEvent;
         }
 
-        /// <summary>Before saving: a save the user asked for (Save, a new record) goes on; otherwise the user is asked (No discards, Cancel stops).</summary>
+        /// <summary>Before saving: a save the user asked for (Save, a new record, auto-balance) goes on; otherwise the user is asked (No discards, Cancel stops).</summary>
         public bool ConfirmUpdate()
         {
-            return ConfirmUpdate(CurrentEvent != TransactionEvent.UPDATE && CurrentEvent != TransactionEvent.GetNew);
+            return ConfirmUpdate(CurrentEvent != TransactionEvent.UPDATE && CurrentEvent != TransactionEvent.GetNew && CurrentEvent != TransactionEvent.AutoBalance);
         }
 
         public bool ConfirmUpdate(bool ask)

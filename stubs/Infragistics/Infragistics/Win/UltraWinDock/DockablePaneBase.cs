@@ -28,8 +28,9 @@ namespace Infragistics.Win.UltraWinDock
         /// <summary>Brings the pane's tab to the front.</summary>
         public void Activate()
         {
-            if (Page != null && Page.Parent is TabControl)
-                ((TabControl)Page.Parent).SelectedTab = Page;
+            for (Control page = Page; page != null; page = page.Parent)
+                if (page is TabPage && page.Parent is TabControl)
+                    ((TabControl)page.Parent).SelectedTab = (TabPage)page;
         }
     }
 }
