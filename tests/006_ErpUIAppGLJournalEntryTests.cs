@@ -154,6 +154,41 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void LegalNumberIsAssignedOnSaveOfALegalNumberedJournal()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "OK", "OK");
+            NewGroup(form, "LEGALGRP", "LN");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "1");
+            Screen.Click(form, "SaveTool");
+            Assert.Equal(new[] { "Legal Number: ", ": " }, seen);
+            Assert.StartsWith("GL-", (string)GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'LEGALGRP'").Single()["LegalNumber"]);
+            form.Close();
+        }
+
+        [Fact]
+        public void StatisticalJournalTakesNoAmountsAndReverseGetsADate()
+        {
+            var form = Screen.Open(Part);
+            Answer(form);
+            NewGroup(form, "STATGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Control header = Panel(form, "journalPanel1");
+            Screen.Find<CheckBox>(header, "chkReverse").Checked = true;
+            Assert.NotEqual("", Screen.Find<TextBox>(header, "dteReverseDate").Text);
+            Screen.Click(form, "SaveTool");
+            Screen.Click(form, "EpiAddNewNewStatJournal");
+            Line(form, "6000", "numStatAmount", "3");
+            Assert.True(Screen.Find<TextBox>(Panel(form, "lineDetailPanel1"), "cedDebit").ReadOnly);
+            Screen.Click(form, "SaveTool");
+            DataRow[] journals = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'STATGRP'", "JournalNum");
+            Assert.Equal(new[] { false, true }, journals.Select(j => (bool)j["Statistical"]));
+            Assert.Equal(3m, GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'STATGRP'").Single()["StatAmount"]);
+            form.Close();
+        }
+
         /// <summary>Picks the record with the value in the search dialog that opens next, and presses OK.</summary>
         private static void PickInSearch(string column, object value)
         {
@@ -171,11 +206,11 @@ namespace Erp.Tests
             timer.Start();
         }
 
-        private static void NewGroup(Form form, string groupID)
+        private static void NewGroup(Form form, string groupID, string journalCode = "GJ")
         {
             Screen.Click(form, "EpiAddNewNewGroup");
             Type(form, "txtGrpID", groupID);
-            Pick(form, "cboJournal", "GJ");
+            Pick(form, "cboJournal", journalCode);
             Screen.Click(form, "SaveTool");
         }
 

@@ -190,9 +190,11 @@ namespace Erp.Adapters
             return true;
         }
 
-        /// <summary>Stores the changed journals, lines and schedules (a journal's totals are its lines' sums) and accepts them.</summary>
+        /// <summary>Stores the changed journals, lines and schedules (legal numbers generated as the options say, a journal's totals its lines' sums) and accepts them.</summary>
         public void Update()
         {
+            if (GLJournalEntryData.LegalNumGenOpts.Rows.Count > 0)
+                GenLegalNum();
             if (GLJournalEntryData.GLJrnDtlMnl.Rows.Cast<DataRow>().Any(r => Live(r) && (string)r["RowMod"] != string.Empty && !(bool)r["Statistical"] && (string)r["GLAccount"] == string.Empty))
                 throw new BusinessObjectException("GL Account is required.", "Update");
             foreach (DataRow header in GLJournalEntryData.GLJrnHed.Rows.Cast<DataRow>().Where(Live))
