@@ -189,6 +189,33 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void DeferredExpenseScheduleIsCreatedSavedAndDeleted()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes", "Yes");
+            NewGroup(form, "DEAGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6200", "cedDebit", "400");
+            Control schedule = Sheet(form, "expenseAmortization");
+            Screen.Find<CheckBox>(schedule, "chkDeferredExpense").Checked = true;
+            Pick(schedule, "cmbDEACode", "RENT12");
+            Screen.Find<Button>(schedule, "btnDEASchCreate").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(400m, decimal.Parse(Screen.Find<TextBox>(schedule, "curDistributed").Text));
+            Screen.Click(form, "SaveTool");
+            DataRow[] rows = GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'");
+            Assert.Equal(5, rows.Length);
+            Assert.Equal(400m, rows.Sum(r => (decimal)r["AmortAmt"]));
+
+            Screen.Find<Button>(schedule, "btnDEASchDelete").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            Assert.Empty(GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'"));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+
         /// <summary>Picks the record with the value in the search dialog that opens next, and presses OK.</summary>
         private static void PickInSearch(string column, object value)
         {
