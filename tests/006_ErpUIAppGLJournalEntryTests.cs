@@ -216,6 +216,45 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void AllocationCreatesItsLines()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes");
+            NewGroup(form, "ALLOCGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Type(Panel(form, "journalPanel1"), "txtDescription", "Office");
+            Screen.Click(form, "SaveTool");
+            OnDialog("AllocationForm", dialog =>
+            {
+                Type(dialog, "glaeAllocGLAccount", "1000");
+                Type(dialog, "cedAmount", "200");
+                Screen.Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Screen.Click(form, "AllocationsTool");
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'ALLOCGRP'", "JournalLine");
+            Assert.Equal(new[] { "6000", "6100", "1000" }, lines.Select(l => (string)l["GLAccount"]));
+            Assert.Equal(new[] { 120m, 80m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
+            Assert.Equal(200m, lines.Sum(l => (decimal)l["TotCredit"]));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+
+        /// <summary>Acts on the dialog of that name when it opens.</summary>
+        private static void OnDialog(string name, Action<Form> act)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name && f.Visible);
+                if (dialog == null)
+                    return;
+                timer.Dispose();
+                act(dialog);
+            };
+            timer.Start();
+        }
+
         /// <summary>Picks the record with the value in the search dialog that opens next, and presses OK.</summary>
         private static void PickInSearch(string column, object value)
         {
@@ -298,7 +337,7 @@ namespace Erp.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != form && !(f is SearchForm));
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != form && !(f is SearchForm) && !(f is EpiBaseForm));
                 if (dialog == null)
                     return;
                 List<Control> all = All(dialog).ToList();

@@ -19,7 +19,8 @@ namespace Ice.Lib.Framework
         public EpiBaseForm(EpiTransaction trans)
         {
             this.trans = trans;
-            trans.EpiBaseForm = this;
+            if (trans.EpiBaseForm == null)
+                trans.EpiBaseForm = this;
         }
 
         /// <summary>The search the search tool opens.</summary>

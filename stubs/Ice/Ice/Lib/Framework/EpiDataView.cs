@@ -250,6 +250,7 @@ namespace Ice.Lib.Framework
                         if (row != null && !Equals(row[action.Binding.Substring(ViewName.Length + 1)], action.Value))
                             row[action.Binding.Substring(ViewName.Length + 1)] = action.Value;
                 }
+                bound.RemoveAll(pair => pair.Key is System.Windows.Forms.Control && ((System.Windows.Forms.Control)pair.Key).IsDisposed);
                 foreach (var pair in bound)
                 {
                     string binding = ViewName + "." + pair.Value;
