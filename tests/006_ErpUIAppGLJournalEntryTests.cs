@@ -89,6 +89,38 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void LookupsFillTheirFieldsAndTheGroupDeletes()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes");
+            NewGroup(form, "LOOKGRP");
+            var journalCode = Screen.Find<ComboBox>(form, "cboJournal");
+            PickInSearch("JournalCode", "LN");
+            journalCode.ContextMenuStrip.Items["ContextSearch"].PerformClick();
+            Assert.Equal("LN", journalCode.SelectedValue);
+            Screen.Click(form, "SaveTool");
+            Assert.Equal("LN", GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'").Single()["JournalCode"]);
+
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Screen.Click(form, "EpiAddNewNewJournalLine");
+            Control line = Sheet(form, "journalLine");
+            PickInSearch("GLAccount", "4000");
+            Screen.Find<Button>(line, "btnAcct").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("4000", Screen.Find<TextBox>(line, "glaeGLAccount").Text);
+            Assert.Equal("Sales", Screen.Find<TextBox>(line, "txtAcctDesc").Text);
+
+            Screen.Click(form, "UndoTool");
+            Sheet(form, "grpSummary");
+            Screen.Find<TextBox>(form, "txtGrpID").Focus();
+            Screen.Click(form, "DeleteTool");
+            Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'"));
+            Assert.Equal("Delete: ", seen.Last());
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+
+        [Fact]
         public void LineEditsUndoAndTheLineDeletes()
         {
             var form = Screen.Open(Part);

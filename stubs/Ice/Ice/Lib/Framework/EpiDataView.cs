@@ -179,6 +179,15 @@ namespace Ice.Lib.Framework
             var focusable = control as System.Windows.Forms.Control;
             if (focusable != null)
                 focusable.Enter += (sender, e) => { if (Transaction != null) Transaction.LastView = this; };
+            object[] search = Transaction == null || focusable == null ? null : Transaction.ContextHandler(ViewName + "." + column);
+            if (search != null)
+            {
+                // The search registered for "View.Column" is offered on the control's context menu; its pick becomes the value.
+                var item = new EpiContextMenuItem(control, (string)search[0]) { Name = "ContextSearch" };
+                item.Click += (sender, e) => { if (CurrentDataRow != null) SetValue(column, ((ContextClicked)search[1])(item, CurrentDataRow[column])); };
+                focusable.ContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
+                focusable.ContextMenuStrip.Items.Add(item);
+            }
             Show();
         }
 
