@@ -201,6 +201,38 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void LegalNumberIsVoidedTheEditListShowsAndTheGroupPostsInTheBackground()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "OK", "OK", "OK");
+            NewGroup(form, "VOIDGRP", "LN");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "7");
+            Line(form, "1000", "cedCredit", "7");
+            Screen.Click(form, "SaveTool");
+            DataRow journal = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'VOIDGRP'").Single();
+            Assert.NotEqual("", journal["LegalNumber"]);
+            OnDialog("VoidReasonForm", dialog =>
+            {
+                Screen.Find<TextBox>(dialog, "txtReason").Text = "Typo";
+                Screen.Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Screen.Click(form, "VoidLegalNumberTool");
+            Assert.Equal("", journal["LegalNumber"]);
+
+            Screen.Click(form, "PrintEditListTool");
+            var editList = Application.OpenForms.Cast<Form>().Single(f => f.Name == "EditListForm");
+            Assert.Equal(2, Screen.Find<DataGridView>(editList, "grdEditList").RowCount);
+            editList.Close();
+
+            OnDialog("AsynchPostForm", dialog => Screen.Find<Button>(dialog, "btnSubmit").PerformClick());
+            Screen.Click(form, "PostAsynchTool");
+            Assert.True((bool)journal["Posted"]);
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+
+        [Fact]
         public void StatisticalJournalTakesNoAmountsAndReverseGetsADate()
         {
             var form = Screen.Open(Part);

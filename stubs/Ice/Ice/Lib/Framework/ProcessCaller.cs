@@ -37,11 +37,13 @@ namespace Ice.Lib.Framework
             return result;
         }
 
-        /// <summary>Opens the form of that assembly (bin/&lt;name&gt;.dll, its Ice.Lib.App.Launch) with the options; a modal launch returns its result.</summary>
+        /// <summary>Opens the form of that assembly (bin/&lt;name&gt;.dll, its Ice.Lib.App.Launch, or a stand-in &lt;name&gt;.Launch) with the options; a modal launch returns its result.</summary>
         public static object LaunchForm(object sender, string assemblyName, object options)
         {
-            Assembly part = Assembly.Load(assemblyName);
-            var launch = (EpiBaseLaunch)Activator.CreateInstance(part.GetType("Ice.Lib.App.Launch", true));
+            // A screen not in this repo has its stand-in launch, <name>.Launch, among the loaded stand-ins.
+            Type launchType = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(assemblyName + ".Launch", false)).FirstOrDefault(t => t != null)
+                ?? Assembly.Load(assemblyName).GetType("Ice.Lib.App.Launch", true);
+            var launch = (EpiBaseLaunch)Activator.CreateInstance(launchType);
             var transaction = sender as EpiTransaction;
             launch.Session = transaction != null ? transaction.Session : null;
             launch.LaunchFormOptions = options;
