@@ -204,7 +204,7 @@ namespace Erp.Tests
         public void LegalNumberIsVoidedTheEditListShowsAndTheGroupPostsInTheBackground()
         {
             var form = Screen.Open(Part);
-            var seen = Answer(form, null, "OK", "OK", "OK");
+            var seen = Answer(form, null, "OK", "OK", "OK", "OK", "OK");
             NewGroup(form, "VOIDGRP", "LN");
             Screen.Click(form, "EpiAddNewNewJournal");
             Line(form, "6000", "cedDebit", "7");
@@ -219,6 +219,8 @@ namespace Erp.Tests
             });
             Screen.Click(form, "VoidLegalNumberTool");
             Assert.Equal("", journal["LegalNumber"]);
+            Screen.Click(form, "LNTool");
+            Assert.StartsWith("GL-", (string)journal["LegalNumber"]);
 
             Screen.Click(form, "PrintEditListTool");
             var editList = Application.OpenForms.Cast<Form>().Single(f => f.Name == "EditListForm");
@@ -249,7 +251,15 @@ namespace Erp.Tests
             Screen.Click(form, "SaveTool");
             DataRow[] journals = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'STATGRP'", "JournalNum");
             Assert.Equal(new[] { false, true }, journals.Select(j => (bool)j["Statistical"]));
-            Assert.Equal(3m, GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'STATGRP'").Single()["StatAmount"]);
+            DataRow line = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'STATGRP'").Single();
+            Assert.Equal(3m, line["StatAmount"]);
+            OnDialog("BalanceForm", dialog =>
+            {
+                ((DataTable)Screen.Find<DataGridView>(dialog, "grdBalances").DataSource).Rows[0]["StatAmount"] = 5m;
+                Screen.Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Screen.Click(form, "EnterStatBalancesTool");
+            Assert.Equal(5m, line["StatAmount"]);
             form.Close();
         }
 
