@@ -277,10 +277,14 @@ namespace Erp.Tests
             Screen.Find<Button>(schedule, "btnDEASchCreate").PerformClick();
             Application.DoEvents();
             Assert.Equal(400m, decimal.Parse(Screen.Find<TextBox>(schedule, "curDistributed").Text));
+            Screen.Find<Button>(schedule, "btnGetDefaultDEAAccts").PerformClick();
+            Application.DoEvents();
             Screen.Click(form, "SaveTool");
             DataRow[] rows = GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'");
             Assert.Equal(5, rows.Length);
             Assert.Equal(400m, rows.Sum(r => (decimal)r["AmortAmt"]));
+            var trans = (Erp.UI.App.GLJournalEntry.Transaction)form.GetType().GetField("trans", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Assert.Equal("6200", trans.DEATranGLCView.dataView[0]["GLAccount"]);
 
             Screen.Find<Button>(schedule, "btnDEASchDelete").PerformClick();
             Application.DoEvents();

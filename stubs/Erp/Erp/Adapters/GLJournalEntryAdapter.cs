@@ -721,7 +721,7 @@ namespace Erp.Adapters
             return true;
         }
 
-        /// <summary>The deferred expense code's accounts as the line's defaults.</summary>
+        /// <summary>The deferred expense code's deferral account as the line's amortization account (its GL control).</summary>
         public bool GetDefaultAccount(string calendarID, int fiscalYear, string suffix, string bookID, string journalCode, int journalNum, int journalLine, out string errorMessage)
         {
             DataRow line = Line(calendarID, fiscalYear, suffix, bookID, journalCode, journalNum, journalLine);
@@ -729,7 +729,18 @@ namespace Erp.Adapters
             errorMessage = code == null ? "The line has no deferred expense code." : string.Empty;
             if (code == null)
                 return false;
-            line["GLAccount"] = code["GLAccount"];
+            DataRow account = GLJournalEntryData.GLJrnDtlMnlTranGLC.Select("JournalLine = " + journalLine).FirstOrDefault();
+            if (account == null)
+            {
+                account = new GLJournalEntryDataSet().GLJrnDtlMnlTranGLC.NewRow();
+                account["Company"] = line["Company"];
+                account["JournalLine"] = account["Key1"] = journalLine;
+                account["RowMod"] = "A";
+                account.Table.Rows.Add(account);
+                GLJournalEntryData.GLJrnDtlMnlTranGLC.ImportRow(account);
+                account = GLJournalEntryData.GLJrnDtlMnlTranGLC.Select("JournalLine = " + journalLine).First();
+            }
+            account["GLAccount"] = account["SegValue1"] = code["GLAccount"];
             return true;
         }
 
