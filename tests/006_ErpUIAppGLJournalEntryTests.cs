@@ -295,6 +295,42 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void LineReferenceIsLookedUpAndCopiedToAnotherLine()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes");
+            NewGroup(form, "REFGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "2000", "cedCredit", "30");
+            Control reference = Sheet(form, "lineReference");
+            Pick(reference, "cmbLineReferenceType", "AP");
+            PickInSearch("VendorID", "V100");
+            Screen.Find<Button>(reference, "btnLineReferenceHolder").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("Acme Supplies", Screen.Find<TextBox>(reference, "txtLineReferenceHolderName").Text);
+            PickInSearch("InvoiceNum", "INV-1");
+            Screen.Find<Button>(reference, "btnLineReference").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("INV-1", Screen.Find<TextBox>(reference, "txtLineReference").Text);
+
+            Line(form, "6000", "cedDebit", "30");
+            reference = Sheet(form, "lineReference");
+            var source = Screen.Find<ComboBox>(reference, "cmbRefSourceJrnLine");
+            source.DroppedDown = true;
+            Application.DoEvents();
+            source.SelectedValue = "1";
+            source.DroppedDown = false;
+            Application.DoEvents();
+            Screen.Find<Button>(reference, "btnCopyRefFromJrnLine").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'REFGRP'", "JournalLine");
+            Assert.Equal(new[] { "INV-1", "INV-1" }, lines.Select(l => (string)l["LineReference"]));
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+
+        [Fact]
         public void AllocationCreatesItsLines()
         {
             var form = Screen.Open(Part);

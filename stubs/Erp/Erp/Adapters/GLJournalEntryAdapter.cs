@@ -744,10 +744,20 @@ namespace Erp.Adapters
             return true;
         }
 
+        /// <summary>The holder of the line's reference type (customer, supplier or bank account): its name and number.</summary>
         public bool OnChangeLineReferenceHolder(string holder, int journalLine)
         {
             DataRow line = Line(journalLine);
-            line["LineReferenceHolderName"] = holder;
+            string type = (string)line["LineReferenceType"];
+            DataRow found = type == "AR" ? GLJournalEntrySvc.Find("Customer", "CustID = " + Q(holder)).FirstOrDefault()
+                : type == "AP" ? GLJournalEntrySvc.Find("Vendor", "VendorID = " + Q(holder)).FirstOrDefault()
+                : GLJournalEntrySvc.Find("BankAcct", "BankAcctID = " + Q(holder)).FirstOrDefault();
+            if (found == null && holder.Length > 0)
+                throw new BusinessObjectException("Reference holder " + holder + " is not valid.", "OnChangeLineReferenceHolder");
+            line["LineReferenceHolderName"] = found == null ? string.Empty : found[found.Table.Columns.Contains("Name") ? "Name" : "Description"];
+            line["CustNum"] = type == "AR" && found != null ? found["CustNum"] : 0;
+            line["VendorNum"] = type == "AP" && found != null ? found["VendorNum"] : 0;
+            line["BankAcctID"] = type == "BT" ? holder : string.Empty;
             line["LineReference"] = string.Empty;
             return true;
         }

@@ -59,6 +59,12 @@ namespace Ice.Lib.Framework
                 CodeDescListFetched(EpiTableName, EpiFieldName, string.Empty);
         }
 
+        /// <summary>The list as the handlers of CodeDescListFetched leave it.</summary>
+        protected string OnCodeDescListFetched(string list)
+        {
+            return CodeDescListFetched == null ? list : CodeDescListFetched(EpiTableName, EpiFieldName, list);
+        }
+
         public void FilterColumns(string[] columns)
         {
         }
