@@ -445,7 +445,7 @@ namespace Erp.Adapters
 
         public bool CheckReportingModule(string module, string taxRegionCode, out string message)
         {
-            message = module == "AP" || module == "AR" || module.Length == 0 ? string.Empty : "Reporting module " + module + " is not valid.";
+            message = module.Length == 0 || CodeDescListSvc.GetCodeDescList("GLJrnDtlMnl", "ReportingModule").Split('~').Any(c => c.Split('`')[0] == module) ? string.Empty : "Reporting module " + module + " is not valid.";
             return message.Length == 0;
         }
 

@@ -59,6 +59,20 @@ namespace Ice.Lib.Framework
                 CodeDescListFetched(EpiTableName, EpiFieldName, string.Empty);
         }
 
+        /// <summary>A code combo of a table's column lists the server's codes of it once it is placed (the handlers of CodeDescListFetched may change the list).</summary>
+        protected override void OnParentChanged(System.EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (DataSource != null || EpiTableName == null || EpiFieldName == null)
+                return;
+            System.Reflection.MethodInfo lists = System.AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("Erp.Services.BO.CodeDescListSvc", false))
+                .Where(t => t != null).Select(t => t.GetMethod("GetCodeDescList")).FirstOrDefault();
+            string list = lists == null ? string.Empty : (string)lists.Invoke(null, new object[] { EpiTableName, EpiFieldName });
+            list = OnCodeDescListFetched(list);
+            if (list.Length > 0)
+                FormFunctions.ComboFillDescrp(list, new System.Data.DataTable(), this, true);
+        }
+
         /// <summary>The list as the handlers of CodeDescListFetched leave it.</summary>
         protected string OnCodeDescListFetched(string list)
         {
