@@ -159,7 +159,7 @@ namespace Erp.UI.App.GLJournalEntry
          bool morePagesX = false;
          // Statistical units are loaded once, when the screen loads. Units added later are not in
          // StatList until the screen is opened again.
-         Erp.BO.StatUOMListDataSet statUOMList = (Erp.BO.StatUOMListDataSet)statUOMadapter.GetList(new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.AutoSearch), ref morePagesX);
+         Erp.BO.StatUOMListDataSet statUOMList = (Erp.BO.StatUOMListDataSet)statUOMadapter.GetList(new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.AutoSearch), out morePagesX);
          for (int i = 0; i < statUOMList.StatUOMList.Rows.Count; i++)
          {
             DataRow row = statUOMList.StatUOMList.Rows[i];

@@ -17,5 +17,13 @@ namespace Ice.Core
 
         /// <summary>The workstation the client runs on ("" when none is set up).</summary>
         public string WorkstationID { get; set; } = "";
+
+        /// <summary>The modules the company's licence covers.</summary>
+        public System.Collections.Generic.ICollection<string> LicensedModules { get; } = new System.Collections.Generic.HashSet<string>();
+
+        public bool ModuleLicensed(Enum module)
+        {
+            return LicensedModules.Contains(module.ToString());
+        }
     }
 }

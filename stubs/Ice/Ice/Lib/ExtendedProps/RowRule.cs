@@ -47,6 +47,24 @@ namespace Ice.Lib.ExtendedProps
             Constant = constant;
         }
 
+        /// <summary>A rule whose action the screen runs while it holds.</summary>
+        public RowRule(string columnName, RuleCondition condition, object value, RowRuleActionDelegate2 actionDelegate, object argument)
+            : this(columnName, condition, value)
+        {
+            ActionDelegate = actionDelegate;
+        }
+
+        public RowRuleActionDelegate2 ActionDelegate { get; private set; }
+
+        private bool? fixedResult;
+
+        /// <summary>The rule holds on two constants from now on (Disabled: while left is true).</summary>
+        public void SetCondition(bool left, RuleCondition condition, bool right)
+        {
+            Condition = condition;
+            fixedResult = condition == RuleCondition.Disabled ? left : (condition == RuleCondition.NotEqual ? left != right : left == right);
+        }
+
         public object Constant { get; private set; }
 
         public string ColumnName { get; private set; }
@@ -74,6 +92,8 @@ namespace Ice.Lib.ExtendedProps
         /// <summary>Whether the condition holds on this row; numbers compare as numbers, the rest as text.</summary>
         public bool Holds(DataRowView row)
         {
+            if (fixedResult.HasValue)
+                return fixedResult.Value;
             if (ConditionDelegate != null)
                 return ConditionDelegate(ColumnName, Value);
             if (ConditionDelegate2 != null)

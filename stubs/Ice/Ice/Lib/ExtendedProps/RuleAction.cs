@@ -52,6 +52,14 @@ namespace Ice.Lib.ExtendedProps
             return new RuleAction(trans, viewName, SettingStyle.Disabled, columns);
         }
 
+        public object Value { get; private set; }
+
+        /// <summary>While the rule holds, the column of the current row gets the value.</summary>
+        public static RuleAction SetColumnValue(EpiTransaction trans, string binding, object value)
+        {
+            return new RuleAction(trans, binding, SettingStyle.Dynamic) { Value = value };
+        }
+
         public static RuleAction AddControlSettings(EpiTransaction trans, string binding, SettingStyle style)
         {
             return new RuleAction(trans, binding, style);

@@ -31,6 +31,8 @@ namespace Ice.Lib.Framework
         /// <summary>Whether the screen was launched read-only, as a tracker.</summary>
         public bool IsTracker { get; set; }
 
+        public bool AutoToggleDeleteButton { get; set; }
+
         public string EpiGuid { get; set; }
 
         /// <summary>The arguments the form was launched with.</summary>

@@ -43,7 +43,7 @@ namespace Ice.Lib.Framework
         protected virtual DataTable List()
         {
             System.Type seed = System.Type.GetType("Erp.Services.BO.ContainerTrackingSvc, Stubs.Erp");
-            return seed == null || string.IsNullOrEmpty(ListName) ? null : (DataTable)seed.GetMethod("Seed").Invoke(null, new object[] { ListName });
+            return seed == null || string.IsNullOrEmpty(ListName) || seed.Assembly.GetManifestResourceInfo("Seed." + ListName + ".txt") == null ? null : (DataTable)seed.GetMethod("Seed").Invoke(null, new object[] { ListName });
         }
 
         /// <summary>Lists the server's records that pass the filters and tells the handlers.</summary>

@@ -18,5 +18,28 @@ namespace Ice.Lib.Framework
         public Infragistics.Win.UltraWinMaskedEdit.EditAsType EditAs { get; set; }
 
         public char PromptChar { get; set; }
+
+        public event System.EventHandler ValueChanged;
+
+        public bool EpiDisableValidation { get; set; }
+
+        public string EpiBindingExtCompanyID { get; set; }
+
+        public bool EpiExternalCompany { get; set; }
+
+        public bool EpiValidateDynamicSegments { get; set; }
+
+        public string Value
+        {
+            get { return Text; }
+            set { Text = value; }
+        }
+
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (ValueChanged != null)
+                ValueChanged(this, e);
+        }
     }
 }

@@ -6,6 +6,8 @@ namespace Ice.Lib.Framework
 {
     public class EpiNumericEditor : EpiTextBox
     {
+        public Infragistics.Win.UltraWinEditors.NumericType NumericType { get; set; }
+
         private string maskInput;
 
         /// <summary>The input mask, e.g. "-nnn,nnn.nn": digits after the '.' are the decimals shown, a ',' groups thousands.</summary>

@@ -16,6 +16,16 @@ namespace Ice.Lib.Framework
             ImageIndex = imageIndex;
         }
 
+        public EpiTreeBinding(string binding, int imageIndex, bool isChecked, bool takesAttachments)
+            : this(binding, imageIndex)
+        {
+            TakesAttachments = takesAttachments;
+        }
+
+        public bool TakesAttachments { get; set; }
+
+        public bool ExpandNodes { get; set; }
+
         public string[] Bindings { get; private set; }
 
         public string[] Titles { get; private set; }

@@ -12,5 +12,7 @@ namespace Ice.Lib.Framework
         public EpiDataView OldView { get; private set; }
 
         public EpiDataView CurrentView { get; private set; }
+
+        public EpiDataView LastView { get { return OldView; } }
     }
 }

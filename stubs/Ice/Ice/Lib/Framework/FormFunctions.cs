@@ -15,6 +15,22 @@ namespace Ice.Lib.Framework
             return key;
         }
 
+        /// <summary>Fills the table with the "code`description~..." list and makes it the combo's list.</summary>
+        public static void ComboFillDescrp(string list, System.Data.DataTable table, EpiUltraCombo combo, bool showCode)
+        {
+            if (!table.Columns.Contains("Code"))
+            {
+                table.Columns.Add("Code");
+                table.Columns.Add("Description");
+            }
+            table.Rows.Clear();
+            foreach (string pair in list.Split('~'))
+                table.Rows.Add(pair.Split('`')[0], pair.Contains("`") ? pair.Split('`')[1] : pair);
+            combo.DisplayMember = "Description";
+            combo.ValueMember = "Code";
+            combo.DataSource = table;
+        }
+
         /// <summary>Whether the client runs in a web browser: this one is a desktop program.</summary>
         public static bool IsEWA()
         {

@@ -13,6 +13,9 @@ namespace Ice.Lib.Framework
 
         public bool IsModal { get; set; }
 
+        /// <summary>The token the launched form calls its caller's transaction back with (ProcessCallBack).</summary>
+        public string CallBackToken { get; set; }
+
         /// <summary>The "Table.Column" the value handed in is like.</summary>
         public string Like { get; set; }
     }

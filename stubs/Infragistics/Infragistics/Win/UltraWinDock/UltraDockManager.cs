@@ -37,12 +37,13 @@ namespace Infragistics.Win.UltraWinDock
         public PaneSettings DefaultPaneSettings { get; } = new PaneSettings();
 
         /// <summary>Every control pane of every area, by key.</summary>
-        public IDictionary<string, DockableControlPane> ControlPanes
+        public ControlPanesCollection ControlPanes
         {
             get
             {
-                return Flatten(DockAreas).OfType<DockableControlPane>().Where(p => p.Key != null)
-                    .GroupBy(p => p.Key).ToDictionary(g => g.Key, g => g.First());
+                var panes = new ControlPanesCollection();
+                panes.AddRange(Flatten(DockAreas).OfType<DockableControlPane>().Reverse().ToArray());
+                return panes;
             }
         }
 

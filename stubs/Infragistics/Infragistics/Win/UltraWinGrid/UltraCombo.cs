@@ -17,6 +17,24 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridLayout DisplayLayout { get; private set; }
 
+        public event CancelEventHandler BeforeDropDown;
+
+        public event EventHandler AfterCloseUp;
+
+        protected override void OnDropDown(EventArgs e)
+        {
+            if (BeforeDropDown != null)
+                BeforeDropDown(this, new CancelEventArgs());
+            base.OnDropDown(e);
+        }
+
+        protected override void OnDropDownClosed(EventArgs e)
+        {
+            base.OnDropDownClosed(e);
+            if (AfterCloseUp != null)
+                AfterCloseUp(this, e);
+        }
+
         /// <summary>DropDownList lets the user only pick; DropDown lets them type too.</summary>
         public new UltraComboStyle DropDownStyle
         {
@@ -62,11 +80,20 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string GetText(object dataValue)
         {
-            foreach (object item in Items)
-                if (Equals(Convert.ToString(FilterItemOnProperty(item, ValueMember)), Convert.ToString(dataValue)))
-                    return GetItemText(item);
+            int index = -1;
+            return GetText(dataValue, ref index);
+        }
+
+        public string GetText(object dataValue, ref int index)
+        {
+            for (index = 0; index < Items.Count; index++)
+                if (Equals(Convert.ToString(FilterItemOnProperty(Items[index], ValueMember)), Convert.ToString(dataValue)))
+                    return GetItemText(Items[index]);
+            index = -1;
             return null;
         }
+
+        public int ItemCount { get { return Items.Count; } }
 
         public void BeginInit()
         {

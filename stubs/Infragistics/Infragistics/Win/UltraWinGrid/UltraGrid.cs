@@ -21,6 +21,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
 
+        public event BeforeCellUpdateEventHandler BeforeCellUpdate;
+
+        public event CancelableCellEventHandler BeforeCellListDropDown;
+
         public UltraGridLayout DisplayLayout { get; private set; }
 
         public UpdateMode UpdateMode { get; set; }
@@ -56,7 +60,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.Handled)
                 return;
             if (e.KeyCode == Keys.Insert && BeforeRowInsert != null)
-                BeforeRowInsert(this, new BeforeRowInsertEventArgs());
+                BeforeRowInsert(this, new BeforeRowInsertEventArgs { Band = DisplayLayout.Bands[0] });
             else if (e.KeyCode == Keys.Delete && BeforeRowsDeleted != null)
                 BeforeRowsDeleted(this, new BeforeRowsDeletedEventArgs());
         }

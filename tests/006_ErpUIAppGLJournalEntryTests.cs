@@ -1,0 +1,479 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Erp.Services.BO;
+using Ice.Lib.Framework;
+using Xunit;
+
+namespace Erp.Tests
+{
+    [Collection("Screens")]
+    public class GLJournalEntryTests
+    {
+        private const string Part = "Erp.UI.GLJournalEntry";
+
+        [Fact]
+        public void NewGroupIsSavedAndOpensByItsID()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            Screen.Click(form, "EpiAddNewNewGroup");
+            Type(form, "txtGrpID", "NEWGRP");
+            Pick(form, "cboJournal", "GJ");
+            Screen.Click(form, "SaveTool");
+            DataRow stored = GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'NEWGRP'").Single();
+            Assert.Equal("GJ", stored["JournalCode"]);
+            Assert.Equal("MAIN", stored["BookID"]);
+            form.Close();
+            Assert.Equal("", stored["ActiveUserID"]);
+
+            form = Screen.Open(Part);
+            Answer(form, seen);
+            Type(form, "txtGrpID", "NEWGRP");
+            Assert.Equal("GJ", Screen.Find<ComboBox>(form, "cboJournal").SelectedValue);
+            Assert.Equal("NEWGRP", Screen.Find<TreeView>(form, "epiTreeView").Nodes[0].Text);
+            form.Close();
+            Assert.Empty(seen);
+        }
+
+        [Fact]
+        public void BalancedJournalIsSavedAndPosted()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "POSTGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Type(Panel(form, "journalPanel1"), "txtDescription", "Rent");
+            Line(form, "6100", "cedDebit", "250");
+            Line(form, "1000", "cedCredit", "250");
+            Screen.Click(form, "SaveTool");
+            DataRow journal = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'POSTGRP'").Single();
+            Assert.Equal("Rent", journal["Description"]);
+            Assert.Equal(250m, journal["TotDebit"]);
+            Assert.Equal(250m, journal["TotCredit"]);
+            Assert.Equal(250m, GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'POSTGRP' AND GLAccount = '6100'").Single()["TotDebit"]);
+
+            Screen.Click(form, "PostTool");
+            Assert.True((bool)journal["Posted"]);
+            Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'POSTGRP'"));
+            Assert.Single(seen);
+            form.Close();
+        }
+
+        [Fact]
+        public void GroupIsFoundBySearchAndItsFieldRulesHold()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "SRCHGRP");
+            Screen.Click(form, "ClearTool");
+            Assert.Equal("", Screen.Find<TextBox>(form, "txtGrpID").Text);
+            PickInSearch("GroupID", "SRCHGRP");
+            Screen.Click(form, "PrimarySearchTool");
+            Assert.Equal("SRCHGRP", Screen.Find<TextBox>(form, "txtGrpID").Text);
+
+            Pick(form, "cboGLBook", "LOCAL");
+            Assert.Equal("EUR", Screen.Find<TextBox>(form, "txtCurrency").Text);
+            PickInSearch("FiscalYear", 2027);
+            Screen.Find<Button>(form, "btnYearSearch").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("2027", Screen.Find<TextBox>(form, "txtFiscalYear").Text);
+            Assert.Empty(seen);
+            Pick(form, "cboJournal", "AP");
+            Assert.Equal("GJ", Screen.Find<ComboBox>(form, "cboJournal").SelectedValue);
+            Assert.StartsWith("BusinessObjectException", seen.Single());
+            form.Close();
+        }
+
+        [Fact]
+        public void LookupsFillTheirFieldsAndTheGroupDeletes()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes");
+            NewGroup(form, "LOOKGRP");
+            var journalCode = Screen.Find<ComboBox>(form, "cboJournal");
+            PickInSearch("JournalCode", "LN");
+            journalCode.ContextMenuStrip.Items["ContextSearch"].PerformClick();
+            Assert.Equal("LN", journalCode.SelectedValue);
+            Screen.Click(form, "SaveTool");
+            Assert.Equal("LN", GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'").Single()["JournalCode"]);
+
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Screen.Click(form, "EpiAddNewNewJournalLine");
+            Control line = Sheet(form, "journalLine");
+            PickInSearch("GLAccount", "4000");
+            Screen.Find<Button>(line, "btnAcct").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("4000", Screen.Find<TextBox>(line, "glaeGLAccount").Text);
+            Assert.Equal("Sales", Screen.Find<TextBox>(line, "txtAcctDesc").Text);
+
+            Screen.Click(form, "UndoTool");
+            Sheet(form, "grpSummary");
+            Screen.Find<TextBox>(form, "txtGrpID").Focus();
+            Screen.Click(form, "DeleteTool");
+            Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'"));
+            Assert.Equal("Delete: ", seen.Last());
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+
+        [Fact]
+        public void LineEditsUndoAndTheLineDeletes()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "EDITGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "100");
+            Line(form, "1000", "cedCredit", "100");
+            Screen.Click(form, "SaveTool");
+            Control line = Sheet(form, "journalLine");
+            Type(line, "txtDescription", "Paper");
+            Screen.Click(form, "UndoTool");
+            Assert.Equal("", Screen.Find<TextBox>(line, "txtDescription").Text);
+            Assert.Empty(seen);
+
+            Sheet(form, "journalLine");
+            Screen.Find<TextBox>(line, "txtDescription").Focus();
+            Screen.Click(form, "DeleteTool");
+            Assert.Single(seen);
+            Assert.Single(GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'EDITGRP'"));
+            Screen.Click(form, "RefreshTool");
+            Assert.Equal(1, Screen.Find<DataGridView>(form, "grdJournalList").RowCount);
+            form.Close();
+        }
+
+        [Fact]
+        public void LineAccountIsCheckedCurrencyConvertedAndTheJournalAutoBalanced()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "LINEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "9000", "cedDebit", "40");
+            Control line = Sheet(form, "journalLine");
+            Assert.True(Screen.Find<Control>(line, "eshInvalidGLAccount").Visible);
+            Type(line, "glaeGLAccount", "1200");
+            Assert.False(Screen.Find<Control>(line, "eshInvalidGLAccount").Visible);
+            Type(line, "cedDebitAcct", "-100");
+            Assert.Equal(110m, decimal.Parse(Screen.Find<TextBox>(line, "cedDebit").Text));
+            Screen.Find<Button>(line, "btnAutoBalance").PerformClick();
+            Application.DoEvents();
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'LINEGRP'", "JournalLine");
+            Assert.Equal(new[] { 110m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
+            Assert.Equal(new[] { 0m, 110m }, lines.Select(l => (decimal)l["TotCredit"]));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+
+        [Fact]
+        public void TreeNodesActivateTheirSheets()
+        {
+            var form = Screen.Open(Part);
+            Answer(form);
+            NewGroup(form, "TREEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "5");
+            Screen.Click(form, "SaveTool");
+            var tree = Screen.Find<TreeView>(form, "epiTreeView");
+            tree.SelectedNode = tree.Nodes[0];
+            Assert.True(Screen.Find<Control>(form, "txtGrpID").Visible);
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+            Assert.True(Screen.Find<Control>(Panel(form, "lineDetailPanel1"), "glaeGLAccount").Visible);
+            form.Close();
+        }
+
+        [Fact]
+        public void LegalNumberIsAssignedOnSaveOfALegalNumberedJournal()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "OK", "OK");
+            NewGroup(form, "LEGALGRP", "LN");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "1");
+            Screen.Click(form, "SaveTool");
+            Assert.Equal(new[] { "Legal Number: ", ": " }, seen);
+            Assert.StartsWith("GL-", (string)GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'LEGALGRP'").Single()["LegalNumber"]);
+            form.Close();
+        }
+
+        [Fact]
+        public void LegalNumberIsVoidedTheEditListShowsAndTheGroupPostsInTheBackground()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "OK", "OK", "OK", "OK", "OK");
+            NewGroup(form, "VOIDGRP", "LN");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "7");
+            Line(form, "1000", "cedCredit", "7");
+            Screen.Click(form, "SaveTool");
+            DataRow journal = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'VOIDGRP'").Single();
+            Assert.NotEqual("", journal["LegalNumber"]);
+            OnDialog("VoidReasonForm", dialog =>
+            {
+                Screen.Find<TextBox>(dialog, "txtReason").Text = "Typo";
+                Screen.Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Screen.Click(form, "VoidLegalNumberTool");
+            Assert.Equal("", journal["LegalNumber"]);
+            Screen.Click(form, "LNTool");
+            Assert.StartsWith("GL-", (string)journal["LegalNumber"]);
+
+            Screen.Click(form, "PrintEditListTool");
+            var editList = Application.OpenForms.Cast<Form>().Single(f => f.Name == "EditListForm");
+            Assert.Equal(2, Screen.Find<DataGridView>(editList, "grdEditList").RowCount);
+            editList.Close();
+
+            OnDialog("AsynchPostForm", dialog => Screen.Find<Button>(dialog, "btnSubmit").PerformClick());
+            Screen.Click(form, "PostAsynchTool");
+            Assert.True((bool)journal["Posted"]);
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+
+        [Fact]
+        public void StatisticalJournalTakesNoAmountsAndReverseGetsADate()
+        {
+            var form = Screen.Open(Part);
+            Answer(form);
+            NewGroup(form, "STATGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Control header = Panel(form, "journalPanel1");
+            Screen.Find<CheckBox>(header, "chkReverse").Checked = true;
+            Assert.NotEqual("", Screen.Find<TextBox>(header, "dteReverseDate").Text);
+            Screen.Click(form, "SaveTool");
+            Screen.Click(form, "EpiAddNewNewStatJournal");
+            Line(form, "6000", "numStatAmount", "3");
+            Assert.True(Screen.Find<TextBox>(Panel(form, "lineDetailPanel1"), "cedDebit").ReadOnly);
+            Screen.Click(form, "SaveTool");
+            DataRow[] journals = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'STATGRP'", "JournalNum");
+            Assert.Equal(new[] { false, true }, journals.Select(j => (bool)j["Statistical"]));
+            DataRow line = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'STATGRP'").Single();
+            Assert.Equal(3m, line["StatAmount"]);
+            OnDialog("BalanceForm", dialog =>
+            {
+                ((DataTable)Screen.Find<DataGridView>(dialog, "grdBalances").DataSource).Rows[0]["StatAmount"] = 5m;
+                Screen.Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Screen.Click(form, "EnterStatBalancesTool");
+            Assert.Equal(5m, line["StatAmount"]);
+            form.Close();
+        }
+
+        [Fact]
+        public void DeferredExpenseScheduleIsCreatedSavedAndDeleted()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes", "Yes");
+            NewGroup(form, "DEAGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6200", "cedDebit", "400");
+            Control schedule = Sheet(form, "expenseAmortization");
+            Screen.Find<CheckBox>(schedule, "chkDeferredExpense").Checked = true;
+            Pick(schedule, "cmbDEACode", "RENT12");
+            Screen.Find<Button>(schedule, "btnDEASchCreate").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(400m, decimal.Parse(Screen.Find<TextBox>(schedule, "curDistributed").Text));
+            Screen.Find<Button>(schedule, "btnGetDefaultDEAAccts").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            DataRow[] rows = GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'");
+            Assert.Equal(5, rows.Length);
+            Assert.Equal(400m, rows.Sum(r => (decimal)r["AmortAmt"]));
+            var trans = (Erp.UI.App.GLJournalEntry.Transaction)form.GetType().GetField("trans", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Assert.Equal("6200", trans.DEATranGLCView.dataView[0]["GLAccount"]);
+
+            Screen.Find<Button>(schedule, "btnDEASchDelete").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            Assert.Empty(GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'"));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+
+        [Fact]
+        public void LineReferenceIsLookedUpAndCopiedToAnotherLine()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes");
+            NewGroup(form, "REFGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "2000", "cedCredit", "30");
+            Control reference = Sheet(form, "lineReference");
+            Pick(reference, "cmbLineReferenceType", "AP");
+            PickInSearch("VendorID", "V100");
+            Screen.Find<Button>(reference, "btnLineReferenceHolder").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("Acme Supplies", Screen.Find<TextBox>(reference, "txtLineReferenceHolderName").Text);
+            PickInSearch("InvoiceNum", "INV-1");
+            Screen.Find<Button>(reference, "btnLineReference").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("INV-1", Screen.Find<TextBox>(reference, "txtLineReference").Text);
+
+            Line(form, "6000", "cedDebit", "30");
+            reference = Sheet(form, "lineReference");
+            var source = Screen.Find<ComboBox>(reference, "cmbRefSourceJrnLine");
+            source.DroppedDown = true;
+            Application.DoEvents();
+            source.SelectedValue = "1";
+            source.DroppedDown = false;
+            Application.DoEvents();
+            Screen.Find<Button>(reference, "btnCopyRefFromJrnLine").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'REFGRP'", "JournalLine");
+            Assert.Equal(new[] { "INV-1", "INV-1" }, lines.Select(l => (string)l["LineReference"]));
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+
+        [Fact]
+        public void AllocationCreatesItsLines()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes");
+            NewGroup(form, "ALLOCGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Type(Panel(form, "journalPanel1"), "txtDescription", "Office");
+            Screen.Click(form, "SaveTool");
+            OnDialog("AllocationForm", dialog =>
+            {
+                Type(dialog, "glaeAllocGLAccount", "1000");
+                Type(dialog, "cedAmount", "200");
+                Screen.Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Screen.Click(form, "AllocationsTool");
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'ALLOCGRP'", "JournalLine");
+            Assert.Equal(new[] { "6000", "6100", "1000" }, lines.Select(l => (string)l["GLAccount"]));
+            Assert.Equal(new[] { 120m, 80m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
+            Assert.Equal(200m, lines.Sum(l => (decimal)l["TotCredit"]));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+
+        /// <summary>Acts on the dialog of that name when it opens.</summary>
+        private static void OnDialog(string name, Action<Form> act)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name && f.Visible);
+                if (dialog == null)
+                    return;
+                timer.Dispose();
+                act(dialog);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Picks the record with the value in the search dialog that opens next, and presses OK.</summary>
+        private static void PickInSearch(string column, object value)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var search = Application.OpenForms.OfType<Ice.Lib.Searches.EpiSearchBase>().FirstOrDefault(f => f.Visible);
+                if (search == null || !search.IsHandleCreated)
+                    return;
+                timer.Dispose();
+                var grid = (DataGridView)search.Controls["grdResults"];
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(((DataRowView)r.DataBoundItem)[column], value)).Cells[0];
+                Screen.Find<Button>(search, "btnOK").PerformClick();
+            };
+            timer.Start();
+        }
+
+        private static void NewGroup(Form form, string groupID, string journalCode = "GJ")
+        {
+            Screen.Click(form, "EpiAddNewNewGroup");
+            Type(form, "txtGrpID", groupID);
+            Pick(form, "cboJournal", journalCode);
+            Screen.Click(form, "SaveTool");
+        }
+
+        /// <summary>A new line on the account with the amount in the debit or credit box.</summary>
+        private static void Line(Form form, string account, string amountBox, string amount)
+        {
+            Screen.Click(form, "EpiAddNewNewJournalLine");
+            Control line = Panel(form, "lineDetailPanel1");
+            Type(line, "glaeGLAccount", account);
+            Type(line, amountBox, amount);
+        }
+
+        /// <summary>The user brings the sheet's tab (and the tabs holding it) to the front; its panel.</summary>
+        private static Control Sheet(Form form, string key)
+        {
+            var page = (TabPage)form.Controls.Find(key, true).First(c => c is TabPage);
+            for (Control c = page; c != null; c = c.Parent)
+                if (c is TabPage)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            Application.DoEvents();
+            return page.Controls[0];
+        }
+
+        private static Control Panel(Form form, string name)
+        {
+            return form.Controls.Find(name, true).First();
+        }
+
+        /// <summary>The user types into the box and leaves it.</summary>
+        private static void Type(Control parent, string name, string text)
+        {
+            var box = Screen.Find<TextBox>(parent, name);
+            box.Focus();
+            box.Text = text;
+            var args = new System.ComponentModel.CancelEventArgs();
+            Invoke(box, "OnValidating", args);
+            if (!args.Cancel)
+                Invoke(box, "OnValidated", EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        private static void Pick(Control parent, string name, object value)
+        {
+            Screen.Find<ComboBox>(parent, name).SelectedValue = value;
+            Application.DoEvents();
+        }
+
+        private static void Invoke(Control control, string method, EventArgs args)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
+        }
+
+        /// <summary>Answers each dialog that opens over the form with the next answer (a button's text), recording its text; with no answer left it presses the first button.</summary>
+        private static List<string> Answer(Form form, List<string> seen = null, params string[] answers)
+        {
+            seen = seen ?? new List<string>();
+            var queue = new Queue<string>(answers);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != form && !(f is Ice.Lib.Searches.EpiSearchBase) && !(f is EpiBaseForm));
+                if (dialog == null)
+                    return;
+                List<Control> all = All(dialog).ToList();
+                seen.Add(dialog.Text + ": " + string.Join(" ", all.OfType<Label>().Select(l => l.Text)));
+                string answer = queue.Count > 0 ? queue.Dequeue() : null;
+                Button button = all.OfType<Button>().FirstOrDefault(b => answer == null || b.Text.Replace("&", "") == answer);
+                if (button != null)
+                    button.PerformClick();
+            };
+            timer.Start();
+            form.FormClosed += (s, e) => timer.Dispose();
+            return seen;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control sub in All(child))
+                    yield return sub;
+            }
+        }
+    }
+}
