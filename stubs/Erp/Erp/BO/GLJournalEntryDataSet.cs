@@ -228,6 +228,7 @@ namespace Erp.BO
                 new DataColumn("LegalNumberID", typeof(string)),
                 new DataColumn("TranDocTypeID", typeof(string)),
                 new DataColumn("Prefix", typeof(string)),
+                new DataColumn("PrefixList", typeof(string)),
                 new DataColumn("NumberSuffix", typeof(string)),
                 new DataColumn("Prompt", typeof(string)) }));
         }

@@ -65,8 +65,16 @@ namespace Ice.Lib.Framework
             {
                 EpiDataView old = lastView;
                 lastView = value;
-                if (old != null && value != null && old != value && EpiViewChanged != null)
-                    EpiViewChanged(new EpiViewChangedArgs(old, value));
+                try
+                {
+                    if (old != null && value != null && old != value && EpiViewChanged != null)
+                        EpiViewChanged(new EpiViewChangedArgs(old, value));
+                }
+                catch (UIException)
+                {
+                    // The screen vetoed the move (its save of the view left failed): the last view stays.
+                    lastView = old;
+                }
             }
         }
 

@@ -7,7 +7,7 @@ namespace Ice.Lib.Framework
     {
         public EpiTreeViewPanel()
         {
-            EpiTreeView = new EpiTreeView { Dock = DockStyle.Fill, HideSelection = false };
+            EpiTreeView = new EpiTreeView { Dock = DockStyle.Fill, Name = "epiTreeView", HideSelection = false };
             Controls.Add(EpiTreeView);
         }
 
