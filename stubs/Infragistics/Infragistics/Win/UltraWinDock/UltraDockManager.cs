@@ -62,7 +62,10 @@ namespace Infragistics.Win.UltraWinDock
         {
             initializing = false;
             foreach (DockAreaPane area in DockAreas)
-                Lay(area);
+                Lay(area, area == DockAreas.LastOrDefault(a => Flatten(a.Panes).OfType<DockableControlPane>().Any(p => p.Control != null)));
+            if (HostControl != null)
+                foreach (Control empty in HostControl.Controls.OfType<Control>().Where(w => (w is DockableWindow || w is WindowDockingArea) && w.Controls.Count == 0))
+                    empty.Visible = false;
         }
 
         private static IEnumerable<DockablePaneBase> Flatten(IEnumerable<DockablePaneBase> panes)
@@ -74,10 +77,15 @@ namespace Infragistics.Win.UltraWinDock
                 if (area != null)
                     foreach (DockablePaneBase child in Flatten(area.Panes))
                         yield return child;
+                var group = pane as DockableGroupPane;
+                if (group != null)
+                    foreach (DockablePaneBase child in Flatten(group.Panes))
+                        yield return child;
             }
         }
 
-        private void Lay(DockAreaPane area)
+        /// <summary>Puts the area's panes where their windows stand; the last area with panes fills what the others leave.</summary>
+        private void Lay(DockAreaPane area, bool fills)
         {
             List<DockableControlPane> panes = Flatten(area.Panes).OfType<DockableControlPane>().Where(p => p.Control != null && p.Page == null).ToList();
             if (panes.Count == 0)
@@ -86,8 +94,11 @@ namespace Infragistics.Win.UltraWinDock
             Control where = window is DockableWindow && window.Parent != null ? window.Parent : window ?? HostControl;
             if (where == null)
                 return;
-            if (DockAreas.Count == 1 && where is WindowDockingArea)
+            if ((DockAreas.Count == 1 || fills) && where is WindowDockingArea)
+            {
                 where.Dock = DockStyle.Fill;
+                where.BringToFront();
+            }
             if (panes.Count == 1 && window is DockableWindow)
             {
                 window.Dock = DockStyle.Fill;
