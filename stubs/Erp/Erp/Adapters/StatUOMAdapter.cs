@@ -16,6 +16,10 @@ namespace Erp.Adapters
         {
         }
 
+        public void Dispose()
+        {
+        }
+
         /// <summary>Every unit, with its number of decimals, in one page.</summary>
         public DataSet GetList(SearchOptions options, out bool morePages)
         {

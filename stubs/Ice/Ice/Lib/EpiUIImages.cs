@@ -6,6 +6,22 @@ namespace Ice.Lib
 {
     public static class EpiUIImages
     {
+        public enum ImageAppearanceTypes
+        {
+            None
+        }
+
+        public enum ImageSizes
+        {
+            Small,
+            Large
+        }
+
+        public static Image GetImage(string name, ImageAppearanceTypes appearance, ImageSizes size)
+        {
+            return GetImage(name);
+        }
+
         public static ImageList SmallEnabledImages { get; } = new ImageList();
 
         public static int IndexOf(string name)

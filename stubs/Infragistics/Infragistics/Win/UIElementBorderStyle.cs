@@ -17,6 +17,7 @@ namespace Infragistics.Win
         TwoColor,
         Rounded,
         RaisedSoft,
-        InsetSoft
+        InsetSoft,
+        Formless
     }
 }

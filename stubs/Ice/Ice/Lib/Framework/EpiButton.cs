@@ -20,6 +20,8 @@ namespace Ice.Lib.Framework
 
         public bool IsEpiReadOnly { get { return !Enabled; } set { Enabled = !value; } }
 
+        public bool ReadOnly { get; set; }
+
         public void Attach(EpiDataView view, string column)
         {
             this.view = view;
@@ -28,7 +30,7 @@ namespace Ice.Lib.Framework
         /// <summary>A button is enabled unless a row rule disables it.</summary>
         public void ShowValue(object value, bool readOnly)
         {
-            Enabled = !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.Disabled) && !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.ReadOnly);
+            Enabled = !ReadOnly && !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.Disabled) && !view.HasSetting(EpiBinding, Ice.Lib.ExtendedProps.SettingStyle.ReadOnly);
         }
 
         protected override void OnClick(EventArgs e)

@@ -20,6 +20,7 @@ namespace Ice.Lib.Framework
         private EpiDataView parent;
         private string[] parentColumns, childColumns;
         private readonly Dictionary<string, SettingStyle> manualSettings = new Dictionary<string, SettingStyle>();
+        private readonly Dictionary<string, SettingStyle> currentRowSettings = new Dictionary<string, SettingStyle>();
         private string staticFilter;
 
         public EpiDataView()
@@ -78,12 +79,24 @@ namespace Ice.Lib.Framework
                 if (EpiRowChanging != null)
                     EpiRowChanging(new EpiRowChangingArgs(this, last, value));
                 row = value;
+                currentRowSettings.Clear();
                 FilterChildren();
                 Show();
                 if (value >= 0 && EpiRowChanged != null)
                     EpiRowChanged(new EpiRowChangedArgs(this, last, value));
             }
         }
+
+        public DataView DataView { get { return dataView; } set { dataView = value; } }
+
+        public bool IsDisposed { get; private set; }
+
+        public void Dispose()
+        {
+            IsDisposed = true;
+        }
+
+        public ICollection<string> MyRowProps { get { return manualSettings.Keys; } }
 
         public bool HasRow
         {
@@ -137,6 +150,24 @@ namespace Ice.Lib.Framework
             Show();
         }
 
+        public void ClearManualRowProp(string column)
+        {
+            manualSettings.Remove(column);
+            Show();
+        }
+
+        /// <summary>A setting on a column of the current row, until the row changes.</summary>
+        public void SetCurrentRowProperty(string column, SettingStyle style)
+        {
+            currentRowSettings[column] = style;
+            Show();
+        }
+
+        public void ClearRowRules()
+        {
+            rowRules.Clear();
+        }
+
         /// <summary>The data changed: the bound controls show it again.</summary>
         public void EpiDataChanged()
         {
@@ -160,7 +191,7 @@ namespace Ice.Lib.Framework
             FilterChildren();
             if (args.NotifyType == EpiTransaction.NotifyType.AddNew && Transaction != null)
                 Transaction.LastView = this;
-            if (EpiViewNotification != null)
+            if (EpiViewNotification != null && (Transaction == null || !Transaction.NotificationsSuspended))
                 EpiViewNotification(this, args);
             Show();
         }
@@ -206,10 +237,12 @@ namespace Ice.Lib.Framework
                 row[column] = stored;
                 row.EndEdit();
             }
-            catch (UIException)
+            catch (Exception refused)
             {
-                // the screen refused the value: the row and the control keep the old one
+                // A refused value reverts; the screen has told the user already unless the server refused it.
                 row.CancelEdit();
+                if (!(refused is UIException))
+                    Ice.Lib.ExceptionBox.Show(refused);
                 Show();
             }
         }
@@ -220,7 +253,7 @@ namespace Ice.Lib.Framework
             DataRowView row = view != null && Row >= 0 && Row < view.Count ? view[Row] : null;
             string column = binding.Substring(binding.IndexOf('.') + 1);
             SettingStyle manual;
-            return manualSettings.TryGetValue(column, out manual) && manual == style
+            return manualSettings.TryGetValue(column, out manual) && manual == style || currentRowSettings.TryGetValue(column, out manual) && manual == style
                 || rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Style == style && a.Applies(binding));
         }
 
@@ -284,6 +317,16 @@ namespace Ice.Lib.Framework
             try
             {
                 DataRow row = CurrentDataRow;
+                DataRowView rowView = row == null ? null : view[Row];
+                foreach (RowRule rule in rowRules.Where(r => r.Holds(rowView)).ToList())
+                {
+                    if (rule.ActionDelegate != null)
+                        rule.ActionDelegate(new RowRuleDelegateArgs(rowView, rule.ColumnName, rule.Value));
+                    foreach (RuleAction action in rule.Actions.Where(a => a.Value != null && a.Binding.StartsWith(ViewName + ".")))
+                        if (row != null && !Equals(row[action.Binding.Substring(ViewName.Length + 1)], action.Value))
+                            row[action.Binding.Substring(ViewName.Length + 1)] = action.Value;
+                }
+                bound.RemoveAll(pair => pair.Key is System.Windows.Forms.Control && ((System.Windows.Forms.Control)pair.Key).IsDisposed);
                 foreach (var pair in bound)
                 {
                     string binding = ViewName + "." + pair.Value;

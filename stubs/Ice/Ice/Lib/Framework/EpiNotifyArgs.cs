@@ -26,6 +26,14 @@ namespace Ice.Lib.Framework
         {
         }
 
+        public EpiNotifyArgs(object sender, int row, int column, bool notifyTree)
+            : this(sender, row, column)
+        {
+            NotifyTree = notifyTree;
+        }
+
+        public bool NotifyTree { get; set; } = true;
+
         public object Sender { get; private set; }
 
         public int Row { get; private set; }

@@ -20,6 +20,10 @@ namespace Ice.Lib.Framework
 
         public string EnabledCaption { get { return enabledCaption; } set { enabledCaption = value; ShowStatus(); } }
 
+        public string DisabledCaption { get; set; }
+
+        public bool EpiHideControl { get; set; }
+
         public StatusTypes Status { get { return status; } set { status = value; ShowStatus(); } }
 
         public void Attach(EpiDataView view, string column)
@@ -30,12 +34,14 @@ namespace Ice.Lib.Framework
         public void ShowValue(object value, bool readOnly)
         {
             Status = value is bool && (bool)value ? StatusTypes.Success : StatusTypes.None;
+            if (EpiHideControl)
+                Visible = status != StatusTypes.None;
         }
 
         private void ShowStatus()
         {
             bool on = status != StatusTypes.None && status != StatusTypes.Disabled && status != StatusTypes.Disable;
-            Text = on ? enabledCaption : "";
+            Text = on ? enabledCaption : DisabledCaption ?? "";
             BackColor = on ? Color.LightGreen : SystemColors.Control;
         }
     }

@@ -65,8 +65,16 @@ namespace Ice.Lib.Framework
             {
                 EpiDataView old = lastView;
                 lastView = value;
-                if (old != null && value != null && old != value && EpiViewChanged != null)
-                    EpiViewChanged(new EpiViewChangedArgs(old, value));
+                try
+                {
+                    if (old != null && value != null && old != value && EpiViewChanged != null)
+                        EpiViewChanged(new EpiViewChangedArgs(old, value));
+                }
+                catch (UIException)
+                {
+                    // The screen vetoed the move (its save of the view left failed): the last view stays.
+                    lastView = old;
+                }
             }
         }
 
@@ -185,9 +193,30 @@ namespace Ice.Lib.Framework
         /// <summary>Tells every view, and so every bound control, to show its current row again.</summary>
         public void NotifyAll()
         {
+            NotificationsSuspended = false;
             foreach (EpiDataView view in Views().ToList())
                 view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
         }
+
+        public void NotifyAllExceptTree()
+        {
+            NotifyAll();
+        }
+
+        /// <summary>Holds view notifications back until the next NotifyAll.</summary>
+        public void SuspendNotifications()
+        {
+            NotificationsSuspended = true;
+        }
+
+        internal bool NotificationsSuspended { get; private set; }
+
+        public void SuppressContextMenus(string binding, bool suppress, bool children)
+        {
+        }
+
+        public event System.ComponentModel.CancelEventHandler BeforeEnableDelete;
+
 
         public void NotifyAll(bool initialize)
         {
@@ -207,6 +236,16 @@ namespace Ice.Lib.Framework
         internal void ButtonClick(string epiBinding)
         {
             OnButtonClick(epiBinding);
+        }
+
+        /// <summary>A form launched with CallBackToken calls back with it when it is done.</summary>
+        public void ProcessCallBack(object sender, TransactionCallBackArgs args)
+        {
+            OnProcessCallBack(sender, args);
+        }
+
+        protected virtual void OnProcessCallBack(object sender, TransactionCallBackArgs args)
+        {
         }
 
         public virtual void Dispose(bool disposing)

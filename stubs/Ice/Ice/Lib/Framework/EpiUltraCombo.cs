@@ -37,6 +37,25 @@ namespace Ice.Lib.Framework
 
         public string RowFilter { get; set; }
 
+        public string[] EpiHiddenColumnsAppend { get; set; }
+
+        public AutoWidthOptions AutoWidthOption { get; set; }
+
+        public delegate string CodeDescListDelegate(string tableName, string fieldName, string codeDescList);
+
+        public event CodeDescListDelegate CodeDescListFetched;
+
+        /// <summary>Fetches the list again: the code/description list the handlers of CodeDescListFetched give.</summary>
+        public void ForceRefreshList()
+        {
+            if (CodeDescListFetched != null && EpiTableName != null)
+                CodeDescListFetched(EpiTableName, EpiFieldName, string.Empty);
+        }
+
+        public void FilterColumns(string[] columns)
+        {
+        }
+
         /// <summary>The combo lists the same items as the other.</summary>
         public void AssociateCombo(EpiUltraCombo other)
         {

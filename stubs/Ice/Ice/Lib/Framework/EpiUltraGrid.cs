@@ -11,6 +11,10 @@ namespace Ice.Lib.Framework
         private EpiDataView view;
         private bool showing;
 
+        public event GridPastingHandler GridPasting;
+
+        public event EventHandler GridPasted;
+
         public string EpiBinding { get; set; }
 
         public string EpiGuid { get; set; }
@@ -97,6 +101,19 @@ namespace Ice.Lib.Framework
             e.Cancel = true;
             if (!(e.Exception is UIException) || e.Exception.Message != "")
                 ExceptionBox.Show(e.Exception);
+        }
+
+        /// <summary>Pasted rows: the handlers of GridPasting hear of each, GridPasted of the end.</summary>
+        protected void OnGridPasting(GridPastingEventArgs e)
+        {
+            if (GridPasting != null)
+                GridPasting(this, e);
+        }
+
+        protected void OnGridPasted()
+        {
+            if (GridPasted != null)
+                GridPasted(this, EventArgs.Empty);
         }
     }
 }

@@ -8,6 +8,9 @@ namespace Ice.Lib.Framework
         Warning,
         Stop,
         Disabled,
-        Disable
+        Disable,
+        Error,
+        Html,
+        ReadOnly
     }
 }

@@ -5,5 +5,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class BeforeRowInsertEventArgs : CancelEventArgs
     {
+        public UltraGridBand Band { get; set; }
     }
 }

@@ -11,6 +11,7 @@ namespace Infragistics.Win.UltraWinTabs
         VisualStudio,
         VisualStudio2005,
         Excel,
-        HotTrack
+        HotTrack,
+        ExcelTab
     }
 }
