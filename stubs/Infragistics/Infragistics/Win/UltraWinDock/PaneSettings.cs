@@ -6,8 +6,6 @@ namespace Infragistics.Win.UltraWinDock
     {
         public Infragistics.Win.DefaultableBoolean ShowCaption { get; set; }
 
-        public Infragistics.Win.DefaultableBoolean AllowClose { get; set; }
-
         public Infragistics.Win.UIElementBorderStyle BorderStyleCaption { get; set; }
     }
 }

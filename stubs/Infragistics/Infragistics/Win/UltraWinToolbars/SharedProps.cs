@@ -25,8 +25,6 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
 
-        public string ToolTipText { get; set; }
-
         public Shortcut Shortcut { get; set; }
 
         public ToolDisplayStyle DisplayStyle { get; set; }

@@ -9,7 +9,5 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
-
-        public bool Checked { get; set; }
     }
 }

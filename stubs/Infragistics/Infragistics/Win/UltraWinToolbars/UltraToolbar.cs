@@ -20,8 +20,6 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public bool Visible { get; set; }
 
-        public bool IsMainMenuBar { get; set; }
-
         public int DockedColumn { get; set; }
 
         public int DockedRow { get; set; }

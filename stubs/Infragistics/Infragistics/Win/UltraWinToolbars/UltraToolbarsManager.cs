@@ -38,10 +38,6 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public int ShowFullMenusDelay { get; set; }
 
-        public object ImageListSmall { get; set; }
-
-        public object ImageListLarge { get; set; }
-
         public Control DockWithinContainer
         {
             get { return dockWithinContainer; }
