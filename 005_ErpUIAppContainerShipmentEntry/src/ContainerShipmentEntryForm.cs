@@ -1376,7 +1376,8 @@ namespace Erp.UI.App.ContainerShipmentEntry
                             // typed.
                             if (activeSheetKey != "child")
                             {
-                                this.mainPanel1.ActivateSheet("detail");
+                                this.mainPanel1.ActivateSheet("headerDock");
+                                this.mainPanel1.headerDockPanel1.ActivateSheet("detail");
                             }
                             this.mainPanel1.headerDockPanel1.detailPanel1.txtContainerDesc.Focus();
                         }
@@ -1508,7 +1509,8 @@ namespace Erp.UI.App.ContainerShipmentEntry
                                     string activeSheetKey = FormFunctions.GetActiveSheetKey(this.mainPanel1);
                                     if (activeSheetKey != "child")
                                     {
-                                        this.mainPanel1.ActivateSheet("detail");
+                                        this.mainPanel1.ActivateSheet("headerDock");
+                                        this.mainPanel1.headerDockPanel1.ActivateSheet("detail");
                                     }
                                     this.mainPanel1.headerDockPanel1.detailPanel1.txtContainerDesc.Focus();
                                 }

@@ -15,7 +15,7 @@ namespace Host
         /// <summary>Loads the part's assembly beside the shell and opens its launch: transaction and form made, TransactionLoad run. Showing the form raises OnFormLoaded.</summary>
         public static EpiBaseForm Open(string assemblyName, object launchFormOptions = null)
         {
-            string path = Path.Combine(Path.GetDirectoryName(typeof(Shell).Assembly.Location), assemblyName + ".dll");
+            string path = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Shell).Assembly.CodeBase).LocalPath), assemblyName + ".dll");
             Assembly part = Assembly.LoadFrom(path);
             var launch = (EpiBaseLaunch)Activator.CreateInstance(part.GetType("Ice.Lib.App.Launch", true));
             launch.Session = Session;

@@ -66,14 +66,17 @@ namespace Erp.Adapters
             return Find(ContainerTrackingSvc.Seed("PORel"), "PONum = " + poNum + " AND POLine = " + poLine + (poRelNum > 0 ? " AND PORelNum = " + poRelNum : ""));
         }
 
+        /// <summary>Adds a new row (RowMod A) made on the server's side, as the server's answer comes back: without column events.</summary>
         private static DataRow NewRow(DataTable table, params object[] columnValues)
         {
-            DataRow row = table.NewRow();
+            DataTable server = table.Clone();
+            DataRow row = server.NewRow();
             for (int i = 0; i < columnValues.Length; i += 2)
                 row[(string)columnValues[i]] = columnValues[i + 1];
             row["RowMod"] = "A";
-            table.Rows.Add(row);
-            return row;
+            server.Rows.Add(row);
+            table.ImportRow(row);
+            return table.Rows[table.Rows.Count - 1];
         }
 
         public bool GetByID(int containerID)

@@ -202,7 +202,7 @@ namespace Ice.Lib.Framework
                     if (view != null)
                     {
                         view.Bind(bound, parts.Length > 1 ? parts[1] : null);
-                        control.Enter += (s, e) => trans.LastView = view;
+                        control.Enter += (s, e) => trans.EnterView(view);
                     }
                 }
                 if (control is EpiTreeView)

@@ -180,6 +180,8 @@ namespace Ice.Lib.Framework
             if (view != null)
                 row = view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
             ChildrenFollow();
+            if (args.NotifyType == EpiTransaction.NotifyType.AddRow && Transaction != null)
+                Transaction.LastView = this;
             if (EpiViewNotification != null)
                 EpiViewNotification(this, args);
             Show();

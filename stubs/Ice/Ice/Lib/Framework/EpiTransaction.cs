@@ -42,19 +42,16 @@ namespace Ice.Lib.Framework
         /// <summary>Raised when the user moves to another view (LastView changes).</summary>
         public event EpiViewChanged EpiViewChanged;
 
-        private EpiDataView lastView;
+        /// <summary>The view the user worked in last (or the view a new row was added to).</summary>
+        public EpiDataView LastView { get; set; }
 
-        /// <summary>The view the user worked in last.</summary>
-        public EpiDataView LastView
+        /// <summary>The user went into a control of this view: a move from another view is told by EpiViewChanged.</summary>
+        internal void EnterView(EpiDataView view)
         {
-            get { return lastView; }
-            set
-            {
-                EpiDataView old = lastView;
-                lastView = value;
-                if (old != null && value != null && old != value && EpiViewChanged != null)
-                    EpiViewChanged(new EpiViewChangedArgs(old, value));
-            }
+            EpiDataView old = LastView;
+            LastView = view;
+            if (old != null && old != view && EpiViewChanged != null)
+                EpiViewChanged(new EpiViewChangedArgs(old, view));
         }
 
         /// <summary>The form the launch made with this transaction.</summary>

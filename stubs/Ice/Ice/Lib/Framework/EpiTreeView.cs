@@ -81,7 +81,7 @@ namespace Ice.Lib.Framework
             {
                 if (ViewChangeAsRowChange)
                     pick.Key.Row = pick.Value;
-                Transaction.LastView = pick.Key;
+                Transaction.EnterView(pick.Key);
                 if (EpiNodeChanged != null)
                     EpiNodeChanged(new EpiNodeChangedArgs(pick.Key, pick.Value));
             }

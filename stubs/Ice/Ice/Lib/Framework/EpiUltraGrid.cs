@@ -77,7 +77,7 @@ namespace Ice.Lib.Framework
                 return;
             try
             {
-                view.Transaction.LastView = view;
+                view.Transaction.EnterView(view);
                 view.Row = CurrentRow.Index;
             }
             catch (UIException)

@@ -35,11 +35,10 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>Leaving edit mode ends the cell's edit; entering it leaves the active cell ready for the user's typing (which begins the edit).</summary>
         public void PerformAction(UltraGridAction action)
         {
-            if (action == UltraGridAction.EnterEditMode)
-                BeginEdit(true);
-            else
+            if (action == UltraGridAction.ExitEditMode)
                 EndEdit();
         }
 

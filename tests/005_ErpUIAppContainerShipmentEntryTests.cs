@@ -1,0 +1,143 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Erp.Services.BO;
+using Ice.Lib.Framework;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>Part 005, Container Shipment Entry: started through the shell's loader and used like a user.</summary>
+    public class ErpUIAppContainerShipmentEntryTests
+    {
+        private static EpiBaseForm Open()
+        {
+            EpiBaseForm form = Host.Shell.Open("Erp.UI.ContainerShipmentEntry");
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static ToolStripMenuItem Tool(ToolStripItemCollection items, string key)
+        {
+            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
+            {
+                if (item.Name == key)
+                    return item;
+                ToolStripMenuItem found = Tool(item.DropDownItems, key);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        /// <summary>Clicks the menu item of the tool, answering each dialog that opens with the next answer.</summary>
+        private static void Click(Form form, string key, params string[] answers)
+        {
+            ToolStripMenuItem item = form.Controls.OfType<MenuStrip>().Select(s => Tool(s.Items, key)).FirstOrDefault(i => i != null)
+                ?? form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<MenuStrip>()).Select(s => Tool(s.Items, key)).First(i => i != null);
+            Answering(() => item.PerformClick(), answers);
+        }
+
+        /// <summary>Runs the action while a timer answers the modal dialogs it opens, in order, by their button's text.</summary>
+        private static void Answering(Action action, params string[] answers)
+        {
+            int next = 0;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                    if (dialog == null || next >= answers.Length)
+                        return;
+                    Button button = Find<Button>(dialog, b => b.Text.Replace("&", "") == answers[next]);
+                    if (button != null)
+                    {
+                        next++;
+                        button.PerformClick();
+                    }
+                };
+                timer.Start();
+                action();
+                timer.Stop();
+            }
+            Application.DoEvents();
+            Assert.Equal(answers.Length, next);
+        }
+
+        private static T Find<T>(Control parent, Func<T, bool> test) where T : Control
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is T && test((T)control))
+                    return (T)control;
+                T found = Find(control, test);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        private static T Named<T>(Control form, string binding) where T : Control, IEpiBoundControl
+        {
+            return Find<T>(form, c => c.EpiBinding == binding);
+        }
+
+        /// <summary>Types the text into the editor bound to the column and leaves it, answering the dialogs that opens.</summary>
+        private static void Type(Control form, string binding, string text, params string[] answers)
+        {
+            EpiTextBox box = Named<EpiTextBox>(form, binding);
+            box.Text = text;
+            Answering(() => typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty }), answers);
+        }
+
+        private static EpiDataView View(EpiBaseForm form, string name)
+        {
+            return (EpiDataView)form.Transaction.EpiDataViews[name];
+        }
+
+        private static DataRowView Current(EpiBaseForm form, string name)
+        {
+            EpiDataView view = View(form, name);
+            return view.dataView[view.Row];
+        }
+
+        /// <summary>A new container with a line from PO 4001/1/1, saved.</summary>
+        private static EpiBaseForm NewContainerWithLine(string description)
+        {
+            EpiBaseForm form = Open();
+            Click(form, "EpiAddNewNewContainer");
+            Type(form, "ContainerHeader.ContainerDescription", description);
+            Click(form, "EpiAddNewNewContainerDetail");
+            Type(form, "ContainerDetail.PONum", "4001");
+            Type(form, "ContainerDetail.POLine", "1");
+            Type(form, "ContainerDetail.PORelNum", "1");
+            Type(form, "ContainerDetail.ContainerShipQty", "100");
+            Click(form, "SaveTool");
+            return form;
+        }
+
+        [Fact]
+        public void NewContainerLineTaxIndirectCostAndDuty()
+        {
+            EpiBaseForm form = NewContainerWithLine("Job 1");
+            int id = (int)Current(form, "ContainerHeader")["ContainerID"];
+            DataRowView line = Current(form, "ContainerDetail");
+            Assert.Equal("GX-100", line["PartNum"]);
+            Assert.Equal(1250m, line["ExtCost"]);
+            Assert.Equal(80m, line["Weight"]);
+
+            Click(form, "EpiAddNewNewContainerDetailTax");
+            Click(form, "EpiAddNewNewContainerMisc");
+            Click(form, "EpiAddNewNewContainerMiscTax");
+            ((EpiDockManagerPanel)Find<Control>(form, c => c.Name == "childDockPanel1")).ActivateSheet("dutyDock");
+            Click(form, "NewTool");
+            foreach (string table in new[] { "ContainerDetailTax", "ContainerMisc", "ContainerMiscTax", "ContainerDuty" })
+                Assert.Single(View(form, table).dataView.Table.Select("ContainerID = " + id));
+            Assert.Single(ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id + " AND PONum = 4001"));
+            form.Close();
+        }
+    }
+}
