@@ -93,6 +93,18 @@ namespace Erp.Tests
             Answering(() => typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty }), answers);
         }
 
+        /// <summary>Goes into the control bound to the column: its sheets brought forward, the control focused.</summary>
+        private static void Enter(Control form, string binding)
+        {
+            Control control = Find<Control>(form, c => c is IEpiBoundControl && ((IEpiBoundControl)c).EpiBinding == binding);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+                if (parent is TabPage)
+                    ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+            Application.DoEvents();
+            control.Focus();
+            Application.DoEvents();
+        }
+
         private static EpiDataView View(EpiBaseForm form, string name)
         {
             return (EpiDataView)form.Transaction.EpiDataViews[name];
@@ -138,6 +150,38 @@ namespace Erp.Tests
                 Assert.Single(View(form, table).dataView.Table.Select("ContainerID = " + id));
             Assert.Single(ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id + " AND PONum = 4001"));
             form.Close();
+        }
+
+        [Fact]
+        public void SaveWithItsPromptsUndoDeleteRefreshClearAndClose()
+        {
+            EpiBaseForm form = NewContainerWithLine("Job 2");
+            int id = (int)Current(form, "ContainerHeader")["ContainerID"];
+            Type(form, "ContainerHeader.ShippingDays", "10", "No");
+            Click(form, "SaveTool", "Yes");
+            DataRow saved = ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(id);
+            Assert.Equal(((DateTime)saved["ShipDate"]).AddDays(10), saved["DueDate"]);
+            Assert.Equal(saved["DueDate"], ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id)[0]["PORelDueDate"]);
+
+            Type(form, "ContainerHeader.ContainerDescription", "Changed");
+            Click(form, "UndoTool");
+            Assert.Equal("Job 2", Current(form, "ContainerHeader")["ContainerDescription"]);
+
+            Enter(form, "ContainerDetail.PONum");
+            Click(form, "DeleteTool", "No");
+            Assert.Single(ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id));
+            Click(form, "DeleteTool", "Yes");
+            Assert.Empty(ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id));
+
+            Type(form, "ContainerHeader.ContainerDescription", "Refreshed");
+            Click(form, "RefreshTool");
+            Assert.Equal("Job 2", Current(form, "ContainerHeader")["ContainerDescription"]);
+            Click(form, "ClearTool");
+            Assert.False(View(form, "ContainerHeader").HasRow);
+            Click(form, "EpiAddNewNewContainer");
+            Type(form, "ContainerHeader.ContainerDescription", "Saved on close");
+            form.Close();
+            Assert.Single(ContainerTrackingSvc.Db.Tables["ContainerHeader"].Select("ContainerDescription = 'Saved on close'"));
         }
     }
 }

@@ -150,6 +150,15 @@ namespace Erp.Adapters
             if (header != null && Convert.ToBoolean(header["UpdIndCosts"]))
                 foreach (DataRow misc in db.Tables["ContainerMisc"].Select("ContainerID = " + header["ContainerID"]))
                     misc["LCDisburseMethod"] = header["LCDisburseMethod"];
+            if (header != null && (Convert.ToBoolean(header["UpdateDtlRecs"]) || Convert.ToBoolean(header["ResetPORelDates"])))
+                foreach (DataRow line in db.Tables["ContainerDetail"].Select("ContainerID = " + header["ContainerID"]))
+                    line["PORelDueDate"] = header["DueDate"];
+            foreach (DataRow release in ContainerTrackingSvc.Seed("PORel").Rows)
+                release["ContainerID"] = db.Tables["ContainerDetail"].Select("PONum = " + release["PONum"] + " AND POLine = " + release["POLine"] + " AND PORelNum = " + release["PORelNum"])
+                    .Select(r => r["ContainerID"].ToString()).FirstOrDefault() ?? "";
+            if (header != null)
+                foreach (DataRow stored in db.Tables["ContainerHeader"].Select("ContainerID = " + header["ContainerID"]).Concat(new[] { header }))
+                    stored["UpdIndCosts"] = stored["UpdateDtlRecs"] = stored["ResetPORelDates"] = false;
             db.AcceptChanges();
             ContainerTrackingData.AcceptChanges();
             if (header != null)
