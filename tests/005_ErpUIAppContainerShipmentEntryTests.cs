@@ -52,7 +52,16 @@ namespace Erp.Tests
                     Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                     if (dialog == null || next >= answers.Length)
                         return;
-                    Button button = Find<Button>(dialog, b => b.Text.Replace("&", "") == answers[next]);
+                    string answer = answers[next];
+                    if (answer.StartsWith("pick:"))
+                    {
+                        string[] pick = answer.Substring(5).Split('=');
+                        DataGridView grid = Find<DataGridView>(dialog, g => true);
+                        foreach (DataGridViewRow row in grid.Rows)
+                            row.Selected = ((DataRowView)row.DataBoundItem)[pick[0]].ToString() == pick[1];
+                        answer = "OK";
+                    }
+                    Button button = Find<Button>(dialog, b => b.Text.Replace("&", "") == answer);
                     if (button != null)
                     {
                         next++;
@@ -103,6 +112,14 @@ namespace Erp.Tests
             Application.DoEvents();
             control.Focus();
             Application.DoEvents();
+        }
+
+        /// <summary>Types a container ID into the key field and leaves it.</summary>
+        private static void TypeKey(Control form, string text, params string[] answers)
+        {
+            EpiTextBox box = Named<EpiTextBox>(form, "ContainerHeader.ContainerID");
+            box.Text = text;
+            Answering(() => typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new System.ComponentModel.CancelEventArgs() }), answers);
         }
 
         private static EpiDataView View(EpiBaseForm form, string name)
@@ -182,6 +199,36 @@ namespace Erp.Tests
             Type(form, "ContainerHeader.ContainerDescription", "Saved on close");
             form.Close();
             Assert.Single(ContainerTrackingSvc.Db.Tables["ContainerHeader"].Select("ContainerDescription = 'Saved on close'"));
+        }
+
+        [Fact]
+        public void FindByTypedIDSearchToolSearchButtonNavigationAndTree()
+        {
+            EpiBaseForm form = NewContainerWithLine("Job 3 A");
+            string a = Current(form, "ContainerHeader")["ContainerID"].ToString();
+            Click(form, "EpiAddNewNewContainer");
+            Type(form, "ContainerHeader.ContainerDescription", "Job 3 B");
+            Click(form, "SaveTool");
+            string b = Current(form, "ContainerHeader")["ContainerID"].ToString();
+
+            var navigation = Find<EpiUltraComboPlus>(form, c => c.Name == "navControl");
+            navigation.SelectedIndex = 0;
+            Assert.Equal("Job 3 A", Current(form, "ContainerHeader")["ContainerDescription"]);
+            TypeKey(form, b);
+            Assert.Equal("Job 3 B", Current(form, "ContainerHeader")["ContainerDescription"]);
+            TypeKey(form, "99999", "OK");
+            Assert.Equal(b, Named<EpiTextBox>(form, "ContainerHeader.ContainerID").Text);
+
+            Click(form, "PrimarySearchTool", "pick:ContainerID=" + a);
+            Assert.Equal("Job 3 A", Current(form, "ContainerHeader")["ContainerDescription"]);
+            Answering(() => Named<EpiButton>(form, "ContainerHeader.ContainerSearch").PerformClick(), "pick:ContainerID=" + b);
+            Assert.Equal("Job 3 B", Current(form, "ContainerHeader")["ContainerDescription"]);
+            TypeKey(form, a);
+
+            TreeView tree = Find<EpiTreeView>(form, t => true);
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+            Assert.Equal("contentsDetail", FormFunctions.GetActiveSheetKey((EpiDockManagerPanel)Find<Control>(form, c => c.Name == "mainPanel1")));
+            form.Close();
         }
     }
 }
