@@ -41,7 +41,11 @@ namespace Erp.Tests
             Answering(() => item.PerformClick(), answers);
         }
 
-        /// <summary>Runs the action while a timer answers the modal dialogs it opens, in order, by their button's text.</summary>
+        /// <summary>The lines of the last list a dialog answered with "read" showed.</summary>
+        private static string[] listed;
+
+        /// <summary>Runs the action while a timer answers the modal dialogs it opens, in order, by their button's text
+        /// ("pick:Column=value" picks that search row, "type:text" types into the dialog, "read" reads its list; each then OK).</summary>
         private static void Answering(Action action, params string[] answers)
         {
             int next = 0;
@@ -59,6 +63,16 @@ namespace Erp.Tests
                         DataGridView grid = Find<DataGridView>(dialog, g => true);
                         foreach (DataGridViewRow row in grid.Rows)
                             row.Selected = ((DataRowView)row.DataBoundItem)[pick[0]].ToString() == pick[1];
+                        answer = "OK";
+                    }
+                    else if (answer.StartsWith("type:"))
+                    {
+                        Find<TextBox>(dialog, t => !t.ReadOnly).Text = answer.Substring(5);
+                        answer = "OK";
+                    }
+                    else if (answer == "read")
+                    {
+                        listed = Find<ListBox>(dialog, l => true).Items.Cast<object>().Select(i => i.ToString()).ToArray();
                         answer = "OK";
                     }
                     Button button = Find<Button>(dialog, b => b.Text.Replace("&", "") == answer);
@@ -228,6 +242,22 @@ namespace Erp.Tests
             TreeView tree = Find<EpiTreeView>(form, t => true);
             tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
             Assert.Equal("contentsDetail", FormFunctions.GetActiveSheetKey((EpiDockManagerPanel)Find<Control>(form, c => c.Name == "mainPanel1")));
+            form.Close();
+        }
+
+        [Fact]
+        public void HeaderMemoAndChangeLog()
+        {
+            EpiBaseForm form = NewContainerWithLine("Job 4");
+            string id = Current(form, "ContainerHeader")["ContainerID"].ToString();
+            Click(form, "MemoTool", "type:Customs papers pending");
+            Assert.Equal("Customs papers pending", MemoHelper.Memos[form.GetType().FullName + "/" + id]);
+
+            Type(form, "ContainerHeader.ContainerDescription", "Job 4 renamed");
+            Click(form, "SaveTool");
+            Enter(form, "ContainerHeader.ContainerDescription");
+            Click(form, "ChangeLogTool", "read");
+            Assert.Contains(listed, l => l.Contains("ContainerDescription Job 4 -> Job 4 renamed"));
             form.Close();
         }
     }
