@@ -147,8 +147,8 @@ namespace Erp.Tests
             return view.dataView[view.Row];
         }
 
-        /// <summary>A new container with a line from PO 4001/1/1, saved.</summary>
-        private static EpiBaseForm NewContainerWithLine(string description)
+        /// <summary>A new container with a line from PO 4001 line 1's release (each test its own), saved.</summary>
+        private static EpiBaseForm NewContainerWithLine(string description, int release)
         {
             EpiBaseForm form = Open();
             Click(form, "EpiAddNewNewContainer");
@@ -156,7 +156,7 @@ namespace Erp.Tests
             Click(form, "EpiAddNewNewContainerDetail");
             Type(form, "ContainerDetail.PONum", "4001");
             Type(form, "ContainerDetail.POLine", "1");
-            Type(form, "ContainerDetail.PORelNum", "1");
+            Type(form, "ContainerDetail.PORelNum", release.ToString());
             Type(form, "ContainerDetail.ContainerShipQty", "100");
             Click(form, "SaveTool");
             return form;
@@ -165,7 +165,7 @@ namespace Erp.Tests
         [Fact]
         public void NewContainerLineTaxIndirectCostAndDuty()
         {
-            EpiBaseForm form = NewContainerWithLine("Job 1");
+            EpiBaseForm form = NewContainerWithLine("Job 1", 1);
             int id = (int)Current(form, "ContainerHeader")["ContainerID"];
             DataRowView line = Current(form, "ContainerDetail");
             Assert.Equal("GX-100", line["PartNum"]);
@@ -186,7 +186,7 @@ namespace Erp.Tests
         [Fact]
         public void SaveWithItsPromptsUndoDeleteRefreshClearAndClose()
         {
-            EpiBaseForm form = NewContainerWithLine("Job 2");
+            EpiBaseForm form = NewContainerWithLine("Job 2", 3);
             int id = (int)Current(form, "ContainerHeader")["ContainerID"];
             Type(form, "ContainerHeader.ShippingDays", "10", "No");
             Click(form, "SaveTool", "Yes");
@@ -218,7 +218,7 @@ namespace Erp.Tests
         [Fact]
         public void FindByTypedIDSearchToolSearchButtonNavigationAndTree()
         {
-            EpiBaseForm form = NewContainerWithLine("Job 3 A");
+            EpiBaseForm form = NewContainerWithLine("Job 3 A", 4);
             string a = Current(form, "ContainerHeader")["ContainerID"].ToString();
             Click(form, "EpiAddNewNewContainer");
             Type(form, "ContainerHeader.ContainerDescription", "Job 3 B");
@@ -248,7 +248,7 @@ namespace Erp.Tests
         [Fact]
         public void HeaderMemoAndChangeLog()
         {
-            EpiBaseForm form = NewContainerWithLine("Job 4");
+            EpiBaseForm form = NewContainerWithLine("Job 4", 5);
             string id = Current(form, "ContainerHeader")["ContainerID"].ToString();
             Click(form, "MemoTool", "type:Customs papers pending");
             Assert.Equal("Customs papers pending", MemoHelper.Memos[form.GetType().FullName + "/" + id]);

@@ -56,6 +56,21 @@ namespace Erp.Adapters
             return row;
         }
 
+        /// <summary>The server's answer for the row's column: it comes back as a returned row merges, without column events.</summary>
+        private static void Set(DataRow row, string column, object value)
+        {
+            object[] values = row.ItemArray;
+            values[row.Table.Columns.IndexOf(column)] = value;
+            row.Table.LoadDataRow(values, LoadOption.Upsert);
+        }
+
+        /// <summary>One value for several columns of the row.</summary>
+        private static void SetAll(DataRow row, object value, params string[] columns)
+        {
+            foreach (string column in columns)
+                Set(row, column, value);
+        }
+
         private static DataRow Find(DataTable table, string filter)
         {
             return table.Select(filter).FirstOrDefault();
@@ -143,7 +158,7 @@ namespace Erp.Adapters
                     }
                     if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                     {
-                        row["RowMod"] = "";
+                        Set(row, "RowMod", "");
                         stored.ImportRow(row);
                     }
                 }
@@ -180,14 +195,14 @@ namespace Erp.Adapters
         {
             Func<string, string, decimal> sum = (table, column) => ContainerTrackingData.Tables[table].Rows.Cast<DataRow>()
                 .Where(r => r.RowState != DataRowState.Deleted).Sum(r => Convert.ToDecimal(r[column]));
-            header["TotLinesAmt"] = sum("ContainerDetail", "ExtCost");
-            header["ContainerCost"] = header["TotLinesAmt"];
-            header["TotDutiesAmt"] = header["ContainerDutyAmt"] = sum("ContainerDuty", "DutyAmt");
-            header["TotIndirectCostsAmt"] = header["ContainerIndCost"] = sum("ContainerMisc", "EstimateAmt");
-            header["TotTaxAmt"] = sum("ContainerDetailTax", "TaxAmt") + sum("ContainerMiscTax", "TaxAmt");
-            header["Volume"] = sum("ContainerDetail", "Volume");
-            header["Weight"] = sum("ContainerDetail", "Weight");
-            header["TotalAmt"] = (decimal)header["TotLinesAmt"] + (decimal)header["TotDutiesAmt"] + (decimal)header["TotIndirectCostsAmt"] + (decimal)header["TotTaxAmt"];
+            Set(header, "TotLinesAmt", sum("ContainerDetail", "ExtCost"));
+            Set(header, "ContainerCost", header["TotLinesAmt"]);
+            SetAll(header, sum("ContainerDuty", "DutyAmt"), "TotDutiesAmt", "ContainerDutyAmt");
+            SetAll(header, sum("ContainerMisc", "EstimateAmt"), "TotIndirectCostsAmt", "ContainerIndCost");
+            Set(header, "TotTaxAmt", sum("ContainerDetailTax", "TaxAmt") + sum("ContainerMiscTax", "TaxAmt"));
+            Set(header, "Volume", sum("ContainerDetail", "Volume"));
+            Set(header, "Weight", sum("ContainerDetail", "Weight"));
+            Set(header, "TotalAmt", (decimal)header["TotLinesAmt"] + (decimal)header["TotDutiesAmt"] + (decimal)header["TotIndirectCostsAmt"] + (decimal)header["TotTaxAmt"]);
         }
 
         /// <summary>Deletes the row on the server; a header takes its whole container with it.</summary>
@@ -289,9 +304,9 @@ namespace Erp.Adapters
                 throw new BusinessObjectException("Supplier " + vendorID + " is not on file.");
             DataRow header = Changed(ContainerTrackingData.ContainerHeader);
             foreach (string column in new[] { "VendorNum", "PurPoint", "CurrencyCode", "VendCntName", "VendCntPhoneNum" })
-                header[column] = vendor[column];
-            header["VendorName"] = vendor["Name"];
-            header["ConNum"] = 1;
+                Set(header, column, vendor[column]);
+            Set(header, "VendorName", vendor["Name"]);
+            Set(header, "ConNum", 1);
             return true;
         }
 
@@ -302,8 +317,8 @@ namespace Erp.Adapters
             DataRow vendor = Vendor(header["VendorVendorID"].ToString());
             if (conNum < 0 || conNum > 1 || conNum == 1 && vendor == null)
                 return false;
-            header["VendCntName"] = conNum == 1 ? vendor["VendCntName"] : "";
-            header["VendCntPhoneNum"] = conNum == 1 ? vendor["VendCntPhoneNum"] : "";
+            Set(header, "VendCntName", conNum == 1 ? vendor["VendCntName"] : "");
+            Set(header, "VendCntPhoneNum", conNum == 1 ? vendor["VendCntPhoneNum"] : "");
             return true;
         }
 
@@ -317,8 +332,8 @@ namespace Erp.Adapters
             {
                 if (!shipped)
                     throw new BusinessObjectException("The container must be shipped before it arrives.");
-                header["ShipStatus"] = "ARRIVED";
-                header["ArrivedDate"] = DateTime.Today;
+                Set(header, "ShipStatus", "ARRIVED");
+                Set(header, "ArrivedDate", DateTime.Today);
             }
             return shipStatus == "OPEN" || shipStatus == "SHIPPED" || shipStatus == "ARRIVED";
         }
@@ -375,8 +390,8 @@ namespace Erp.Adapters
             if (release == null || (string)release["POType"] != "Std")
                 throw new BusinessObjectException("PO " + poNum + " is not an open standard purchase order.");
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
-            line["VendorNum"] = release["VendorNum"];
-            line["POHeaderInPrice"] = release["InPrice"];
+            Set(line, "VendorNum", release["VendorNum"]);
+            Set(line, "POHeaderInPrice", release["InPrice"]);
             return true;
         }
 
@@ -387,8 +402,8 @@ namespace Erp.Adapters
                 throw new BusinessObjectException("PO " + poNum + " has no line " + poLine + ".");
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
             foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost" })
-                line[column] = release[column];
-            line["POLineDesc"] = release["LineDesc"];
+                Set(line, column, release[column]);
+            Set(line, "POLineDesc", release["LineDesc"]);
             return true;
         }
 
@@ -400,12 +415,12 @@ namespace Erp.Adapters
             if (release == null || !(bool)release["OpenRelease"] || release["ContainerID"].ToString() != "")
                 throw new BusinessObjectException("Release " + poRelNum + " is not an open release of PO " + line["PONum"] + " line " + line["POLine"] + ".");
             foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID" })
-                line[column] = release[column];
-            line["POLineDesc"] = release["LineDesc"];
-            line["PORelRelQty"] = release["RelQty"];
-            line["PORelDueDate"] = release["DueDate"];
-            line["POHeaderInPrice"] = release["InPrice"];
-            line["ValidPOInfoEntered"] = true;
+                Set(line, column, release[column]);
+            Set(line, "POLineDesc", release["LineDesc"]);
+            Set(line, "PORelRelQty", release["RelQty"]);
+            Set(line, "PORelDueDate", release["DueDate"]);
+            Set(line, "POHeaderInPrice", release["InPrice"]);
+            Set(line, "ValidPOInfoEntered", true);
             return true;
         }
 
@@ -436,7 +451,7 @@ namespace Erp.Adapters
         public bool CalcDtlExtTransValue()
         {
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
-            line["ExtTransValue"] = (decimal)line["ExtCost"] * (1 + (decimal)line["UpliftPercent"] / 100m) + (decimal)line["POTransValue"];
+            Set(line, "ExtTransValue", (decimal)line["ExtCost"] * (1 + (decimal)line["UpliftPercent"] / 100m) + (decimal)line["POTransValue"]);
             return true;
         }
 
@@ -448,7 +463,7 @@ namespace Erp.Adapters
         public bool OnChangeDtlUpliftPercent(decimal upliftPercent)
         {
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
-            line["LCUpliftIndCost"] = (decimal)line["ExtCost"] * upliftPercent / 100m;
+            Set(line, "LCUpliftIndCost", (decimal)line["ExtCost"] * upliftPercent / 100m);
             return upliftPercent >= 0;
         }
 
@@ -480,37 +495,33 @@ namespace Erp.Adapters
                 throw new BusinessObjectException("Tariff " + tariffCode + " is not on file.");
             DataRow duty = Changed(ContainerTrackingData.ContainerDuty);
             DataRow line = ContainerTrackingData.ContainerDetail.Select("PONum = " + duty["PONum"] + " AND POLine = " + duty["POLine"] + " AND PORelNum = " + duty["PORelNum"]).FirstOrDefault();
-            duty["TariffDescription"] = tariff["Description"];
-            duty["DutyAmt"] = duty["ScrDutyAmt"] = line == null ? 0m : (decimal)line["ExtCost"] * (decimal)tariff["DutyPercent"] / 100m;
+            Set(duty, "TariffDescription", tariff["Description"]);
+            SetAll(duty, line == null ? 0m : (decimal)line["ExtCost"] * (decimal)tariff["DutyPercent"] / 100m, "DutyAmt", "ScrDutyAmt");
             return true;
         }
-        /// <summary>A tax row's change: the value (in its Scr/DocScr columns too), then the tax from the rate where the amount is not typed.</summary>
+        /// <summary>A tax row's change: the code and rate give the percent; an amount goes to all its columns (Scr, DocScr, Doc); the tax is the taxable amount at the percent unless typed.</summary>
         private bool Tax(DataTable table, string column, object value)
         {
             DataRow tax = Changed(table);
-            if (column == "TaxCode" && value.ToString() != "" && Find(ContainerTrackingSvc.Seed("SalesTax"), "TaxCode = '" + value.ToString().Replace("'", "''") + "'") == null)
-                throw new BusinessObjectException("Tax " + value + " is not on file.");
+            string taxCode = column == "TaxCode" ? value.ToString() : tax["TaxCode"].ToString();
+            string rateCode = column == "RateCode" ? value.ToString() : tax["RateCode"].ToString();
+            DataRow[] rates = ContainerTrackingSvc.Seed("SalesTax").Select("TaxCode = '" + taxCode.Replace("'", "''") + "'");
+            if (column == "TaxCode" && taxCode != "" && rates.Length == 0)
+                throw new BusinessObjectException("Tax " + taxCode + " is not on file.");
+            if (column == "RateCode" && rateCode != "" && !rates.Any(r => (string)r["RateCode"] == rateCode))
+                throw new BusinessObjectException("Rate " + rateCode + " is not a rate of tax " + taxCode + ".");
+            decimal percent = column == "Percent" ? (decimal)value : (decimal)tax["Percent"];
             if (column == "TaxCode" || column == "RateCode")
+                percent = rates.Where(r => rateCode == "" || (string)r["RateCode"] == rateCode).Select(r => (decimal)r["Percent"]).FirstOrDefault();
+            decimal taxable = column == "TaxableAmt" ? (decimal)value : (decimal)tax["TaxableAmt"];
+            Set(tax, "Percent", percent);
+            foreach (string prefix in new[] { "", "Scr", "DocScr", "Doc" })
             {
-                DataRow rate = Find(ContainerTrackingSvc.Seed("SalesTax"), "TaxCode = '" + (column == "TaxCode" ? value : tax["TaxCode"]).ToString().Replace("'", "''") + "'"
-                    + (column == "RateCode" ? " AND RateCode = '" + value.ToString().Replace("'", "''") + "'" : ""));
-                if (rate == null)
-                    return false;
-                tax["Percent"] = rate["Percent"];
-                if (column == "TaxCode")
-                    tax["RateCode"] = rate["RateCode"];
+                if (column.EndsWith("Amt") || column == "FixedAmount")
+                    Set(tax, prefix + column, value);
+                if (column != "TaxAmt")
+                    Set(tax, prefix + "TaxAmt", Math.Round(taxable * percent / 100m, 2));
             }
-            else if (column != "Manual")
-            {
-                foreach (string prefix in new[] { "", "Scr", "DocScr", "Doc" })
-                    if (column != "Percent")
-                        tax[prefix + column] = value;
-                if (column == "Percent")
-                    tax["Percent"] = value;
-            }
-            if (column != "TaxAmt")
-                foreach (string prefix in new[] { "", "Scr", "DocScr", "Doc" })
-                    tax[prefix + "TaxAmt"] = Math.Round((column == "TaxableAmt" ? (decimal)value : (decimal)tax["TaxableAmt"]) * (column == "Percent" ? (decimal)value : (decimal)tax["Percent"]) / 100m, 2);
             return true;
         }
 
@@ -583,10 +594,10 @@ namespace Erp.Adapters
             DataRow charge = Charge(misc["VendorNum"].ToString(), misc["InvoiceNum"].ToString(), " AND InvoiceLine = " + misc["InvoiceLine"] + " AND MscNum = " + mscNum);
             if (charge == null)
                 return mscNum == 0;
-            misc["MiscCode"] = charge["MiscCode"];
-            misc["PurMiscDescription"] = charge["Description"];
-            misc["DocActualAmt"] = charge["DocMiscAmt"];
-            misc["ActualAmt"] = charge["MiscAmt"];
+            Set(misc, "MiscCode", charge["MiscCode"]);
+            Set(misc, "PurMiscDescription", charge["Description"]);
+            Set(misc, "DocActualAmt", charge["DocMiscAmt"]);
+            Set(misc, "ActualAmt", charge["MiscAmt"]);
             return true;
         }
 
@@ -606,9 +617,9 @@ namespace Erp.Adapters
             if (charge == null)
                 throw new BusinessObjectException("Landed cost misc charge " + miscCode + " is not on file.");
             DataRow misc = Misc;
-            misc["PurMiscDescription"] = charge["Description"];
-            misc["LCDisburseMethod"] = charge["LCDisburseMethod"];
-            misc["CurrencyCode"] = charge["LCCurrencyCode"];
+            Set(misc, "PurMiscDescription", charge["Description"]);
+            Set(misc, "LCDisburseMethod", charge["LCDisburseMethod"]);
+            Set(misc, "CurrencyCode", charge["LCCurrencyCode"]);
             Estimate(misc, (decimal)charge["LCAmount"]);
             return true;
         }
@@ -616,8 +627,8 @@ namespace Erp.Adapters
         /// <summary>The estimate in document currency and, through the exchange rate, in base currency.</summary>
         private static void Estimate(DataRow misc, decimal docAmount)
         {
-            misc["DocEstimateAmt"] = misc["DocScrEstimateAmt"] = docAmount;
-            misc["EstimateAmt"] = misc["ScrEstimateAmt"] = Math.Round(docAmount * (decimal)misc["ExchangeRate"], 2);
+            SetAll(misc, docAmount, "DocEstimateAmt", "DocScrEstimateAmt");
+            SetAll(misc, Math.Round(docAmount * (decimal)misc["ExchangeRate"], 2), "EstimateAmt", "ScrEstimateAmt");
         }
 
         public bool OnChangeMiscCurrencyCode(string currencyCode)
@@ -635,7 +646,7 @@ namespace Erp.Adapters
             if (exchangeRate <= 0)
                 return false;
             DataRow misc = Misc;
-            misc["EstimateAmt"] = misc["ScrEstimateAmt"] = Math.Round((decimal)misc["DocEstimateAmt"] * exchangeRate, 2);
+            SetAll(misc, Math.Round((decimal)misc["DocEstimateAmt"] * exchangeRate, 2), "EstimateAmt", "ScrEstimateAmt");
             return true;
         }
 
@@ -677,14 +688,14 @@ namespace Erp.Adapters
             foreach (DataRow line in lines)
             {
                 decimal share = basis == 0 ? 0 : (decimal)line[byVolume ? "Volume" : "ExtCost"] / basis;
-                line["LCIndCost"] = Math.Round(indirect * share, 2);
-                line["LCDutyAmt"] = ContainerTrackingData.ContainerDuty.Select("PONum = " + line["PONum"] + " AND POLine = " + line["POLine"] + " AND PORelNum = " + line["PORelNum"]).Sum(d => (decimal)d["DutyAmt"]);
-                line["LCAmt"] = (decimal)line["ExtCost"] + (decimal)line["LCIndCost"] + (decimal)line["LCDutyAmt"] + (decimal)line["LCUpliftIndCost"];
+                Set(line, "LCIndCost", Math.Round(indirect * share, 2));
+                Set(line, "LCDutyAmt", ContainerTrackingData.ContainerDuty.Select("PONum = " + line["PONum"] + " AND POLine = " + line["POLine"] + " AND PORelNum = " + line["PORelNum"]).Sum(d => (decimal)d["DutyAmt"]));
+                Set(line, "LCAmt", (decimal)line["ExtCost"] + (decimal)line["LCIndCost"] + (decimal)line["LCDutyAmt"] + (decimal)line["LCUpliftIndCost"]);
                 total += (decimal)line["LCIndCost"] + (decimal)line["LCDutyAmt"];
             }
-            header["AppliedLCAmt"] = total;
+            Set(header, "AppliedLCAmt", total);
             foreach (DataRow row in lines.Concat(new[] { header }))
-                row["RowMod"] = "U";
+                Set(row, "RowMod", "U");
             return Update();
         }
 
@@ -696,15 +707,15 @@ namespace Erp.Adapters
             decimal variance = 0;
             foreach (DataRow line in ContainerTrackingData.ContainerDetail.Select())
             {
-                line["AppliedLCVariance"] = (decimal)line["LCAmt"] - (decimal)line["AppliedRcptLCAmt"];
+                Set(line, "AppliedLCVariance", (decimal)line["LCAmt"] - (decimal)line["AppliedRcptLCAmt"]);
                 variance += (decimal)line["AppliedLCVariance"];
-                line["AppliedRcptLCAmt"] = line["LCAmt"];
-                line["RowMod"] = "U";
+                Set(line, "AppliedRcptLCAmt", line["LCAmt"]);
+                Set(line, "RowMod", "U");
             }
-            header["AppliedLCVariance"] = variance;
-            header["AppliedRcptLCAmt"] = header["AppliedLCAmt"];
-            header["ApplyToLC"] = false;
-            header["RowMod"] = "U";
+            Set(header, "AppliedLCVariance", variance);
+            Set(header, "AppliedRcptLCAmt", header["AppliedLCAmt"]);
+            Set(header, "ApplyToLC", false);
+            Set(header, "RowMod", "U");
             message = variance == 0 ? "" : "The landed cost differs from the received cost by " + variance + ".";
             return Update();
         }
@@ -837,13 +848,13 @@ namespace Erp.Adapters
                     continue;
                 }
                 foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID" })
-                    line[column] = release[column];
-                line["POLineDesc"] = release["LineDesc"];
-                line["PORelRelQty"] = line["ContainerShipQty"] = release["RelQty"];
-                line["ShipQtyUOm"] = release["PUM"];
-                line["ExtCost"] = (decimal)release["RelQty"] * (decimal)release["OurUnitCost"];
-                line["Weight"] = line["GrossWeight"] = (decimal)release["RelQty"] * (decimal)release["WeightPerUnit"];
-                line["AllowUpdate"] = true;
+                    Set(line, column, release[column]);
+                Set(line, "POLineDesc", release["LineDesc"]);
+                SetAll(line, release["RelQty"], "PORelRelQty", "ContainerShipQty");
+                Set(line, "ShipQtyUOm", release["PUM"]);
+                Set(line, "ExtCost", (decimal)release["RelQty"] * (decimal)release["OurUnitCost"]);
+                SetAll(line, (decimal)release["RelQty"] * (decimal)release["WeightPerUnit"], "Weight", "GrossWeight");
+                Set(line, "AllowUpdate", true);
             }
             Update();
         }
@@ -869,10 +880,10 @@ namespace Erp.Adapters
         {
             foreach (string prefix in new[] { "", "Scr", "DocScr", "Doc" })
             {
-                tax[prefix + "TaxableAmt"] = taxable;
-                tax[prefix + "TaxAmt"] = Math.Round(taxable * (decimal)tax["Percent"] / 100m, 2);
+                Set(tax, prefix + "TaxableAmt", taxable);
+                Set(tax, prefix + "TaxAmt", Math.Round(taxable * (decimal)tax["Percent"] / 100m, 2));
             }
-            tax["RowMod"] = "U";
+            Set(tax, "RowMod", "U");
         }
     }
 }

@@ -207,9 +207,20 @@ namespace Ice.Lib.Framework
             if (Equals(row[column], stored))
                 return;
             Column = row.Table.Columns.IndexOf(column);
-            row.BeginEdit();
-            row[column] = stored;
-            row.EndEdit();
+            try
+            {
+                row.BeginEdit();
+                row[column] = stored;
+                row.EndEdit();
+            }
+            catch (Exception ex)
+            {
+                // The transaction or the server refused the value: it is put back, with the reason when there is one.
+                row.CancelEdit();
+                if (!(ex is UIException) || ex.Message != "")
+                    ExceptionBox.Show(ex.InnerException ?? ex);
+                Show();
+            }
         }
 
         /// <summary>Whether the row rules now hold a setting of this style on the binding.</summary>
