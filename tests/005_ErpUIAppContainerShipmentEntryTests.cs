@@ -45,7 +45,8 @@ namespace Erp.Tests
         private static string[] listed;
 
         /// <summary>Runs the action while a timer answers the modal dialogs it opens, in order, by their button's text
-        /// ("pick:Column=value" picks that search row, "type:text" types into the dialog, "read" reads its list; each then OK).</summary>
+        /// ("pick:Column=value" picks that search row, "type:text" types into the dialog, "read" reads its list, each then OK;
+        /// "tick:Column=value" ticks Selected on that row).</summary>
         private static void Answering(Action action, params string[] answers)
         {
             int next = 0;
@@ -70,6 +71,18 @@ namespace Erp.Tests
                         Find<TextBox>(dialog, t => !t.ReadOnly).Text = answer.Substring(5);
                         answer = "OK";
                     }
+                    else if (answer.StartsWith("tick:"))
+                    {
+                        string[] tick = answer.Substring(5).Split('=');
+                        foreach (DataGridViewRow row in Find<DataGridView>(dialog, g => true).Rows)
+                            if (((DataRowView)row.DataBoundItem)[tick[0]].ToString() == tick[1])
+                            {
+                                ((DataRowView)row.DataBoundItem)["Selected"] = true;
+                                ((DataRowView)row.DataBoundItem).EndEdit();
+                            }
+                        next++;
+                        return;
+                    }
                     else if (answer == "read")
                     {
                         listed = Find<ListBox>(dialog, l => true).Items.Cast<object>().Select(i => i.ToString()).ToArray();
@@ -79,7 +92,7 @@ namespace Erp.Tests
                     if (button != null)
                     {
                         next++;
-                        button.PerformClick();
+                        dialog.BeginInvoke((Action)(() => button.PerformClick()));
                     }
                 };
                 timer.Start();
@@ -258,6 +271,36 @@ namespace Erp.Tests
             Enter(form, "ContainerHeader.ContainerDescription");
             Click(form, "ChangeLogTool", "read");
             Assert.Contains(listed, l => l.Contains("ContainerDescription Job 4 -> Job 4 renamed"));
+            form.Close();
+        }
+
+        [Fact]
+        public void ActionsMultipleReleasesAPMiscChargesSplitTransferAndTaxes()
+        {
+            EpiBaseForm form = NewContainerWithLine("Job 5", 6);
+            int source = (int)Current(form, "ContainerHeader")["ContainerID"];
+            Click(form, "MultiRel", "pick:PONum=4002");
+            Assert.Equal(2, ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + source).Length);
+
+            Click(form, "APInvMiscCharges", "Select All", "OK");
+            DataRow[] costs = ContainerTrackingSvc.Db.Tables["ContainerMisc"].Select("ContainerID = " + source);
+            Assert.Equal(new[] { "FRT", "HDL", "INS" }, costs.Select(c => c["MiscCode"].ToString()).OrderBy(c => c));
+
+            Click(form, "SplitContainer", "tick:PONum=4002", "OK");
+            int split = (int)Current(form, "ContainerHeader")["ContainerID"];
+            Assert.NotEqual(source, split);
+            Assert.Equal(7200m, ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + split).Single()["ExtCost"]);
+
+            TypeKey(form, source.ToString());
+            Click(form, "TransferIndCosts", "tick:MiscCodeDesc=Ocean freight", "Target Container ID", "pick:ContainerID=" + split, "OK");
+            Assert.Equal(split, Current(form, "ContainerHeader")["ContainerID"]);
+            Assert.Equal("FRT", ContainerTrackingSvc.Db.Tables["ContainerMisc"].Select("ContainerID = " + split).Single()["MiscCode"]);
+
+            Click(form, "EpiAddNewNewContainerDetailTax");
+            Named<Erp.UI.Controls.Combos.cboSalesTax>(form, "ContainerDetailTax.TaxCode").Value = "VAT";
+            Click(form, "CalculateTaxes");
+            DataRow tax = ContainerTrackingSvc.Db.Tables["ContainerDetailTax"].Select("ContainerID = " + split).Single();
+            Assert.Equal(1440m, tax["TaxAmt"]);
             form.Close();
         }
     }

@@ -1200,12 +1200,12 @@ namespace Erp.UI.App.ContainerShipmentEntry
             // selection.
             for (int i = view.dataView.Count, j = 0; j < i; j++)
             {
-                view.dataView[view.Row].BeginEdit();
+                view.dataView[j].BeginEdit();
 
                     view.dataView[j]["Selected"] = selected;
                  view.dataView[j]["RowMod"] = "U";
 
-                view.dataView[view.Row].EndEdit();
+                view.dataView[j].EndEdit();
             }
         }
 

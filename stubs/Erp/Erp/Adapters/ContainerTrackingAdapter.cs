@@ -100,9 +100,11 @@ namespace Erp.Adapters
             foreach (DataTable table in ContainerTrackingSvc.Db.Tables)
                 foreach (DataRow row in table.Select("ContainerID = " + containerID))
                     ContainerTrackingData.Tables[table.TableName].ImportRow(row);
-            ContainerTrackingData.AcceptChanges();
             if (Header == null)
                 throw new BusinessObjectException("Container " + containerID + " is not on file.");
+            string status = Header["ShipStatus"].ToString();
+            SetAll(Header, status != "ARRIVED" && status != "RECEIVED", "EnableSplitContainer", "EnableTransferCost");
+            ContainerTrackingData.AcceptChanges();
             return true;
         }
 
@@ -237,7 +239,7 @@ namespace Erp.Adapters
         {
             NewRow(ContainerTrackingData.ContainerHeader, "Company", Company, "ContainerID", ContainerTrackingSvc.NextContainerID(), "AllowUpdate", true,
                 "ShipDate", DateTime.Today, "DueDate", DateTime.Today, "DispShipStatus", "OPEN", "LCDisburseMethod", "VALUE", "CurrencyCode", "USD",
-                "EnableCalcTaxes", true, "EnableTaxAtLineLevel", true, "EnableUplift", true, "EnableTransferCost", true);
+                "EnableCalcTaxes", true, "EnableTaxAtLineLevel", true, "EnableUplift", true, "EnableTransferCost", true, "EnableSplitContainer", true);
             return true;
         }
 
@@ -762,7 +764,8 @@ namespace Erp.Adapters
                     "MiscCode", charge["MiscCode"], "PurMiscDescription", charge["Description"], "LCDisburseMethod", charge["LCDisburseMethod"], "CurrencyCode", charge["CurrencyCode"],
                     "ExchangeRate", 1m, "DocActualAmt", charge["DocMiscAmt"], "ActualAmt", charge["MiscAmt"], "AllowUpdate", true, "ApplyDate", DateTime.Today);
                 Estimate(ContainerTrackingData.ContainerMisc.Rows[ContainerTrackingData.ContainerMisc.Rows.Count - 1], (decimal)charge["DocMiscAmt"]);
-                ContainerTrackingSvc.Seed("APInvMsc").Rows.Find(new[] { charge["VendorNum"], charge["InvoiceNum"], charge["InvoiceLine"], charge["MscNum"] })["ContainerID"] = containerID;
+                foreach (DataRow taken in ContainerTrackingSvc.Seed("APInvMsc").Select("VendorNum = " + charge["VendorNum"] + " AND InvoiceNum = '" + charge["InvoiceNum"] + "' AND InvoiceLine = " + charge["InvoiceLine"] + " AND MscNum = " + charge["MscNum"]))
+                    taken["ContainerID"] = containerID;
             }
             Update();
         }

@@ -31,8 +31,15 @@ namespace Ice.Lib.Framework
 
         protected override void OnClick(EventArgs e)
         {
-            if (view != null && view.Transaction != null)
-                view.Transaction.ButtonClick(EpiBinding);
+            try
+            {
+                if (view != null && view.Transaction != null)
+                    view.Transaction.ButtonClick(EpiBinding);
+            }
+            catch (Exception ex)
+            {
+                ExceptionBox.Show(ex);
+            }
             base.OnClick(e);
         }
     }
