@@ -149,6 +149,13 @@ namespace Erp.Tests
             Answering(() => typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new System.ComponentModel.CancelEventArgs() }), answers);
         }
 
+        /// <summary>Presses the button bound to the column (its sheets brought forward), answering the dialogs that opens.</summary>
+        private static void Press(Control form, string binding, params string[] answers)
+        {
+            Enter(form, binding);
+            Answering(() => Named<EpiButton>(form, binding).PerformClick(), answers);
+        }
+
         private static EpiDataView View(EpiBaseForm form, string name)
         {
             return (EpiDataView)form.Transaction.EpiDataViews[name];
@@ -248,7 +255,7 @@ namespace Erp.Tests
 
             Click(form, "PrimarySearchTool", "pick:ContainerID=" + a);
             Assert.Equal("Job 3 A", Current(form, "ContainerHeader")["ContainerDescription"]);
-            Answering(() => Named<EpiButton>(form, "ContainerHeader.ContainerSearch").PerformClick(), "pick:ContainerID=" + b);
+            Press(form, "ContainerHeader.ContainerSearch", "pick:ContainerID=" + b);
             Assert.Equal("Job 3 B", Current(form, "ContainerHeader")["ContainerDescription"]);
             TypeKey(form, a);
 
@@ -301,6 +308,29 @@ namespace Erp.Tests
             Click(form, "CalculateTaxes");
             DataRow tax = ContainerTrackingSvc.Db.Tables["ContainerDetailTax"].Select("ContainerID = " + split).Single();
             Assert.Equal(1440m, tax["TaxAmt"]);
+            form.Close();
+        }
+
+        [Fact]
+        public void LandedCostDisburseShowsTheTotalAndApply()
+        {
+            EpiBaseForm form = NewContainerWithLine("Job 6", 7);
+            int id = (int)Current(form, "ContainerHeader")["ContainerID"];
+            Click(form, "EpiAddNewNewContainerMisc");
+            Type(form, "ContainerMisc.MiscCode", "INS");
+            Click(form, "SaveTool");
+            Press(form, "ContainerHeader.DisburseBtn");
+            Assert.Equal(150m, Named<EpiCurrencyEditor>(form, "LandedCostHdr.AppliedLCAmt").Value);
+            Assert.False(Named<EpiButton>(form, "ContainerHeader.DisburseBtn").Enabled);
+
+            Assert.False(Named<EpiButton>(form, "ContainerHeader.ApplyLCBtn").Enabled);
+            Named<EpiUltraCombo>(form, "ContainerHeader.DispShipStatus").Value = "SHIPPED";
+            Named<EpiUltraCombo>(form, "ContainerHeader.DispShipStatus").Value = "ARRIVED";
+            Click(form, "SaveTool");
+            Press(form, "ContainerHeader.ApplyLCBtn");
+            DataRow line = ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id).Single();
+            Assert.Equal(1400m, line["AppliedRcptLCAmt"]);
+            Assert.Equal(150m, ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(id)["AppliedRcptLCAmt"]);
             form.Close();
         }
     }

@@ -202,7 +202,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             {
                 if (!containerLCHdrView.HasRow) { return 0.0m; }
                 // The landed cost header view holds the single loaded container, so row 0 is read.
-                return Convert.ToDecimal(containerLCHdrView.dataView[0]["LCAppliedAmt"].ToString());
+                return Convert.ToDecimal(containerLCHdrView.dataView[0]["AppliedLCAmt"].ToString());
             }
         }
 
@@ -393,7 +393,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             // Header controls are locked once shipped, arrived, received, or when updates are not
             // allowed. The Disburse and Apply LC buttons are governed by the delegate rules below.
             RowRule r = new RowRule("Shipped", RuleCondition.Equal, (Object)true);
-            r.AddAction(RuleAction.AddControlSettings(this, "ContainerHeader.PORelShipOption", SettingStyle.Disabled));
+            r.AddAction(RuleAction.AddControlSettings(this, "ContainerHeader.PoRelShipOption", SettingStyle.Disabled));
             this.containerHeaderView.AddRowRule(r);
 
             r = new RowRule("ShipStatus", RuleCondition.Equal, (Object)"ARRIVED");
@@ -1057,7 +1057,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
                         if (adapter.DisburseLandedCosts(ContainerID, out totLCDisbursements))
                         {
                             codeChangingHeader = true;
-                            containerHeaderView.dataView[containerHeaderView.Row]["LCAppliedAmt"] = totLCDisbursements;
+                            containerHeaderView.dataView[containerHeaderView.Row]["AppliedLCAmt"] = totLCDisbursements;
                             codeChangingHeader = false;
                             Refresh();
                         }
@@ -2236,7 +2236,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
         {
             e.Row.EndEdit();
 
-            // Values written by code are not acted on further. For example, the LCAppliedAmt set
+            // Values written by code are not acted on further. For example, the AppliedLCAmt set
             // after disbursing must not trigger another server call.
             if (codeChangingHeader) { return; }
             

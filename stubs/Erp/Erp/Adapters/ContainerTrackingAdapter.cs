@@ -198,9 +198,10 @@ namespace Erp.Adapters
             Func<string, string, decimal> sum = (table, column) => ContainerTrackingData.Tables[table].Rows.Cast<DataRow>()
                 .Where(r => r.RowState != DataRowState.Deleted).Sum(r => Convert.ToDecimal(r[column]));
             Set(header, "TotLinesAmt", sum("ContainerDetail", "ExtCost"));
-            Set(header, "ContainerCost", header["TotLinesAmt"]);
+
             SetAll(header, sum("ContainerDuty", "DutyAmt"), "TotDutiesAmt", "ContainerDutyAmt");
             SetAll(header, sum("ContainerMisc", "EstimateAmt"), "TotIndirectCostsAmt", "ContainerIndCost");
+            Set(header, "ContainerCost", (decimal)header["ContainerIndCost"] + (decimal)header["ContainerDutyAmt"]);
             Set(header, "TotTaxAmt", sum("ContainerDetailTax", "TaxAmt") + sum("ContainerMiscTax", "TaxAmt"));
             Set(header, "Volume", sum("ContainerDetail", "Volume"));
             Set(header, "Weight", sum("ContainerDetail", "Weight"));
@@ -701,24 +702,25 @@ namespace Erp.Adapters
             return Update();
         }
 
-        /// <summary>Applies the disbursed landed cost to the received lines; tells the difference from what they were received at.</summary>
+        /// <summary>Applies the disbursed landed cost to the lines' receipts; tells by how much it changed what was applied before.</summary>
         public bool ReceiveContainerLCAmt(int containerID, out string message)
         {
             GetByID(containerID);
             DataRow header = Header;
-            decimal variance = 0;
+            decimal before = (decimal)header["AppliedRcptLCAmt"];
+            decimal change = 0;
             foreach (DataRow line in ContainerTrackingData.ContainerDetail.Select())
             {
-                Set(line, "AppliedLCVariance", (decimal)line["LCAmt"] - (decimal)line["AppliedRcptLCAmt"]);
-                variance += (decimal)line["AppliedLCVariance"];
+                change += (decimal)line["LCAmt"] - (decimal)line["AppliedRcptLCAmt"] - (decimal)line["AppliedLCVariance"];
                 Set(line, "AppliedRcptLCAmt", line["LCAmt"]);
+                Set(line, "AppliedLCVariance", 0m);
                 Set(line, "RowMod", "U");
             }
-            Set(header, "AppliedLCVariance", variance);
             Set(header, "AppliedRcptLCAmt", header["AppliedLCAmt"]);
+            Set(header, "AppliedLCVariance", 0m);
             Set(header, "ApplyToLC", false);
             Set(header, "RowMod", "U");
-            message = variance == 0 ? "" : "The landed cost differs from the received cost by " + variance + ".";
+            message = before != 0 && change != 0 ? "The landed cost applied to the receipts changed by " + change + "." : "";
             return Update();
         }
 
