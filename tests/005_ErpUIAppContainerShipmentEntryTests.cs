@@ -289,9 +289,9 @@ namespace Erp.Tests
             Click(form, "MultiRel", "pick:PONum=4002");
             Assert.Equal(2, ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + source).Length);
 
-            Click(form, "APInvMiscCharges", "Select All", "OK");
+            Click(form, "APInvMiscCharges", "Select All", "Clear All", "tick:InvoiceNum=AF-9001", "OK");
             DataRow[] costs = ContainerTrackingSvc.Db.Tables["ContainerMisc"].Select("ContainerID = " + source);
-            Assert.Equal(new[] { "FRT", "HDL", "INS" }, costs.Select(c => c["MiscCode"].ToString()).OrderBy(c => c));
+            Assert.Equal(new[] { "FRT", "HDL" }, costs.Select(c => c["MiscCode"].ToString()).OrderBy(c => c));
 
             Click(form, "SplitContainer", "tick:PONum=4002", "OK");
             int split = (int)Current(form, "ContainerHeader")["ContainerID"];
@@ -331,6 +331,38 @@ namespace Erp.Tests
             DataRow line = ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id).Single();
             Assert.Equal(1400m, line["AppliedRcptLCAmt"]);
             Assert.Equal(150m, ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(id)["AppliedRcptLCAmt"]);
+            form.Close();
+        }
+
+        [Fact]
+        public void FieldSearchesFillTheirFields()
+        {
+            EpiBaseForm form = Open();
+            Click(form, "EpiAddNewNewContainer");
+            Type(form, "ContainerHeader.ContainerDescription", "Job 7");
+            Press(form, "ContainerHeader.CarrierBtn", "pick:VendorID=OCEANIC");
+            Assert.Equal("Oceanic Shipping Co", Current(form, "ContainerHeader")["VendorName"]);
+
+            Click(form, "EpiAddNewNewContainerDetail");
+            Press(form, "ContainerDetail.PoNumButton", "pick:PONum=4001");
+            Press(form, "ContainerDetail.PoRelButton", "pick:PORelNum=2");
+            DataRowView line = Current(form, "ContainerDetail");
+            Assert.Equal(new object[] { 4001, 1, 2, "GX-100" }, new[] { line["PONum"], line["POLine"], line["PORelNum"], line["PartNum"] });
+            Click(form, "SaveTool");
+
+            Click(form, "EpiAddNewNewContainerDuty");
+            Press(form, "ContainerDuty.TariffBtn", "pick:TariffCode=8487.90");
+            Assert.Equal("Machinery parts", Current(form, "ContainerDuty")["TariffDescription"]);
+
+            Click(form, "EpiAddNewNewContainerMisc");
+            Press(form, "ContainerMisc.MiscCodeBtn", "pick:MiscCode=FRT");
+            Assert.Equal("Ocean freight", Current(form, "ContainerMisc")["PurMiscDescription"]);
+            Press(form, "ContainerMisc.VendorBtn", "pick:VendorID=OCEANIC");
+            Press(form, "ContainerMisc.InvoiceNumBtn", "pick:InvoiceNum=OS-501");
+            Press(form, "ContainerMisc.InvoiceLineBtn", "pick:InvoiceLine=1");
+            Press(form, "ContainerMisc.MscNumBtn", "pick:MscNum=1");
+            DataRowView cost = Current(form, "ContainerMisc");
+            Assert.Equal(new object[] { 2, "OS-501", 1, 1, "INS" }, new[] { cost["VendorNum"], cost["InvoiceNum"], cost["InvoiceLine"], cost["MscNum"], cost["MiscCode"] });
             form.Close();
         }
     }
