@@ -365,5 +365,52 @@ namespace Erp.Tests
             Assert.Equal(new object[] { 2, "OS-501", 1, 1, "INS" }, new[] { cost["VendorNum"], cost["InvoiceNum"], cost["InvoiceLine"], cost["MscNum"], cost["MiscCode"] });
             form.Close();
         }
+
+        [Fact]
+        public void HeaderLineTaxIndirectCostAndDutyFieldRules()
+        {
+            EpiBaseForm form = Open();
+            Click(form, "EpiAddNewNewContainer");
+            DataRowView header = Current(form, "ContainerHeader");
+            DateTime shipDate = (DateTime)header["ShipDate"];
+            Type(form, "ContainerHeader.VendorVendorID", "GLOBEX");
+            Type(form, "ContainerHeader.VendorVendorID", "NOSUCH", "OK");
+            Assert.Equal("Globex Components", header["VendorName"]);
+            Named<EpiUltraCombo>(form, "ContainerHeader.ContainerClass").Value = "40FT";
+            Assert.Equal(shipDate.AddDays(28), header["DueDate"]);
+            Type(form, "ContainerHeader.DueDate", shipDate.AddDays(-1).ToShortDateString(), "OK");
+            Type(form, "ContainerHeader.ShippingDays", "5");
+            Assert.Equal(shipDate.AddDays(5), header["DueDate"]);
+
+            Click(form, "EpiAddNewNewContainerDetail");
+            Type(form, "ContainerDetail.PONum", "4001");
+            Type(form, "ContainerDetail.POLine", "1");
+            Type(form, "ContainerDetail.PORelNum", "8");
+            Type(form, "ContainerDetail.ContainerShipQty", "10");
+            Assert.Equal(new object[] { 125m, 8m }, new[] { Current(form, "ContainerDetail")["ExtCost"], Current(form, "ContainerDetail")["Weight"] });
+
+            Click(form, "SaveTool");
+            Click(form, "EpiAddNewNewContainerDetailTax");
+            Named<Erp.UI.Controls.Combos.cboSalesTax>(form, "ContainerDetailTax.TaxCode").Value = "VAT";
+            Type(form, "ContainerDetailTax.ScrTaxableAmt", "125");
+            Assert.Equal(new object[] { 20m, 25m }, new[] { Current(form, "ContainerDetailTax")["Percent"], Current(form, "ContainerDetailTax")["ScrTaxAmt"] });
+
+            Click(form, "EpiAddNewNewContainerMisc");
+            Type(form, "ContainerMisc.MiscCode", "FRT");
+            Assert.Equal(1200m, Current(form, "ContainerMisc")["EstimateAmt"]);
+            Named<EpiUltraCombo>(form, "ContainerMisc.Type").Value = "P";
+            Assert.Equal(0m, Current(form, "ContainerMisc")["EstimateAmt"]);
+            Type(form, "ContainerMisc.Percentage", "10");
+            Assert.Equal(12.5m, Current(form, "ContainerMisc")["EstimateAmt"]);
+
+            Click(form, "EpiAddNewNewContainerDuty");
+            Type(form, "ContainerDuty.TariffCode", "8302.42");
+            Assert.Equal(new object[] { "Base metal mountings", 4.375m }, new[] { Current(form, "ContainerDuty")["TariffDescription"], Current(form, "ContainerDuty")["DutyAmt"] });
+
+            Enter(form, "ContainerHeader.LCDisburseMethod");
+            Named<EpiUltraCombo>(form, "ContainerHeader.LCDisburseMethod").Value = "VOLUME";
+            Assert.Equal("VOLUME", ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(Current(form, "ContainerHeader")["ContainerID"])["LCDisburseMethod"]);
+            form.Close();
+        }
     }
 }

@@ -16,9 +16,12 @@ namespace Ice.Lib.Framework
         {
         }
 
+        /// <summary>A form of the transaction; the first one made (the launch's) is the transaction's form.</summary>
         public EpiBaseForm(EpiTransaction trans)
         {
             this.trans = trans;
+            if (trans != null && trans.EpiBaseForm == null)
+                trans.EpiBaseForm = this;
         }
 
         public string EpiGuid { get; set; }

@@ -5,7 +5,8 @@ namespace Ice.Lib.Framework
 {
     public class UIException : Exception
     {
-        public UIException()
+        /// <summary>A refusal with no text of its own.</summary>
+        public UIException() : base("")
         {
         }
 
