@@ -412,5 +412,31 @@ namespace Erp.Tests
             Assert.Equal("VOLUME", ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(Current(form, "ContainerHeader")["ContainerID"])["LCDisburseMethod"]);
             form.Close();
         }
+
+        [Fact]
+        public void RowChangeSavesAndIndicatorsAndActionsFollowTheRecords()
+        {
+            EpiBaseForm form = NewContainerWithLine("Job 9", 9);
+            int id = (int)Current(form, "ContainerHeader")["ContainerID"];
+            Click(form, "MultiRel", "pick:PONum=4004");
+            TreeView tree = Find<EpiTreeView>(form, t => true);
+            EpiShape taxInclusive = Find<EpiShape>(Find<Control>(form, c => c.Name == "containerDetailTaxPanel1"), s => s.Name == "eshTaxInclusive");
+
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+            Type(form, "ContainerDetail.Volume", "3");
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[1];
+            Assert.Equal(3m, ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id + " AND PONum = 4001")[0]["Volume"]);
+            Assert.Equal("TaxInclusivePricing", taxInclusive.Text);
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+            Assert.Equal(StatusTypes.None, taxInclusive.Status);
+
+            ToolStripMenuItem multiRel = form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<MenuStrip>()).Concat(form.Controls.OfType<MenuStrip>())
+                .Select(m => Tool(m.Items, "MultiRel")).First(i => i != null);
+            Assert.True(multiRel.Enabled);
+            Named<EpiUltraCombo>(form, "ContainerHeader.DispShipStatus").Value = "SHIPPED";
+            Assert.True(Named<EpiShape>(form, "ContainerHeader.eshShipped").Enabled);
+            Assert.False(multiRel.Enabled);
+            form.Close();
+        }
     }
 }

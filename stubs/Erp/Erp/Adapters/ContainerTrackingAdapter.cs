@@ -394,7 +394,7 @@ namespace Erp.Adapters
                 throw new BusinessObjectException("PO " + poNum + " is not an open standard purchase order.");
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
             Set(line, "VendorNum", release["VendorNum"]);
-            Set(line, "POHeaderInPrice", release["InPrice"]);
+            SetAll(line, release["InPrice"], "POHeaderInPrice", "EshInPrice");
             return true;
         }
 
@@ -417,12 +417,12 @@ namespace Erp.Adapters
             DataRow release = Release((int)line["PONum"], (int)line["POLine"], poRelNum);
             if (release == null || !(bool)release["OpenRelease"] || release["ContainerID"].ToString() != "")
                 throw new BusinessObjectException("Release " + poRelNum + " is not an open release of PO " + line["PONum"] + " line " + line["POLine"] + ".");
-            foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID" })
+            foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID", "TaxRegionCode" })
                 Set(line, column, release[column]);
             Set(line, "POLineDesc", release["LineDesc"]);
             Set(line, "PORelRelQty", release["RelQty"]);
             Set(line, "PORelDueDate", release["DueDate"]);
-            Set(line, "POHeaderInPrice", release["InPrice"]);
+            SetAll(line, release["InPrice"], "POHeaderInPrice", "EshInPrice");
             Set(line, "ValidPOInfoEntered", true);
             return true;
         }
@@ -852,7 +852,7 @@ namespace Erp.Adapters
                     line.Delete();
                     continue;
                 }
-                foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID" })
+                foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID", "TaxRegionCode" })
                     Set(line, column, release[column]);
                 Set(line, "POLineDesc", release["LineDesc"]);
                 SetAll(line, release["RelQty"], "PORelRelQty", "ContainerShipQty");
@@ -860,6 +860,8 @@ namespace Erp.Adapters
                 Set(line, "ExtCost", (decimal)release["RelQty"] * (decimal)release["OurUnitCost"]);
                 SetAll(line, (decimal)release["RelQty"] * (decimal)release["WeightPerUnit"], "Weight", "GrossWeight");
                 Set(line, "AllowUpdate", true);
+                Set(line, "ValidPOInfoEntered", true);
+                SetAll(line, release["InPrice"], "POHeaderInPrice", "EshInPrice");
             }
             Update();
         }

@@ -142,7 +142,7 @@ namespace Ice.Lib.Framework
             }
         }
 
-        /// <summary>The current row; a change is offered to EpiRowChanging (a handler throws to refuse it), then told by EpiRowChanged.</summary>
+        /// <summary>The current row; a change is offered to EpiRowChanging (a handler throws to refuse it), then told by EpiRowChanged and EpiViewNotification.</summary>
         public int Row
         {
             get { return row; }
@@ -157,6 +157,8 @@ namespace Ice.Lib.Framework
                 if (EpiRowChanged != null)
                     EpiRowChanged(new EpiRowChangedArgs(this, last, value));
                 ChildrenFollow();
+                if (EpiViewNotification != null)
+                    EpiViewNotification(this, new EpiNotifyArgs(Transaction, value, EpiTransaction.NotifyType.Initialize));
                 Show();
             }
         }
@@ -195,7 +197,7 @@ namespace Ice.Lib.Framework
             Show();
         }
 
-        /// <summary>What a bound control writes when the user changes it: the current row's column.</summary>
+        /// <summary>What a bound control writes when the user changes it: the current row's column (the row marked updated, RowMod U).</summary>
         public void SetValue(string column, object value)
         {
             DataRow row = CurrentDataRow;
@@ -210,6 +212,8 @@ namespace Ice.Lib.Framework
             try
             {
                 row.BeginEdit();
+                if (row.Table.Columns.Contains("RowMod") && row["RowMod"].ToString() == "")
+                    row["RowMod"] = "U";
                 row[column] = stored;
                 row.EndEdit();
             }
