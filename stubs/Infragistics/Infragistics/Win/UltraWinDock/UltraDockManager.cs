@@ -62,6 +62,11 @@ namespace Infragistics.Win.UltraWinDock
             initializing = false;
             foreach (DockAreaPane area in DockAreas)
                 Lay(area);
+            // a window whose pane went into a tab is left empty: it no longer shows
+            if (HostControl != null)
+                foreach (DockableWindow window in HostControl.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>()))
+                    .OfType<DockableWindow>().Where(w => (w.Owner == this || w.Owner == null) && w.Controls.Count == 0))
+                    window.Visible = false;
         }
 
         private static IEnumerable<DockablePaneBase> Flatten(IEnumerable<DockablePaneBase> panes)

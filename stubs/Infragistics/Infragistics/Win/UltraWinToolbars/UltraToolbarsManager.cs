@@ -99,7 +99,11 @@ namespace Infragistics.Win.UltraWinToolbars
                 height += strip.PreferredSize.Height;
             }
             if (host != dockWithinContainer)
+            {
                 host.Height = height;
+                // docked before the form's other docked areas, so the bars span the whole width
+                host.SendToBack();
+            }
         }
 
         private ToolStripItem MakeItem(ToolBase instance)
