@@ -217,6 +217,9 @@ namespace Erp.Tests
             Type(form, "ContainerHeader.ContainerDescription", "Changed");
             Click(form, "UndoTool");
             Assert.Equal("Job 2", Current(form, "ContainerHeader")["ContainerDescription"]);
+            Type(form, "ContainerHeader.ContainerDescription", "Changed again");
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<EpiUltraGrid>(form, g => g.Name == "grdList"), new object[] { new KeyEventArgs(Keys.Escape) });
+            Assert.Equal("Job 2", Current(form, "ContainerHeader")["ContainerDescription"]);
 
             Enter(form, "ContainerDetail.PONum");
             Click(form, "DeleteTool", "No");
