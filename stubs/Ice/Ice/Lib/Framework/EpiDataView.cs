@@ -189,10 +189,13 @@ namespace Ice.Lib.Framework
             Show();
         }
 
-        /// <summary>Binds a control to a column of this view; it shows the current row from now on.</summary>
+        /// <summary>Binds a control to a column of this view; it shows the current row until it is disposed.</summary>
         public void Bind(IEpiBoundControl control, string column)
         {
             bound.Add(new KeyValuePair<IEpiBoundControl, string>(control, column));
+            var disposable = control as System.ComponentModel.IComponent;
+            if (disposable != null)
+                disposable.Disposed += (s, e) => bound.RemoveAll(p => p.Key == control);
             control.Attach(this, column);
             Show();
         }
