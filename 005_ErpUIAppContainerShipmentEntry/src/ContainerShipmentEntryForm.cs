@@ -1377,7 +1377,8 @@ namespace Erp.UI.App.ContainerShipmentEntry
                             // typed.
                             if (activeSheetKey != "child")
                             {
-                                this.mainPanel1.ActivateSheet("detail");
+                                this.mainPanel1.ActivateSheet("headerDock");
+                                this.mainPanel1.headerDockPanel1.ActivateSheet("detail");
                             }
                             this.mainPanel1.headerDockPanel1.detailPanel1.txtContainerDesc.Focus();
                         }
@@ -1509,7 +1510,8 @@ namespace Erp.UI.App.ContainerShipmentEntry
                                     string activeSheetKey = FormFunctions.GetActiveSheetKey(this.mainPanel1);
                                     if (activeSheetKey != "child")
                                     {
-                                        this.mainPanel1.ActivateSheet("detail");
+                                        this.mainPanel1.ActivateSheet("headerDock");
+                                        this.mainPanel1.headerDockPanel1.ActivateSheet("detail");
                                     }
                                     this.mainPanel1.headerDockPanel1.detailPanel1.txtContainerDesc.Focus();
                                 }

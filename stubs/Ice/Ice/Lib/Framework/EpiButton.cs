@@ -34,8 +34,15 @@ namespace Ice.Lib.Framework
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            if (view != null && view.Transaction != null)
-                view.Transaction.ButtonClick(EpiBinding);
+            try
+            {
+                if (view != null && view.Transaction != null)
+                    view.Transaction.ButtonClick(EpiBinding);
+            }
+            catch (Exception ex)
+            {
+                ExceptionBox.Show(ex);
+            }
         }
     }
 }

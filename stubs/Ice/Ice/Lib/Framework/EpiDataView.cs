@@ -16,6 +16,7 @@ namespace Ice.Lib.Framework
         private readonly List<EpiDataView> children = new List<EpiDataView>();
         private DataView view;
         private bool showing;
+        private bool notifying;
         private int row;
         private EpiDataView parent;
         private string[] parentColumns, childColumns;
@@ -66,7 +67,7 @@ namespace Ice.Lib.Framework
             }
         }
 
-        /// <summary>The current row; a move to another row is offered to EpiRowChanging (a handler throws to refuse it), raises EpiRowChanged and moves the child views to their first row.</summary>
+        /// <summary>The current row; a move to another row is offered to EpiRowChanging (a handler throws to refuse it), raises EpiRowChanged, moves the child views to their first row and is told by EpiViewNotification.</summary>
         public int Row
         {
             get { return row; }
@@ -82,6 +83,8 @@ namespace Ice.Lib.Framework
                 Show();
                 if (value >= 0 && EpiRowChanged != null)
                     EpiRowChanged(new EpiRowChangedArgs(this, last, value));
+                if (!notifying && EpiViewNotification != null)
+                    EpiViewNotification(this, new EpiNotifyArgs(Transaction, value, EpiTransaction.NotifyType.Initialize));
             }
         }
 
@@ -153,12 +156,20 @@ namespace Ice.Lib.Framework
         public void Notify(EpiNotifyArgs args)
         {
             int next = view == null || view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
-            if (Transaction == null || Transaction.ViewChangeAsRowChange)
-                Row = next;
-            else
-                row = next;
+            notifying = true;
+            try
+            {
+                if (Transaction == null || Transaction.ViewChangeAsRowChange)
+                    Row = next;
+                else
+                    row = next;
+            }
+            finally
+            {
+                notifying = false;
+            }
             FilterChildren();
-            if (args.NotifyType == EpiTransaction.NotifyType.AddNew && Transaction != null)
+            if ((args.NotifyType == EpiTransaction.NotifyType.AddNew || args.NotifyType == EpiTransaction.NotifyType.AddRow) && Transaction != null)
                 Transaction.LastView = this;
             if (EpiViewNotification != null)
                 EpiViewNotification(this, args);
@@ -173,9 +184,13 @@ namespace Ice.Lib.Framework
             Bind(control, column);
         }
 
+        /// <summary>Binds a control to a column of this view; it shows the current row until it is disposed.</summary>
         public void Bind(IEpiBoundControl control, string column)
         {
             bound.Add(new KeyValuePair<IEpiBoundControl, string>(control, column));
+            var disposable = control as System.ComponentModel.IComponent;
+            if (disposable != null)
+                disposable.Disposed += (s, e) => bound.RemoveAll(p => p.Key == control);
             control.Attach(this, column);
             Show();
         }
@@ -186,7 +201,7 @@ namespace Ice.Lib.Framework
             bound.RemoveAll(p => p.Key == control);
         }
 
-        /// <summary>What a bound control writes when the user changes it: the current row's column.</summary>
+        /// <summary>What a bound control writes when the user changes it: the current row's column (the row marked updated, RowMod U).</summary>
         public void SetValue(string column, object value)
         {
             DataRow row = CurrentDataRow;
@@ -200,9 +215,22 @@ namespace Ice.Lib.Framework
             Column = row.Table.Columns.IndexOf(column);
             if (Transaction != null)
                 Transaction.LastView = this;
-            row.BeginEdit();
-            row[column] = stored;
-            row.EndEdit();
+            try
+            {
+                row.BeginEdit();
+                if (row.Table.Columns.Contains("RowMod") && row["RowMod"].ToString() == "")
+                    row["RowMod"] = "U";
+                row[column] = stored;
+                row.EndEdit();
+            }
+            catch (Exception ex)
+            {
+                // The transaction or the server refused the value: it is put back, with the reason when there is one.
+                row.CancelEdit();
+                if (!(ex is UIException) || ex.Message != "")
+                    ExceptionBox.Show(ex.InnerException ?? ex);
+                Show();
+            }
         }
 
         /// <summary>Whether the row rules now hold a setting of this style on the binding.</summary>

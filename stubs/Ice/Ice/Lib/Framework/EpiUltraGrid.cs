@@ -69,7 +69,7 @@ namespace Ice.Lib.Framework
                 return;
             try
             {
-                view.Transaction.LastView = view;
+                view.Transaction.EnterView(view);
                 view.Row = CurrentRow.Index;
             }
             catch (UIException)
