@@ -16,12 +16,21 @@ namespace Erp.BO
             TableSpec.Add(this, "ContainerMisc", "i:ContainerID,MiscSeq,InvoiceLine,MscNum,VendorNum; b:AllowUpdate,EshInPrice,EshManTaxUpdate,ExcludeFromLC,IncTransValue,InPrice,LockRate,NoTaxRecalc,Taxable; d:ApplyDate; m:ActualAmt,DocActualAmt,DocEstimateAmt,DocHstEstimateAmt,DocScrEstimateAmt,DocScrHstEstimateAmt,EstimateAmt,ExchangeRate,HstEstimateAmt,Percentage,Rpt1EstimateAmt,Rpt2EstimateAmt,Rpt3EstimateAmt,Rpt1HstEstimateAmt,Rpt2HstEstimateAmt,Rpt3HstEstimateAmt,Rpt1ScrEstimateAmt,Rpt2ScrEstimateAmt,Rpt3ScrEstimateAmt,Rpt1ScrHstEstimateAmt,Rpt2ScrHstEstimateAmt,Rpt3ScrHstEstimateAmt,ScrEstimateAmt,ScrHstEstimateAmt,TotDedTaxAmt,TotSATaxAmt,TotTaxAmt; s:Company,BaseCurrSymbol,CommentText,CurrencyCode,CurrencyCurrSymbol,InvoiceNum,LCDisburseMethod,MiscCode,PurMiscDescription,RateGrpCode,RateLabel,TaxCatID,TaxRegionCode,Type,VendorName,VendorVendorID,RowMod", "ContainerID", "MiscSeq");
             TableSpec.Add(this, "ContainerMiscTax", "i:ContainerID,MiscSeq,ECAcquisitionSeq; s:Company,CurrencyCode,DescCollectionType,RateCode,TaxCode,RowMod; b:Manual,CurrencySwitch; m:Percent,ScrDedTaxAmt,ScrFixedAmount,ScrReportableAmt,ScrTaxAmt,ScrTaxableAmt,DocScrDedTaxAmt,DocScrFixedAmount,DocScrReportableAmt,DocScrTaxAmt,DocScrTaxableAmt,DedTaxAmt,FixedAmount,ReportableAmt,TaxAmt,TaxableAmt,DocDedTaxAmt,DocFixedAmount,DocReportableAmt,DocTaxAmt,DocTaxableAmt", "ContainerID", "MiscSeq", "TaxCode", "RateCode", "ECAcquisitionSeq");
             TableSpec.Add(this, "ContainerHeaderTax", "i:ContainerID,ECAcquisitionSeq; s:Company,CurrencyCode,DescCollectionType,RateCode,TaxCode,RowMod; b:Manual,CurrencySwitch; m:Percent,ScrDedTaxAmt,ScrFixedAmount,ScrReportableAmt,ScrTaxAmt,ScrTaxableAmt,DocScrDedTaxAmt,DocScrFixedAmount,DocScrReportableAmt,DocScrTaxAmt,DocScrTaxableAmt,DedTaxAmt,FixedAmount,ReportableAmt,TaxAmt,TaxableAmt,DocDedTaxAmt,DocFixedAmount,DocReportableAmt,DocTaxAmt,DocTaxableAmt", "ContainerID", "TaxCode", "RateCode", "ECAcquisitionSeq");
-            // the code lists of the coded columns, "code`text~..."
-            ContainerHeader.Columns["DispShipStatus"].ExtendedProperties["CodeList"] = "OPEN`Open~SHIPPED`Shipped~ARRIVED`Arrived";
-            ContainerHeader.Columns["PORelShipOption"].ExtendedProperties["CodeList"] = "NONE`Leave releases~SHIP`Mark releases shipped";
-            ContainerHeader.Columns["PORelRcptOption"].ExtendedProperties["CodeList"] = "NONE`Leave releases~CLOSE`Close releases on receipt";
-            ContainerHeader.Columns["LCDisburseMethod"].ExtendedProperties["CodeList"] = ContainerMisc.Columns["LCDisburseMethod"].ExtendedProperties["CodeList"] = "VALUE`Value~VOLUME`Volume~MANUAL`Manual";
-            ContainerMisc.Columns["Type"].ExtendedProperties["CodeList"] = "A`Amount~P`Percentage";
+            // the code lists of the coded columns (code and text rows), from "code`text~..."
+            ContainerHeader.Columns["DispShipStatus"].ExtendedProperties["CodeList"] = Codes("OPEN`Open~SHIPPED`Shipped~ARRIVED`Arrived");
+            ContainerHeader.Columns["PORelShipOption"].ExtendedProperties["CodeList"] = Codes("NONE`Leave releases~SHIP`Mark releases shipped");
+            ContainerHeader.Columns["PORelRcptOption"].ExtendedProperties["CodeList"] = Codes("NONE`Leave releases~CLOSE`Close releases on receipt");
+            ContainerHeader.Columns["LCDisburseMethod"].ExtendedProperties["CodeList"] = Codes("VALUE`Value~VOLUME`Volume~MANUAL`Manual");
+            ContainerMisc.Columns["LCDisburseMethod"].ExtendedProperties["CodeList"] = Codes("VALUE`Value~VOLUME`Volume~MANUAL`Manual");
+            ContainerMisc.Columns["Type"].ExtendedProperties["CodeList"] = Codes("A`Amount~P`Percentage");
+        }
+
+        private static DataTable Codes(string list)
+        {
+            DataTable codes = Erp.Services.SeedTable.NewTable("CodeList", "CodeID CodeDesc");
+            foreach (string code in list.Split('~'))
+                codes.Rows.Add(code.Split('`'));
+            return codes;
         }
 
         public DataTable ContainerHeader { get { return Tables["ContainerHeader"]; } }

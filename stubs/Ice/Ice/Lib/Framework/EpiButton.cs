@@ -1,4 +1,4 @@
-// Stand-in for the framework's button: a click on a button bound to "view.button" reaches the transaction's OnButtonClick
+// Stand-in for the framework's button: a click on a button bound to "view.button" reaches the transaction's OnButtonClick before the form's own handlers
 using System;
 using System.Windows.Forms;
 
@@ -33,7 +33,6 @@ namespace Ice.Lib.Framework
 
         protected override void OnClick(EventArgs e)
         {
-            base.OnClick(e);
             try
             {
                 if (view != null && view.Transaction != null)
@@ -43,6 +42,7 @@ namespace Ice.Lib.Framework
             {
                 ExceptionBox.Show(ex);
             }
+            base.OnClick(e);
         }
     }
 }
