@@ -16,6 +16,7 @@ namespace Ice.Lib.Framework
         {
         }
 
+        /// <summary>A form of the transaction; the first one made (the launch's) is the transaction's form.</summary>
         public EpiBaseForm(EpiTransaction trans)
         {
             this.trans = trans;
@@ -269,7 +270,7 @@ namespace Ice.Lib.Framework
                     if (view != null)
                     {
                         view.Bind(bound, parts.Length > 1 ? parts[1] : null, IsEpiReadOnly && (keyField == null || !(bool)keyField.GetValue(control)));
-                        control.Enter += (s, e) => trans.LastView = view;
+                        control.Enter += (s, e) => trans.EnterView(view);
                     }
                     if (view != null && trans.ContextHandlers.ContainsKey(bound.EpiBinding))
                         AddContextSearch(control, view, parts[1], trans.ContextHandlers[bound.EpiBinding]);

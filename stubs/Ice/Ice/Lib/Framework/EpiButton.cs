@@ -1,4 +1,4 @@
-// Stand-in for the framework's button: a click on a button bound to "view.button" reaches the transaction's OnButtonClick
+// Stand-in for the framework's button: a click on a button bound to "view.button" reaches the transaction's OnButtonClick before the form's own handlers
 using System;
 using System.Windows.Forms;
 
@@ -35,9 +35,16 @@ namespace Ice.Lib.Framework
 
         protected override void OnClick(EventArgs e)
         {
+            try
+            {
+                if (view != null && view.Transaction != null)
+                    view.Transaction.ButtonClick(EpiBinding);
+            }
+            catch (Exception ex)
+            {
+                ExceptionBox.Show(ex);
+            }
             base.OnClick(e);
-            if (view != null && view.Transaction != null)
-                view.Transaction.ButtonClick(EpiBinding);
         }
     }
 }

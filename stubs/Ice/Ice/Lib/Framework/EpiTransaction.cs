@@ -55,26 +55,23 @@ namespace Ice.Lib.Framework
         /// <summary>Raised before the user moves to another view (ChangeView).</summary>
         public event EpiViewChanging EpiViewChanging;
 
-        private EpiDataView lastView;
+        /// <summary>The view the user worked in last (or the view a new row was added to).</summary>
+        public EpiDataView LastView { get; set; }
 
-        /// <summary>The view the user worked in last.</summary>
-        public EpiDataView LastView
+        /// <summary>The user went into a control of this view: a move from another view is told by EpiViewChanged.</summary>
+        internal void EnterView(EpiDataView view)
         {
-            get { return lastView; }
-            set
+            EpiDataView old = LastView;
+            LastView = view;
+            try
             {
-                EpiDataView old = lastView;
-                lastView = value;
-                try
-                {
-                    if (old != null && value != null && old != value && EpiViewChanged != null)
-                        EpiViewChanged(new EpiViewChangedArgs(old, value));
-                }
-                catch (UIException)
-                {
-                    // The screen vetoed the move (its save of the view left failed): the last view stays.
-                    lastView = old;
-                }
+                if (old != null && view != null && old != view && EpiViewChanged != null)
+                    EpiViewChanged(new EpiViewChangedArgs(old, view));
+            }
+            catch (UIException)
+            {
+                // The screen vetoed the move (its save of the view left failed): the last view stays.
+                LastView = old;
             }
         }
 
@@ -83,7 +80,7 @@ namespace Ice.Lib.Framework
         {
             if (EpiViewChanging != null && proposed != LastView)
                 EpiViewChanging(new EpiViewChangingArgs(LastView, proposed));
-            LastView = proposed;
+            EnterView(proposed);
         }
 
         /// <summary>The form the launch made with this transaction.</summary>

@@ -115,7 +115,7 @@ namespace Ice.Lib.Framework
             {
                 if (ViewChangeAsRowChange)
                     pick.Key.Row = pick.Value;
-                view.Transaction.LastView = pick.Key;
+                view.Transaction.EnterView(pick.Key);
                 if (EpiNodeChanged != null)
                     EpiNodeChanged(new EpiNodeChangedArgs(pick.Key));
             }

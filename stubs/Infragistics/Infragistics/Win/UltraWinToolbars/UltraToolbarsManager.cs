@@ -113,7 +113,11 @@ namespace Infragistics.Win.UltraWinToolbars
                 height += strip.Visible ? strip.PreferredSize.Height : 0;
             }
             if (host != dockWithinContainer)
+            {
                 host.Height = height;
+                // docked before the form's other docked areas, so the bars span the whole width
+                host.SendToBack();
+            }
         }
 
         private ToolStripItem MakeItem(ToolBase instance)
