@@ -113,9 +113,10 @@ namespace Ice.Lib.Framework
         {
         }
 
+        /// <summary>The transaction goes with its own form, not with a dialog made on it.</summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && trans != null)
+            if (disposing && trans != null && trans.EpiBaseForm == this)
                 trans.Dispose(true);
             base.Dispose(disposing);
         }
