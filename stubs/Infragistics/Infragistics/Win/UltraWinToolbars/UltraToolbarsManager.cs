@@ -91,6 +91,12 @@ namespace Infragistics.Win.UltraWinToolbars
                 return;
             foreach (MenuStrip strip in strips)
             {
+                // a control a container tool held goes back to the container before its bar goes
+                foreach (ToolStripControlHost held in strip.Items.OfType<ToolStripControlHost>().ToList())
+                {
+                    strip.Items.Remove(held);
+                    dockWithinContainer.Controls.Add(held.Control);
+                }
                 strip.Parent = null;
                 strip.Dispose();
             }
@@ -107,7 +113,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 var strip = new MenuStrip { Name = toolbar.Key, Text = toolbar.Text, Dock = DockStyle.Top, Visible = toolbar.Visible && toolbar.NonInheritedTools.Count > 0 };
                 toolbar.NonInheritedTools.Changed = Build;
                 foreach (ToolBase tool in toolbar.NonInheritedTools)
-                    strip.Items.Add(MakeItem(tool));
+                    strip.Items.Add(Held(tool) ?? MakeItem(tool));
                 host.Controls.Add(strip);
                 strips.Add(strip);
                 height += strip.Visible ? strip.PreferredSize.Height : 0;
@@ -118,6 +124,18 @@ namespace Infragistics.Win.UltraWinToolbars
                 // docked before the form's other docked areas, so the bars span the whole width
                 host.SendToBack();
             }
+        }
+
+        /// <summary>A container tool on a bar holds its control there (shown).</summary>
+        private ToolStripItem Held(ToolBase tool)
+        {
+            var container = tool as ControlContainerTool;
+            Control control = container == null || container.ControlName == null ? null
+                : dockWithinContainer.Controls.Cast<Control>().FirstOrDefault(c => c.Name == container.ControlName);
+            if (control == null)
+                return null;
+            control.Visible = true;
+            return new ToolStripControlHost(control) { Name = tool.Key };
         }
 
         private ToolStripItem MakeItem(ToolBase instance)
