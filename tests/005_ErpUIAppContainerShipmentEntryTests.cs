@@ -249,6 +249,32 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void SaveGivesIndirectCostsTheContainersMethodAndWarnsOfCostsNotDisbursed()
+        {
+            EpiBaseForm form = NewContainerWithLine("Job 2 costs", 10);
+            int id = (int)Current(form, "ContainerHeader")["ContainerID"];
+            Click(form, "EpiAddNewNewContainerMisc");
+            Type(form, "ContainerMisc.MiscCode", "INS");
+            Click(form, "SaveTool");
+            Named<EpiUltraCombo>(form, "ContainerHeader.LCDisburseMethod").Value = "VOLUME";
+            Type(form, "ContainerHeader.ContainerDescription", "Method changed");
+            Click(form, "SaveTool", "Yes");
+            Assert.Equal("VOLUME", ContainerTrackingSvc.Db.Tables["ContainerMisc"].Select("ContainerID = " + id).Single()["LCDisburseMethod"]);
+
+            Named<EpiUltraCombo>(form, "ContainerHeader.LCDisburseMethod").Value = "VALUE";
+            Type(form, "ContainerHeader.ContainerDescription", "Disbursed");
+            Click(form, "SaveTool", "No");
+            Press(form, "ContainerHeader.DisburseBtn");
+            Click(form, "EpiAddNewNewContainerMisc");
+            Type(form, "ContainerMisc.MiscCode", "FRT");
+            Click(form, "SaveTool");
+            Type(form, "ContainerHeader.ContainerDescription", "Warned");
+            Click(form, "SaveTool", "No", "OK");
+            Assert.Equal("Warned", ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(id)["ContainerDescription"]);
+            form.Close();
+        }
+
+        [Fact]
         public void FindByTypedIDSearchToolSearchButtonNavigationAndTree()
         {
             EpiBaseForm form = NewContainerWithLine("Job 3 A", 4);

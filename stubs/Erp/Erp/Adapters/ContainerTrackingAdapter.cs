@@ -379,7 +379,7 @@ namespace Erp.Adapters
             db.AcceptChanges();
         }
 
-        /// <summary>Asks the questions a save needs: PO release dates when the dates moved on a container with lines; indirect costs when the disburse method changed on one with costs.</summary>
+        /// <summary>Asks the questions a save needs: PO release dates when the dates moved on a container with lines; indirect costs when some of the container's costs have another disburse method than the container.</summary>
         public void PreUpdateContainer(out string msgPOReleaseDt, out string msgIndCosts)
         {
             msgPOReleaseDt = msgIndCosts = "";
@@ -389,8 +389,8 @@ namespace Erp.Adapters
             string id = "ContainerID = " + header["ContainerID"];
             if (!Equals(header["DueDate", DataRowVersion.Original], header["DueDate"]) && ContainerTrackingData.ContainerDetail.Select(id).Length > 0 && !(bool)header["ResetPORelDates"])
                 msgPOReleaseDt = "The due date changed. Update the due dates of the container's PO releases?";
-            if (!Equals(header["LCDisburseMethod", DataRowVersion.Original], header["LCDisburseMethod"]) && ContainerTrackingData.ContainerMisc.Select(id).Length > 0)
-                msgIndCosts = "The disburse method changed. Give the container's indirect costs the new method?";
+            if (ContainerTrackingData.ContainerMisc.Select(id).Any(m => !Equals(m["LCDisburseMethod"], header["LCDisburseMethod"])))
+                msgIndCosts = "Some indirect costs have another disburse method than the container. Give them the container's method?";
         }
 
         public bool GetDtlPOInfo(int vendorNum, int poNum)
@@ -730,13 +730,13 @@ namespace Erp.Adapters
             return Update();
         }
 
-        /// <summary>Manual disbursements must add up to the container's indirect costs.</summary>
+        /// <summary>Disbursements that do not add up to the container's indirect costs are told in the message; false when no container is loaded.</summary>
         public bool ValidateLandedCostDisbursements(int containerID, out string message)
         {
             decimal indirect = ContainerTrackingData.ContainerMisc.Select().Sum(m => (decimal)m["EstimateAmt"]);
             decimal spread = ContainerTrackingData.ContainerDetail.Select().Sum(l => (decimal)l["LCIndCost"]);
             message = spread == indirect || spread == 0 ? "" : "The indirect costs disbursed (" + spread + ") differ from the container's indirect costs (" + indirect + ").";
-            return message == "";
+            return Header != null;
         }
 
         public bool ResetLandedCostDisbursements(int containerID, string disburseMethod)
