@@ -192,6 +192,14 @@ namespace Erp.Tests
             return form;
         }
 
+        /// <summary>A new indirect cost of the misc charge, saved.</summary>
+        private static void AddCost(EpiBaseForm form, string miscCode)
+        {
+            Click(form, "EpiAddNewNewContainerMisc");
+            Type(form, "ContainerMisc.MiscCode", miscCode);
+            Click(form, "SaveTool");
+        }
+
         [Fact]
         public void NewContainerLineTaxIndirectCostAndDuty()
         {
@@ -210,7 +218,7 @@ namespace Erp.Tests
             foreach (string table in new[] { "ContainerDetailTax", "ContainerMisc", "ContainerMiscTax", "ContainerDuty" })
                 Assert.Single(View(form, table).dataView.Table.Select("ContainerID = " + id));
             Assert.Single(ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id + " AND PONum = 4001"));
-            form.Close();
+            Answering(form.Close);
         }
 
         [Fact]
@@ -244,7 +252,7 @@ namespace Erp.Tests
             Assert.False(View(form, "ContainerHeader").HasRow);
             Click(form, "EpiAddNewNewContainer");
             Type(form, "ContainerHeader.ContainerDescription", "Saved on close");
-            form.Close();
+            Answering(form.Close);
             Assert.Single(ContainerTrackingSvc.Db.Tables["ContainerHeader"].Select("ContainerDescription = 'Saved on close'"));
         }
 
@@ -253,9 +261,7 @@ namespace Erp.Tests
         {
             EpiBaseForm form = NewContainerWithLine("Job 2 costs", 10);
             int id = (int)Current(form, "ContainerHeader")["ContainerID"];
-            Click(form, "EpiAddNewNewContainerMisc");
-            Type(form, "ContainerMisc.MiscCode", "INS");
-            Click(form, "SaveTool");
+            AddCost(form, "INS");
             Named<EpiUltraCombo>(form, "ContainerHeader.LCDisburseMethod").Value = "VOLUME";
             Type(form, "ContainerHeader.ContainerDescription", "Method changed");
             Click(form, "SaveTool", "Yes");
@@ -265,13 +271,11 @@ namespace Erp.Tests
             Type(form, "ContainerHeader.ContainerDescription", "Disbursed");
             Click(form, "SaveTool", "No");
             Press(form, "ContainerHeader.DisburseBtn");
-            Click(form, "EpiAddNewNewContainerMisc");
-            Type(form, "ContainerMisc.MiscCode", "FRT");
-            Click(form, "SaveTool");
+            AddCost(form, "FRT");
             Type(form, "ContainerHeader.ContainerDescription", "Warned");
-            Click(form, "SaveTool", "No", "OK");
+            Click(form, "SaveTool", "OK");
             Assert.Equal("Warned", ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(id)["ContainerDescription"]);
-            form.Close();
+            Answering(form.Close);
         }
 
         [Fact]
@@ -301,7 +305,7 @@ namespace Erp.Tests
             TreeView tree = Find<EpiTreeView>(form, t => true);
             tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
             Assert.Equal("contentsDetail", FormFunctions.GetActiveSheetKey((EpiDockManagerPanel)Find<Control>(form, c => c.Name == "mainPanel1")));
-            form.Close();
+            Answering(form.Close);
         }
 
         [Fact]
@@ -317,7 +321,7 @@ namespace Erp.Tests
             Enter(form, "ContainerHeader.ContainerDescription");
             Click(form, "ChangeLogTool", "read");
             Assert.Contains(listed, l => l.Contains("ContainerDescription Job 4 -> Job 4 renamed"));
-            form.Close();
+            Answering(form.Close);
         }
 
         [Fact]
@@ -347,7 +351,7 @@ namespace Erp.Tests
             Click(form, "CalculateTaxes");
             DataRow tax = ContainerTrackingSvc.Db.Tables["ContainerDetailTax"].Select("ContainerID = " + split).Single();
             Assert.Equal(1440m, tax["TaxAmt"]);
-            form.Close();
+            Answering(form.Close);
         }
 
         [Fact]
@@ -355,9 +359,7 @@ namespace Erp.Tests
         {
             EpiBaseForm form = NewContainerWithLine("Job 6", 7);
             int id = (int)Current(form, "ContainerHeader")["ContainerID"];
-            Click(form, "EpiAddNewNewContainerMisc");
-            Type(form, "ContainerMisc.MiscCode", "INS");
-            Click(form, "SaveTool");
+            AddCost(form, "INS");
             Press(form, "ContainerHeader.DisburseBtn");
             Assert.Equal(150m, Named<EpiCurrencyEditor>(form, "LandedCostHdr.AppliedLCAmt").Value);
             Assert.False(Named<EpiButton>(form, "ContainerHeader.DisburseBtn").Enabled);
@@ -370,7 +372,7 @@ namespace Erp.Tests
             DataRow line = ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id).Single();
             Assert.Equal(1400m, line["AppliedRcptLCAmt"]);
             Assert.Equal(150m, ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(id)["AppliedRcptLCAmt"]);
-            form.Close();
+            Answering(form.Close);
         }
 
         [Fact]
@@ -402,7 +404,7 @@ namespace Erp.Tests
             Press(form, "ContainerMisc.MscNumBtn", "pick:MscNum=1");
             DataRowView cost = Current(form, "ContainerMisc");
             Assert.Equal(new object[] { 2, "OS-501", 1, 1, "INS" }, new[] { cost["VendorNum"], cost["InvoiceNum"], cost["InvoiceLine"], cost["MscNum"], cost["MiscCode"] });
-            form.Close();
+            Answering(form.Close);
         }
 
         [Fact]
@@ -449,7 +451,7 @@ namespace Erp.Tests
             Enter(form, "ContainerHeader.LCDisburseMethod");
             Named<EpiUltraCombo>(form, "ContainerHeader.LCDisburseMethod").Value = "VOLUME";
             Assert.Equal("VOLUME", ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(Current(form, "ContainerHeader")["ContainerID"])["LCDisburseMethod"]);
-            form.Close();
+            Answering(form.Close, "No");
         }
 
         [Fact]
@@ -475,7 +477,7 @@ namespace Erp.Tests
             Named<EpiUltraCombo>(form, "ContainerHeader.DispShipStatus").Value = "SHIPPED";
             Assert.True(Named<EpiShape>(form, "ContainerHeader.eshShipped").Enabled);
             Assert.False(multiRel.Enabled);
-            form.Close();
+            Answering(form.Close);
         }
     }
 }

@@ -254,7 +254,8 @@ namespace Erp.Adapters
         {
             DataRow header = Header;
             NewRow(ContainerTrackingData.ContainerDetail, "Company", Company, "ContainerID", containerID, "PONum", poNum, "POLine", poLine,
-                "AllowUpdate", true, "SysRowID", Guid.NewGuid().ToString(), "ContainerHeaderShipDate", header == null ? (object)DBNull.Value : header["ShipDate"]);
+                "AllowUpdate", true, "SysRowID", Guid.NewGuid().ToString(), "ContainerHeaderShipDate", header == null ? (object)DBNull.Value : header["ShipDate"],
+                "EnableUplift", header != null && (bool)header["EnableUplift"]);
             return true;
         }
 
@@ -379,7 +380,7 @@ namespace Erp.Adapters
             db.AcceptChanges();
         }
 
-        /// <summary>Asks the questions a save needs: PO release dates when the dates moved on a container with lines; indirect costs when some of the container's costs have another disburse method than the container.</summary>
+        /// <summary>Asks the questions a save needs: PO release dates when the dates moved on a container with lines; indirect costs when the disburse method changed since the last save on one with costs.</summary>
         public void PreUpdateContainer(out string msgPOReleaseDt, out string msgIndCosts)
         {
             msgPOReleaseDt = msgIndCosts = "";
@@ -389,8 +390,10 @@ namespace Erp.Adapters
             string id = "ContainerID = " + header["ContainerID"];
             if (!Equals(header["DueDate", DataRowVersion.Original], header["DueDate"]) && ContainerTrackingData.ContainerDetail.Select(id).Length > 0 && !(bool)header["ResetPORelDates"])
                 msgPOReleaseDt = "The due date changed. Update the due dates of the container's PO releases?";
-            if (ContainerTrackingData.ContainerMisc.Select(id).Any(m => !Equals(m["LCDisburseMethod"], header["LCDisburseMethod"])))
-                msgIndCosts = "Some indirect costs have another disburse method than the container. Give them the container's method?";
+            DataRow stored = ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(header["ContainerID"]);
+            if (stored != null && stored.RowState == DataRowState.Modified && !Equals(stored["LCDisburseMethod", DataRowVersion.Original], header["LCDisburseMethod"])
+                && ContainerTrackingData.ContainerMisc.Select(id).Length > 0)
+                msgIndCosts = "The disburse method changed. Give the container's indirect costs the new method?";
         }
 
         public bool GetDtlPOInfo(int vendorNum, int poNum)
@@ -428,6 +431,7 @@ namespace Erp.Adapters
             Set(line, "POLineDesc", release["LineDesc"]);
             Set(line, "PORelRelQty", release["RelQty"]);
             Set(line, "PORelDueDate", release["DueDate"]);
+            Set(line, "ShipQtyUOm", release["PUM"]);
             SetAll(line, release["InPrice"], "POHeaderInPrice", "EshInPrice");
             Set(line, "ValidPOInfoEntered", true);
             return true;
@@ -746,7 +750,8 @@ namespace Erp.Adapters
             DataRow header = ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(containerID);
             if (header != null)
                 header["LCDisburseMethod"] = disburseMethod;
-            ContainerTrackingSvc.Db.AcceptChanges();
+            // the header keeps its method of the last save until the next one (the save asks about the costs)
+            ContainerTrackingSvc.Db.Tables["ContainerDetail"].AcceptChanges();
             return true;
         }
 

@@ -24,7 +24,7 @@ namespace Ice.Lib.Framework
 
         public bool EpiKeyField { get; set; }
 
-        /// <summary>The column of the bound view that takes the picked item's description.</summary>
+        /// <summary>The column of the bound view that takes the picked item's description (none when it is the bound column).</summary>
         public string DescColumnName { get; set; }
 
         public string EpiTableName { get; set; }
@@ -100,7 +100,7 @@ namespace Ice.Lib.Framework
             base.OnSelectedValueChanged(e);
             if (view != null && SelectedIndex >= 0)
                 view.SetValue(column, SelectedValue);
-            if (view != null && SelectedIndex >= 0 && DescColumnName != null)
+            if (view != null && SelectedIndex >= 0 && DescColumnName != null && DescColumnName != column)
                 view.SetValue(DescColumnName, Text);
         }
     }
