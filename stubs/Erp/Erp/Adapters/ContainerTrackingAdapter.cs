@@ -464,8 +464,13 @@ namespace Erp.Adapters
         public bool CalcDtlExtTransValue()
         {
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
-            Set(line, "ExtTransValue", (decimal)line["ExtCost"] * (1 + (decimal)line["UpliftPercent"] / 100m) + (decimal)line["POTransValue"]);
+            TransValue(line, (decimal)line["UpliftPercent"]);
             return true;
+        }
+
+        private static void TransValue(DataRow line, decimal upliftPercent)
+        {
+            Set(line, "ExtTransValue", (decimal)line["ExtCost"] * (1 + upliftPercent / 100m) + (decimal)line["POTransValue"]);
         }
 
         public bool OnChangeDtlLCIndCost(decimal lcIndCost, decimal totalIndCost)
@@ -477,6 +482,7 @@ namespace Erp.Adapters
         {
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
             Set(line, "LCUpliftIndCost", (decimal)line["ExtCost"] * upliftPercent / 100m);
+            TransValue(line, upliftPercent);
             return upliftPercent >= 0;
         }
 
