@@ -391,6 +391,9 @@ namespace Erp.Tests
                 Answering(Picking(r => (string)r["VendorID"] == "PLATECO"));
                 Push(Bound<Button>(form, "SubConCommentsPanel", "SubShipH.SupplierAddressButton"));
                 Assert.Contains("12 Anode Way", (string)head["ShipComment"]);
+                Answering(Picking(r => (int)r["CustNum"] == 1));
+                Push(Bound<Button>(form, "SubConCommentsPanel", "SubShipH.CustomerAddressButton"));
+                Assert.EndsWith("Acme Machines\n1 Main St\nChicago IL 60601\nUSA\n", (string)head["ShipComment"]);
                 Answering(Picking(r => (string)r["PkgCode"] == "BOX-L"));
                 Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.PackageTypeBtn"));
                 Assert.Equal(new object[] { "BOX-L", 24m }, new[] { head["PkgCode"], head["PkgLength"] });
@@ -409,6 +412,19 @@ namespace Erp.Tests
                 Answering(Answer("C0001, C0002"));
                 Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.SerialNumBtn"));
                 Assert.Equal("C0001,C0002", trans.SubEntryAdapter.SubConShipEntryData.SNFormat.Rows[0]["SerialNumberFormat"]);
+                Answering(Picking(r => (string)r["VendorID"] == "PLATECO"), Picking(r => (string)r["ShipToNum"] == "DOCK2"));
+                Push(Bound<Button>(form, "SubConDetailCommentsPanel", "SubShipD.SupplierAddressButton"));
+                Push(Bound<Button>(form, "SubConDetailCommentsPanel", "SubShipD.CustomerAddressButton"));
+                Assert.Equal("sentTo\nPlating Company\n12 Anode Way\nDayton OH 45402\nUSA\nsentTo\nAcme Machines Dock 2\n5 Rail Yard\nGary IN 46402\nUSA\n", line["ShipComment"]);
+                Answering(Pressing("Yes"));
+                Click(form, "EpiAddNewnewLine");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1001");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "20");
+                Answering(Picking(r => (string)r["LotNum"] == "SHAFT-10-002"));
+                Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.LotBtn"));
+                Assert.Equal("SHAFT-10-002", View(trans, "SubShipD").dataView[1]["LotNum"]);
+                Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.GenerateLotBtn"));
+                Assert.Equal("SHAFT-10-003", View(trans, "SubShipD").dataView[1]["LotNum"]);
             });
         }
 
@@ -452,7 +468,7 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void TrackingPageButton()
+        public void TrackingPageAndQuickShipButtons()
         {
             Screen("SHIP01", (form, trans) =>
             {
@@ -466,6 +482,10 @@ namespace Erp.Tests
                 Answering(Pressing("OK"));
                 Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.ShipURL"));
                 Assert.Contains("UPSG" + packNum.ToString("00000000"), ProcessCaller.Launched.Skip(launched).Single(l => l.Key == "Erp.UI.QuickShipLib").Value.ToString());
+                Answering(Pressing("OK"), Pressing("OK"));
+                Push(Bound<Button>(form, "ManifestGeneralPanel", "SubShipH.QSUseBOL"));
+                Push(Bound<Button>(form, "ManifestGeneralPanel", "SubShipH.QSUseIntl"));
+                Assert.Equal(new[] { "BOL SubShip " + packNum + " ", "Packing SubShip " + packNum + " " }, ProcessCaller.Launched.Skip(launched + 1).Select(l => l.Value.ToString()));
             });
         }
     }

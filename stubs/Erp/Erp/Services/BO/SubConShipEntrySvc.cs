@@ -87,7 +87,7 @@ namespace Erp.Services.BO
             ds.ShipCOO.Rows.Add(row);
         }
 
-        /// <summary>Stores the changes: a new pack slip gets the next number, a legal number is assigned where its options ask for one on save.</summary>
+        /// <summary>Stores the changes: a new pack slip gets the next number, the QuickShip documents its ship via uses, a legal number is assigned where its options ask for one on save.</summary>
         public static bool Update(SubConShipEntryDataSet ds)
         {
             DataRow head = ds.SubShipH.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted);
@@ -99,6 +99,11 @@ namespace Erp.Services.BO
                     if (table.Columns.Contains("PackNum"))
                         foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && (int)r["PackNum"] == 0))
                             row["PackNum"] = next;
+            }
+            foreach (DataRow shipVia in head == null ? new DataRow[0] : ContainerTrackingSvc.Seed("ShipVia").Select("ShipViaCode = '" + head["ShipViaCode"].ToString().Replace("'", "''") + "'"))
+            {
+                head["QSUseBOL"] = shipVia["QSUseBOL"];
+                head["QSUseIntl"] = shipVia["QSUseIntl"];
             }
             if (head != null && head["LegalNumber"].ToString() == "" && ds.LegalNumGenOpts.Rows.Cast<DataRow>().Any(o => o["GenerationOption"].ToString() == "Save"))
                 AssignLegalNumber(head, ds);
