@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -341,6 +343,31 @@ namespace Erp.Tests
                 Click(form, "CancelVoidTool");
                 Assert.Equal("OPEN", Stored(empty)["ShipStatus"]);
             });
+        }
+
+        [Fact]
+        public void GetWeightReadsTheScaleOnItsSerialPort()
+        {
+            Assert.Contains("libptymodem.so", File.ReadAllText("/proc/self/maps"));
+            string port = Path.Combine(Environment.CurrentDirectory, "COM1");
+            File.Delete(port);
+            Process scale = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../stubs/Devices/scale"), "COM1 12.5") { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 100 && !File.Exists(port); i++)
+                    Thread.Sleep(50);
+                Assert.True(File.Exists(port), "The scale made no port.");
+                Screen("SCALE01", (form, trans) =>
+                {
+                    NewSlipWithLine(form, trans);
+                    Click(form, "GetWeight");
+                    Assert.Equal(12.5m, trans.subShipHView.dataView[0]["Weight"]);
+                });
+            }
+            finally
+            {
+                scale.Kill();
+            }
         }
 
         [Fact]

@@ -15,6 +15,7 @@ namespace Host
                 return 2;
             }
             Application.EnableVisualStyles();
+            Shell.Session.WorkstationID = Environment.GetEnvironmentVariable("ERP_WORKSTATION") ?? "";
             Application.Run(Shell.Open(args[0]));
             return 0;
         }
