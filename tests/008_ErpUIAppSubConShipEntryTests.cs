@@ -306,6 +306,8 @@ namespace Erp.Tests
                 Click(form, "PrintPackingTool");
                 Assert.Equal(new[] { "Erp.UIRpt.SubCPack " + packNum, "Erp.UIRpt.SubShipLabl " + packNum },
                     ProcessCaller.Launched.Skip(launched).Select(l => l.Key + " " + l.Value));
+                Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.SatDelivery").Checked = true;
+                Assert.Equal(true, trans.subShipHView.dataView[0]["ServSatDelivery"]);
             });
         }
 

@@ -114,7 +114,7 @@ namespace Ice.Lib.Framework
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && trans != null)
+            if (disposing && trans != null && trans.EpiBaseForm == this)
                 trans.Dispose(true);
             base.Dispose(disposing);
         }
