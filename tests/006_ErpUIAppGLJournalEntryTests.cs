@@ -92,6 +92,261 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void BalancedJournalIsSavedAndPosted()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "POSTGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Type(Panel(form, "journalPanel1"), "txtDescription", "Rent");
+            Line(form, "6100", "cedDebit", "250");
+            Line(form, "1000", "cedCredit", "250");
+            Screen.Click(form, "SaveTool");
+            DataRow journal = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'POSTGRP'").Single();
+            Assert.Equal("Rent", journal["Description"]);
+            Assert.Equal(250m, journal["TotDebit"]);
+            Assert.Equal(250m, journal["TotCredit"]);
+            Assert.Equal(250m, GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'POSTGRP' AND GLAccount = '6100'").Single()["TotDebit"]);
+
+            Screen.Click(form, "PostTool");
+            Assert.True((bool)journal["Posted"]);
+            Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'POSTGRP'"));
+            Assert.Single(seen);
+            form.Close();
+        }
+        [Fact]
+        public void GroupIsFoundBySearchAndItsFieldRulesHold()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "SRCHGRP");
+            Screen.Click(form, "ClearTool");
+            Assert.Equal("", Screen.Find<TextBox>(form, "txtGrpID").Text);
+            PickInSearch("GroupID", "SRCHGRP");
+            Screen.Click(form, "PrimarySearchTool");
+            Assert.Equal("SRCHGRP", Screen.Find<TextBox>(form, "txtGrpID").Text);
+
+            Pick(form, "cboGLBook", "LOCAL");
+            Assert.Equal("EUR", Screen.Find<TextBox>(form, "txtCurrency").Text);
+            PickInSearch("FiscalYear", 2027);
+            Screen.Find<Button>(form, "btnYearSearch").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("2027", Screen.Find<TextBox>(form, "txtFiscalYear").Text);
+            Assert.Empty(seen);
+            Pick(form, "cboJournal", "AP");
+            Assert.Equal("GJ", Screen.Find<ComboBox>(form, "cboJournal").SelectedValue);
+            Assert.StartsWith("BusinessObjectException", seen.Single());
+            form.Close();
+        }
+        [Fact]
+        public void LookupsFillTheirFieldsAndTheGroupDeletes()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes");
+            NewGroup(form, "LOOKGRP");
+            var journalCode = Screen.Find<ComboBox>(form, "cboJournal");
+            PickInSearch("JournalCode", "LN");
+            journalCode.ContextMenuStrip.Items["JrnlCodeSearch"].PerformClick();
+            Assert.Equal("LN", journalCode.SelectedValue);
+            Screen.Click(form, "SaveTool");
+            Assert.Equal("LN", GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'").Single()["JournalCode"]);
+
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Screen.Click(form, "EpiAddNewNewJournalLine");
+            Control line = Sheet(form, "journalLine");
+            PickInSearch("GLAccount", "4000");
+            Screen.Find<Button>(line, "btnAcct").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("4000", Screen.Find<TextBox>(line, "glaeGLAccount").Text);
+            Assert.Equal("Sales", Screen.Find<TextBox>(line, "txtAcctDesc").Text);
+
+            Screen.Click(form, "UndoTool");
+            Sheet(form, "grpSummary");
+            Screen.Find<TextBox>(form, "txtGrpID").Focus();
+            Screen.Click(form, "DeleteTool");
+            Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'"));
+            Assert.Equal("Confirmation: ConfirmDelete", seen.Last());
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+        [Fact]
+        public void LineEditsUndoAndTheLineDeletes()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "EDITGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "100");
+            Line(form, "1000", "cedCredit", "100");
+            Screen.Click(form, "SaveTool");
+            Control line = Sheet(form, "journalLine");
+            Type(line, "txtDescription", "Paper");
+            Screen.Click(form, "UndoTool");
+            Assert.Equal("", Screen.Find<TextBox>(line, "txtDescription").Text);
+            Assert.Empty(seen);
+
+            Sheet(form, "journalLine");
+            Screen.Find<TextBox>(line, "txtDescription").Focus();
+            Screen.Click(form, "DeleteTool");
+            Assert.Single(seen);
+            Assert.Single(GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'EDITGRP'"));
+            Screen.Click(form, "RefreshTool");
+            Assert.Equal(1, Screen.Find<DataGridView>(form, "grdJournalList").RowCount);
+            form.Close();
+        }
+        [Fact]
+        public void LineAccountIsCheckedCurrencyConvertedAndTheJournalAutoBalanced()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "LINEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "9000", "cedDebit", "40");
+            Control line = Sheet(form, "journalLine");
+            Assert.True(Screen.Find<Control>(line, "eshInvalidGLAccount").Visible);
+            Type(line, "glaeGLAccount", "1200");
+            Assert.False(Screen.Find<Control>(line, "eshInvalidGLAccount").Visible);
+            Type(line, "cedDebitAcct", "-100");
+            Assert.Equal(110m, decimal.Parse(Screen.Find<TextBox>(line, "cedDebit").Text));
+            Screen.Find<Button>(line, "btnAutoBalance").PerformClick();
+            Application.DoEvents();
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'LINEGRP'", "JournalLine");
+            Assert.Equal(new[] { 110m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
+            Assert.Equal(new[] { 0m, 110m }, lines.Select(l => (decimal)l["TotCredit"]));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+        [Fact]
+        public void TreeNodesActivateTheirSheets()
+        {
+            var form = Screen.Open(Part);
+            Answer(form);
+            NewGroup(form, "TREEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "5");
+            Screen.Click(form, "SaveTool");
+            var tree = Screen.Find<TreeView>(form, "epiTreeView");
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+            Assert.True(Screen.Find<Control>(Panel(form, "lineDetailPanel1"), "glaeGLAccount").Visible);
+            tree.SelectedNode = tree.Nodes[0];
+            Assert.True(Screen.Find<Control>(form, "txtGrpID").Visible);
+            form.Close();
+        }
+        [Fact]
+        public void LegalNumberIsAssignedOnSaveOfALegalNumberedJournal()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "OK", "OK");
+            NewGroup(form, "LEGALGRP", "LN");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "1");
+            Screen.Click(form, "SaveTool");
+            Assert.Equal(2, seen.Count);
+            Assert.Equal("Erp.UI.LegalNumberPromptEntry: ", seen[0]);
+            Assert.StartsWith(": Legal number GL-", seen[1]);
+            Assert.StartsWith("GL-", (string)GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'LEGALGRP'").Single()["LegalNumber"]);
+            form.Close();
+        }
+        [Fact]
+        public void LegalNumberIsVoidedTheEditListShowsAndTheGroupPostsInTheBackground()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "OK", "OK", "OK", "OK", "OK");
+            NewGroup(form, "VOIDGRP", "LN");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "7");
+            Line(form, "1000", "cedCredit", "7");
+            Screen.Click(form, "SaveTool");
+            DataRow journal = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'VOIDGRP'").Single();
+            Assert.NotEqual("", journal["LegalNumber"]);
+            OnDialog("VoidReasonForm", dialog =>
+            {
+                Screen.Find<TextBox>(dialog, "txtReason").Text = "Typo";
+                Screen.Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Screen.Click(form, "VoidLegalNumberTool");
+            Assert.Equal("", journal["LegalNumber"]);
+            Screen.Click(form, "LNTool");
+            Assert.StartsWith("GL-", (string)journal["LegalNumber"]);
+
+            Screen.Click(form, "PrintEditListTool");
+            var editList = Application.OpenForms.Cast<Form>().Single(f => f.Name == "EditListForm");
+            Assert.Equal(2, Screen.Find<DataGridView>(editList, "grdEditList").RowCount);
+            editList.Close();
+
+            OnDialog("AsynchPostForm", dialog => Screen.Find<Button>(dialog, "btnSubmit").PerformClick());
+            Screen.Click(form, "PostAsynchTool");
+            Assert.True((bool)journal["Posted"]);
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+        [Fact]
+        public void DeferredExpenseScheduleIsCreatedSavedAndDeleted()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes", "Yes");
+            NewGroup(form, "DEAGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6200", "cedDebit", "400");
+            Control schedule = Sheet(form, "expenseAmortization");
+            Screen.Find<CheckBox>(schedule, "chkDeferredExpense").Checked = true;
+            Pick(schedule, "cmbDEACode", "RENT12");
+            Screen.Find<Button>(schedule, "btnDEASchCreate").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(400m, decimal.Parse(Screen.Find<TextBox>(schedule, "curDistributed").Text));
+            Screen.Find<Button>(schedule, "btnGetDefaultDEAAccts").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            DataRow[] rows = GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'");
+            Assert.Equal(5, rows.Length);
+            Assert.Equal(400m, rows.Sum(r => (decimal)r["AmortAmt"]));
+            var trans = (Erp.UI.App.GLJournalEntry.Transaction)form.GetType().GetField("trans", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Assert.Equal("6200", trans.DEATranGLCView.dataView[0]["GLAccount"]);
+
+            Screen.Find<Button>(schedule, "btnDEASchDelete").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            Assert.Empty(GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'"));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+        [Fact]
+        public void LineReferenceIsLookedUpAndCopiedToAnotherLine()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes");
+            NewGroup(form, "REFGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "2000", "cedCredit", "30");
+            Control reference = Sheet(form, "lineReference");
+            Pick(reference, "cmbLineReferenceType", "AP");
+            PickInSearch("VendorID", "V100");
+            Screen.Find<Button>(reference, "btnLineReferenceHolder").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("Acme Supplies", Screen.Find<TextBox>(reference, "txtLineReferenceHolderName").Text);
+            PickInSearch("InvoiceNum", "INV-1");
+            Screen.Find<Button>(reference, "btnLineReference").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("INV-1", Screen.Find<TextBox>(reference, "txtLineReference").Text);
+
+            Line(form, "6000", "cedDebit", "30");
+            reference = Sheet(form, "lineReference");
+            var source = Screen.Find<ComboBox>(reference, "cmbRefSourceJrnLine");
+            source.DroppedDown = true;
+            Application.DoEvents();
+            source.SelectedValue = "1";
+            source.DroppedDown = false;
+            Application.DoEvents();
+            Screen.Find<Button>(reference, "btnCopyRefFromJrnLine").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'REFGRP'", "JournalLine");
+            Assert.Equal(new[] { "INV-1", "INV-1" }, lines.Select(l => (string)l["LineReference"]));
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+
         /// <summary>Acts on the dialog of that name when it opens.</summary>
         private static void OnDialog(string name, Action<Form> act)
         {
@@ -193,7 +448,8 @@ namespace Erp.Tests
                 if (dialog == null)
                     return;
                 List<Control> all = All(dialog).ToList();
-                seen.Add(dialog.Text + ": " + string.Join(" ", all.OfType<Label>().Select(l => l.Text)));
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                seen.Add(dialog.Text + ": " + (text != null ? text.GetValue(dialog) : string.Join(" ", all.OfType<Label>().Select(l => l.Text))));
                 string answer = queue.Count > 0 ? queue.Dequeue() : null;
                 Button button = all.OfType<Button>().FirstOrDefault(b => answer == null || b.Text.Replace("&", "") == answer);
                 if (button != null)

@@ -30,11 +30,14 @@ namespace Erp.Adapters
 
         public DialogResult InvokeSearch(SearchOptions options)
         {
-            var picked = (DataSet)ProcessCaller.LaunchSearch(sender, "FiscalYrSearchAdapter", options);
+            bool morePages = false;
+            DataTable picked;
+            using (var form = new Ice.Lib.Searches.EpiSearchBase())
+                picked = form.Pick(GetList(options, ref morePages).Tables[0], options);
             FiscalYrSearchList.FiscalYrList.Clear();
-            if (picked == null || picked.Tables[0].Rows.Count == 0)
+            if (picked.Rows.Count == 0)
                 return DialogResult.Cancel;
-            foreach (DataRow year in picked.Tables[0].Rows)
+            foreach (DataRow year in picked.Rows)
                 FiscalYrSearchList.FiscalYrList.Rows.Add(year["FiscalYear"], year["FiscalYearSuffix"]);
             return DialogResult.OK;
         }

@@ -195,8 +195,6 @@ namespace Erp.Adapters
         {
             if (GLJournalEntryData.LegalNumGenOpts.Rows.Count > 0)
                 GenLegalNum();
-            if (GLJournalEntryData.GLJrnDtlMnl.Rows.Cast<DataRow>().Any(r => Live(r) && (string)r["RowMod"] != string.Empty && !(bool)r["Statistical"] && (string)r["GLAccount"] == string.Empty))
-                throw new BusinessObjectException("GL Account is required.", "Update");
             foreach (DataRow header in GLJournalEntryData.GLJrnHed.Rows.Cast<DataRow>().Where(Live))
             {
                 DataRow[] lines = GLJournalEntryData.GLJrnDtlMnl.Select(JournalFilter((string)header["FiscalCalendarID"], (int)header["FiscalYear"], (string)header["FiscalYearSuffix"], (string)header["BookID"], (string)header["JournalCode"], (int)header["JournalNum"]));

@@ -177,8 +177,11 @@ namespace Erp.Adapters
         /// <summary>The group search: the pick is in GLJrnGrpList.</summary>
         public DialogResult InvokeSearch(SearchOptions options)
         {
-            var picked = (DataSet)ProcessCaller.LaunchSearch(sender, "GLJrnGrpAdapter", options);
-            if (picked == null || picked.Tables[0].Rows.Count == 0)
+            bool morePages = false;
+            DataTable picked;
+            using (var form = new Ice.Lib.Searches.EpiSearchBase())
+                picked = form.Pick(GetList(options, ref morePages).Tables[0], options);
+            if (picked.Rows.Count == 0)
                 return DialogResult.Cancel;
             GLJrnGrpList.Clear();
             GLJrnGrpList.Merge(picked);

@@ -120,6 +120,9 @@ namespace Ice.Lib.Framework
             SetParentView(parentView, column, column);
         }
 
+        /// <summary>The view whose current row this view's rows belong to, if any.</summary>
+        public EpiDataView ParentView { get { return parent; } }
+
         /// <summary>Makes this view show only the rows whose child columns hold the parent's current row's values.</summary>
         public void SetParentView(EpiDataView parentView, string[] parentColumns, string[] childColumns)
         {

@@ -71,14 +71,22 @@ namespace Ice.Lib.Framework
             {
                 TreeNode node = Node(EpiTreeBindings[0], view, i);
                 tops.Add(node);
+                // A view's rows go under its parent view's current node where the tree shows that view, else under the top node.
+                var current = new Dictionary<EpiDataView, TreeNode> { { view, node } };
                 foreach (EpiTreeBinding binding in EpiTreeBindings.Skip(1).Where(b => i == view.Row))
                 {
                     EpiDataView other = View(binding);
                     if (other == null || other.dataView == null)
                         continue;
-                    TreeNode parent = binding.FolderText == null ? node : node.Nodes.Add(binding.FolderText);
+                    TreeNode under = other.ParentView != null && current.ContainsKey(other.ParentView) ? current[other.ParentView] : node;
+                    TreeNode parent = binding.FolderText == null ? under : under.Nodes.Add(binding.FolderText);
                     for (int j = 0; j < other.dataView.Count; j++)
-                        parent.Nodes.Add(Node(binding, other, j));
+                    {
+                        TreeNode child = Node(binding, other, j);
+                        parent.Nodes.Add(child);
+                        if (j == other.Row)
+                            current[other] = child;
+                    }
                 }
             }
             if (!Texts(tops).SequenceEqual(Texts(Nodes.Cast<TreeNode>())))
