@@ -11,9 +11,24 @@ using Xunit;
 namespace Erp.Tests
 {
     [Collection("Screens")]
-    public class GLJournalEntryTests
+    public class GLJournalEntryTests : IDisposable
     {
         private const string Part = "Erp.UI.GLJournalEntry";
+
+        /// <summary>The test's dialog answerers: none outlives its test.</summary>
+        private readonly List<Timer> timers = new List<Timer>();
+
+        public void Dispose()
+        {
+            timers.ForEach(t => t.Dispose());
+        }
+
+        private Timer NewTimer()
+        {
+            var timer = new Timer { Interval = 100 };
+            timers.Add(timer);
+            return timer;
+        }
 
         [Fact]
         public void NewGroupIsSavedAndOpensByItsID()
@@ -320,15 +335,15 @@ namespace Erp.Tests
             Screen.Click(form, "EpiAddNewNewJournal");
             Line(form, "2000", "cedCredit", "30");
             Control reference = Sheet(form, "lineReference");
-            Pick(reference, "cmbLineReferenceType", "AP");
-            PickInSearch("VendorID", "V100");
+            Pick(reference, "cmbLineReferenceType", "AR");
+            PickInSearch("CustID", "ACME");
             Screen.Find<Button>(reference, "btnLineReferenceHolder").PerformClick();
             Application.DoEvents();
-            Assert.Equal("Acme Supplies", Screen.Find<TextBox>(reference, "txtLineReferenceHolderName").Text);
-            PickInSearch("InvoiceNum", "INV-1");
+            Assert.Equal("Acme Machines", Screen.Find<TextBox>(reference, "txtLineReferenceHolderName").Text);
+            PickInSearch("InvoiceNum", 5001);
             Screen.Find<Button>(reference, "btnLineReference").PerformClick();
             Application.DoEvents();
-            Assert.Equal("INV-1", Screen.Find<TextBox>(reference, "txtLineReference").Text);
+            Assert.Equal("5001", Screen.Find<TextBox>(reference, "txtLineReference").Text);
 
             Line(form, "6000", "cedDebit", "30");
             reference = Sheet(form, "lineReference");
@@ -342,15 +357,15 @@ namespace Erp.Tests
             Application.DoEvents();
             Screen.Click(form, "SaveTool");
             DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'REFGRP'", "JournalLine");
-            Assert.Equal(new[] { "INV-1", "INV-1" }, lines.Select(l => (string)l["LineReference"]));
+            Assert.Equal(new[] { "5001", "5001" }, lines.Select(l => (string)l["LineReference"]));
             Assert.DoesNotContain(seen, d => d.Contains("Exception"));
             form.Close();
         }
 
         /// <summary>Acts on the dialog of that name when it opens.</summary>
-        private static void OnDialog(string name, Action<Form> act)
+        private void OnDialog(string name, Action<Form> act)
         {
-            var timer = new Timer { Interval = 100 };
+            var timer = NewTimer();
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name && f.Visible);
@@ -363,9 +378,9 @@ namespace Erp.Tests
         }
 
         /// <summary>Picks the record with the value in the search dialog that opens next, and presses OK.</summary>
-        private static void PickInSearch(string column, object value)
+        private void PickInSearch(string column, object value)
         {
-            var timer = new Timer { Interval = 100 };
+            var timer = NewTimer();
             timer.Tick += (s, e) =>
             {
                 var search = Application.OpenForms.OfType<Ice.Lib.Searches.EpiSearchBase>().FirstOrDefault(f => f.Visible);
@@ -437,15 +452,15 @@ namespace Erp.Tests
         }
 
         /// <summary>Answers each dialog that opens over the form with the next answer (a button's text), recording its text; with no answer left it presses the first button.</summary>
-        private static List<string> Answer(Form form, List<string> seen = null, params string[] answers)
+        private List<string> Answer(Form form, List<string> seen = null, params string[] answers)
         {
             seen = seen ?? new List<string>();
             var queue = new Queue<string>(answers);
-            var timer = new Timer { Interval = 100 };
+            var timer = NewTimer();
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != form && !(f is Ice.Lib.Searches.EpiSearchBase) && !(f is EpiBaseForm));
-                if (dialog == null)
+                if (dialog == null || form.IsDisposed)
                     return;
                 List<Control> all = All(dialog).ToList();
                 FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -456,7 +471,6 @@ namespace Erp.Tests
                     button.PerformClick();
             };
             timer.Start();
-            form.FormClosed += (s, e) => timer.Dispose();
             return seen;
         }
 

@@ -35,7 +35,7 @@ namespace Erp.Adapters
         }
 
         /// <summary>The supplier picked in the search form becomes the list, and the data with its purchase points.</summary>
-        public void InvokeSearch(SearchOptions options)
+        public DataSet InvokeSearch(SearchOptions options)
         {
             ClearList();
             ClearData();
@@ -47,6 +47,7 @@ namespace Erp.Adapters
                 foreach (DataRow purPoint in ContainerTrackingSvc.Seed("VendorPP").Select("VendorNum = " + vendor["VendorNum"]))
                     VendorData.VendorPP.ImportRow(purPoint);
             }
+            return VendorList;
         }
     }
 }

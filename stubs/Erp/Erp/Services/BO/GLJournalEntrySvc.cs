@@ -57,10 +57,10 @@ namespace Erp.Services.BO
             return seed;
         }
 
-        /// <summary>The seed rows of the table that meet the filter.</summary>
+        /// <summary>The seed rows of the table that meet the filter; customers and suppliers are the server's shared records.</summary>
         public static DataRow[] Find(string table, string filter)
         {
-            return Seed.Tables[table].Select(filter);
+            return (Seed.Tables[table] ?? ContainerTrackingSvc.Seed(table)).Select(filter);
         }
 
         /// <summary>A text value as a filter literal.</summary>

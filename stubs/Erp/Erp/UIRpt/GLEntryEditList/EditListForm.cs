@@ -11,6 +11,9 @@ namespace Erp.UIRpt.GLEntryEditList
     {
         private readonly DataGridView lines = new DataGridView { Name = "grdEditList", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
 
+        /// <summary>The group whose lines the list shows (the value the caller hands on).</summary>
+        public string GroupID { get; set; }
+
         public EditListForm(EpiTransaction trans) : base(trans)
         {
             Name = "EditListForm";
@@ -21,7 +24,7 @@ namespace Erp.UIRpt.GLEntryEditList
 
         protected override void OnLoad(EventArgs e)
         {
-            string groupID = Convert.ToString(LaunchFormOpts);
+            string groupID = GroupID;
             Text = "Edit List " + groupID;
             lines.DataSource = new DataView(GLJournalEntrySvc.Journals.GLJrnDtlMnl, "GroupID = " + GLJournalEntrySvc.Quote(groupID), "JournalNum, JournalLine", DataViewRowState.CurrentRows)
                 .ToTable(false, "JournalNum", "JournalLine", "GLAccount", "Description", "TotDebit", "TotCredit");

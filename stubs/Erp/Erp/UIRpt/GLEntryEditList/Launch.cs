@@ -8,7 +8,7 @@ namespace Erp.UIRpt.GLEntryEditList
         protected override void InitializeLaunch()
         {
             lTrans = new EpiTransaction(this);
-            lForm = new EditListForm(lTrans);
+            lForm = new EditListForm(lTrans) { GroupID = System.Convert.ToString(LaunchFormOptions) };
         }
     }
 }
