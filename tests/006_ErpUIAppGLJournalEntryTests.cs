@@ -362,6 +362,33 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void PastedLinesWarnThenSave()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "PASTEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Screen.Click(form, "SaveTool");
+            var grid = Screen.Find<DataGridView>(Sheet(form, "journalList"), "grdJournalList");
+            Clipboard.SetText(Pasted(grid, "GLAccount=6100", "TotDebit=250", "TaxableLine=1") + "\r\n" + Pasted(grid, "GLAccount=1000", "TotCredit=250"));
+            grid.Focus();
+            Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'PASTEGRP'", "JournalLine");
+            Assert.Equal(new[] { "6100", "1000" }, lines.Select(l => (string)l["GLAccount"]));
+            Assert.Equal(new[] { 250m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
+            Assert.StartsWith(": InvalidReferForTaxLine", seen.Single());
+            form.Close();
+        }
+
+        /// <summary>A row as copied from a spreadsheet laid out as the grid: the named cells filled, the others empty.</summary>
+        private static string Pasted(DataGridView grid, params string[] cells)
+        {
+            Dictionary<string, string> values = cells.Select(c => c.Split('=')).ToDictionary(c => c[0], c => c[1]);
+            return string.Join("\t", grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex)
+                .Select(c => values.ContainsKey(c.DataPropertyName) ? values[c.DataPropertyName] : ""));
+        }
+
         /// <summary>Acts on the dialog of that name when it opens.</summary>
         private void OnDialog(string name, Action<Form> act)
         {

@@ -31,9 +31,9 @@ namespace Ice.Lib.Framework
 
         public bool InsertNewRowAfterLastRow { get; set; }
 
-        public bool EpiAllowPaste { get; set; }
+        public bool EpiAllowPaste { get; set; } = true;
 
-        public bool EpiAllowPasteInsert { get; set; }
+        public bool EpiAllowPasteInsert { get; set; } = true;
 
         public void Attach(EpiDataView view, string column)
         {
@@ -101,6 +101,42 @@ namespace Ice.Lib.Framework
             e.Cancel = true;
             if (!(e.Exception is UIException) || e.Exception.Message != "")
                 ExceptionBox.Show(e.Exception);
+        }
+
+        /// <summary>Ctrl+V where the grid takes pasted rows: the clipboard's lines become new rows.</summary>
+        protected override void OnKeyDown(System.Windows.Forms.KeyEventArgs e)
+        {
+            if (e.KeyData == (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V) && EpiAllowPasteInsert && view != null && System.Windows.Forms.Clipboard.ContainsText())
+            {
+                Paste(System.Windows.Forms.Clipboard.GetText());
+                e.Handled = true;
+            }
+            base.OnKeyDown(e);
+        }
+
+        /// <summary>Each line (tab-separated cells, in the shown columns' order) asks for a new row and fills its editable cells the handlers let through; notifications resume at the end.</summary>
+        private void Paste(string text)
+        {
+            string[] shown = Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.DataPropertyName).ToArray();
+            OnGridPasting(new GridPastingEventArgs(null));
+            foreach (string line in text.Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.Length > 0))
+            {
+                int count = view.dataView.Count;
+                RequestNewRow();
+                if (view.dataView.Count == count)
+                    break;
+                string[] cells = line.Split('\t');
+                for (int i = 0; i < cells.Length && i < shown.Length; i++)
+                {
+                    DataColumn column = view.dataView.Table.Columns[shown[i]];
+                    if (cells[i].Length > 0 && column != null && !Equals(column.ExtendedProperties["ReadOnly"], true)
+                        && AllowCellUpdate(new UltraGridCell(view.dataView[view.Row], shown[i], this), cells[i]))
+                        view.SetValue(shown[i], cells[i]);
+                }
+            }
+            OnGridPasted();
+            if (view.Transaction.NotificationsSuspended)
+                view.Transaction.NotifyAll();
         }
 
         /// <summary>Pasted rows: the handlers of GridPasting hear of each, GridPasted of the end.</summary>

@@ -59,10 +59,26 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnKeyDown(e);
             if (e.Handled)
                 return;
-            if (e.KeyCode == Keys.Insert && BeforeRowInsert != null)
-                BeforeRowInsert(this, new BeforeRowInsertEventArgs { Band = DisplayLayout.Bands[0] });
+            if (e.KeyCode == Keys.Insert)
+                RequestNewRow();
             else if (e.KeyCode == Keys.Delete && BeforeRowsDeleted != null)
                 BeforeRowsDeleted(this, new BeforeRowsDeletedEventArgs());
+        }
+
+        /// <summary>Asks the handlers for a new row, as the Insert key does.</summary>
+        protected void RequestNewRow()
+        {
+            if (BeforeRowInsert != null)
+                BeforeRowInsert(this, new BeforeRowInsertEventArgs { Band = DisplayLayout.Bands[0] });
+        }
+
+        /// <summary>Whether the handlers let the cell take the value.</summary>
+        protected bool AllowCellUpdate(UltraGridCell cell, object value)
+        {
+            var args = new BeforeCellUpdateEventArgs(cell, value);
+            if (BeforeCellUpdate != null)
+                BeforeCellUpdate(this, args);
+            return !args.Cancel;
         }
 
         private UltraGridColumn Designed(int columnIndex)
