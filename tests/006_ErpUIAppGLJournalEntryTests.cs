@@ -389,6 +389,39 @@ namespace Erp.Tests
                 .Select(c => values.ContainsKey(c.DataPropertyName) ? values[c.DataPropertyName] : ""));
         }
 
+        [Fact]
+        public void TaxLineTakesItsTaxFromTheTaxableLineOnSave()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "TAXGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            DropAndPick(Panel(form, "journalPanel1"), "cmbTaxHandling", "1");
+            Line(form, "6000", "cedDebit", "100");
+            Line(form, "2000", "cedDebit", "0");
+            Control line = Sheet(form, "journalLine");
+            Screen.Find<CheckBox>(line, "chkTaxLine").Checked = true;
+            Pick(line, "cmbTaxLiability", "DOM");
+            DropAndPick(line, "cmbTaxType", "GST");
+            DropAndPick(line, "cmbTaxRate", "STD");
+            DropAndPick(line, "cmbTaxableLine", "1");
+            Screen.Click(form, "SaveTool");
+            DataRow tax = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'TAXGRP' AND TaxLine = true").Single();
+            Assert.Equal(new object[] { "GST", "STD", 1, 10m }, new[] { tax["TaxType"], tax["TaxRate"], tax["TaxableLine"], tax["TotDebit"] });
+            Assert.Equal(new[] { "Confirmation: RecalcAmntForTaxLine" }, seen);
+            form.Close();
+        }
+
+        private static void DropAndPick(Control parent, string name, object value)
+        {
+            var combo = Screen.Find<ComboBox>(parent, name);
+            combo.DroppedDown = true;
+            Application.DoEvents();
+            combo.SelectedValue = value;
+            combo.DroppedDown = false;
+            Application.DoEvents();
+        }
+
         /// <summary>Acts on the dialog of that name when it opens.</summary>
         private void OnDialog(string name, Action<Form> act)
         {

@@ -100,6 +100,7 @@ namespace Erp.Adapters
             row["JournalNum"] = last + 1;
             row["CorrAccounting"] = book["CorrAccounting"];
             row["EnableCorrAccounting"] = book["CorrAccounting"];
+            row["CompanyTaxEntryMode"] = GLJournalEntrySvc.Find("Company", "Company = " + Q(group["Company"])).Select(c => c["TaxEntryMode"]).DefaultIfEmpty("0").First();
             row["EnteredBy"] = User;
             row["CreateDate"] = DateTime.Today;
             row["RowMod"] = "A";
@@ -362,7 +363,7 @@ namespace Erp.Adapters
         public void CalculateAmountForTaxLineEx(int journalLine, out decimal amount, out decimal currAmount)
         {
             DataRow line = Line(journalLine);
-            DataRow rate = GLJournalEntrySvc.Find("SalesTax", "TaxCode = " + Q(line["TaxType"])).FirstOrDefault();
+            DataRow rate = GLJournalEntrySvc.Find("SalesTax", "TaxCode = " + Q(line["TaxType"]) + " AND RateCode = " + Q(line["TaxRate"])).FirstOrDefault();
             DataRow taxable = (int)line["TaxableLine"] == 0 ? null : Line((int)line["TaxableLine"]);
             decimal basis = taxable == null ? (decimal)line["TaxableAmtInTranCurr"] : (decimal)taxable["TotDebit"] + (decimal)taxable["TotCredit"];
             amount = currAmount = rate == null ? 0 : Math.Round(basis * (decimal)rate["Percent"] / 100, 2);
@@ -427,7 +428,7 @@ namespace Erp.Adapters
 
         public bool CheckTaxLiability(string taxRegionCode)
         {
-            return GLJournalEntrySvc.Find("TaxRgn", "TaxRegionCode = " + Q(taxRegionCode)).Length > 0 || taxRegionCode.Length == 0;
+            return GLJournalEntrySvc.Find("ComboList", "List = 'TaxRgn' AND Code = " + Q(taxRegionCode)).Length > 0 || taxRegionCode.Length == 0;
         }
 
         public bool CheckTaxType(string taxRegionCode, string taxCode, out string message)
@@ -526,12 +527,12 @@ namespace Erp.Adapters
         /// <summary>The tax types of the tax region, "~"-separated.</summary>
         public void GetTaxTypesList(string taxRegionCode, out string list)
         {
-            list = string.Join("~", GLJournalEntrySvc.Seed.Tables["SalesTax"].Rows.Cast<DataRow>().Select(t => (string)t["TaxCode"]));
+            list = string.Join(",", GLJournalEntrySvc.Find("SalesTax", "").Select(t => Q(t["TaxCode"])).Distinct());
         }
 
         public void GetTaxRatesList(string taxCode, DateTime date, out string list)
         {
-            list = string.Join("~", GLJournalEntrySvc.Find("SalesTax", "TaxCode = " + Q(taxCode)).Select(t => ((decimal)t["Percent"]).ToString(CultureInfo.InvariantCulture)));
+            list = string.Join(",", GLJournalEntrySvc.Find("SalesTax", "TaxCode = " + Q(taxCode)).Select(t => Q(t["RateCode"])));
         }
 
         /// <summary>Whether the book has allocations.</summary>

@@ -54,7 +54,7 @@ namespace Ice.Lib.Framework
                 return;
             var records = new DataView(list.Copy());
             records.RowFilter = string.Join(" AND ", new[] { SearchFilter }.Concat(filtersAppend ?? new string[0])
-                .Where(f => !string.IsNullOrEmpty(f) && Applies(list, f)).Select(f => "(" + f + ")"));
+                .Where(f => !string.IsNullOrEmpty(f)).Select(Filled).Where(f => Applies(list, f)).Select(f => "(" + f + ")"));
             records.Sort = string.IsNullOrEmpty(EpiSort) ? "" : EpiSort;
             var ds = new DataSet();
             ds.Tables.Add(records.ToTable());

@@ -63,6 +63,7 @@ namespace Ice.Lib.Framework
                 view = value;
                 if (view != null)
                     view.ListChanged += OnListChanged;
+                appliedFilter = view == null ? null : view.RowFilter;
                 row = view != null && view.Count > 0 ? 0 : -1;
             }
         }
@@ -260,8 +261,13 @@ namespace Ice.Lib.Framework
                 || rowRules.Where(r => r.Holds(row)).SelectMany(r => r.Actions).Any(a => a.Style == style && a.Applies(binding));
         }
 
+        /// <summary>The row filter the view keeps; the screen may narrow it for a moment (to read some rows) without moving the current row.</summary>
+        private string appliedFilter;
+
         private void OnListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
+            if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset && view.RowFilter != appliedFilter)
+                return;
             if (view.Count == 0)
                 row = -1;
             else if (row < 0 || row >= view.Count)
@@ -293,7 +299,9 @@ namespace Ice.Lib.Framework
             string filter = string.Join(" AND ", parts);
             if (view.RowFilter != filter)
             {
+                appliedFilter = filter;
                 view.RowFilter = filter;
+                appliedFilter = view.RowFilter;
                 row = view.Count > 0 ? 0 : -1;
             }
             FilterChildren();

@@ -38,9 +38,14 @@ namespace Ice.Lib.Framework
         public void Attach(EpiDataView view, string column)
         {
             this.view = view;
+            view.dataView.ListChanged += (s, e) => listResetting = e.ListChangedType == System.ComponentModel.ListChangedType.Reset;
             DataMember = "";
             DataSource = view.dataView;
+            view.dataView.ListChanged += (s, e) => listResetting = false;
         }
+
+        /// <summary>Set while the rows are shown anew (the view's filter changed): the grid's row then follows the view, not the other way.</summary>
+        private bool listResetting;
 
         /// <summary>Shows the view's current row as the grid's current row; the grid is read-only where its binding is (a read-only form);
         /// a cell opened for editing but not changed gives way to the view's values.</summary>
@@ -73,7 +78,7 @@ namespace Ice.Lib.Framework
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            if (showing || view == null || CurrentRow == null || CurrentRow.Index >= view.dataView.Count || CurrentRow.Index == view.Row)
+            if (showing || listResetting || view == null || CurrentRow == null || CurrentRow.Index >= view.dataView.Count || CurrentRow.Index == view.Row)
                 return;
             try
             {
