@@ -53,6 +53,9 @@ namespace Erp.Services.BO
                     table.Rows.Add(row);
                 }
             }
+            // Books, journal codes, currencies and statistical units are the server's shared GL records.
+            foreach (DataTable shared in new[] { GLRecords.Books, GLRecords.JournalCodes, GLRecords.Currencies, GLRecords.StatUOMs })
+                seed.Tables.Add(shared.Copy());
             seed.AcceptChanges();
             return seed;
         }

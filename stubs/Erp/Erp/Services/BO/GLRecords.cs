@@ -5,15 +5,15 @@ namespace Erp.Services.BO
 {
     public static class GLRecords
     {
-        public static DataTable Books { get { return SeedTable.Load("GLBook.txt", "BookID Description MainBook:Boolean CurrencyCode FiscalCalendarID"); } }
+        public static DataTable Books { get { return SeedTable.Load("GLBook.txt", "BookID Description MainBook:Boolean CurrencyCode FiscalCalendarID COACode OpenBalUpdateOpt CorrAccounting:Boolean"); } }
 
-        public static DataTable JournalCodes { get { return SeedTable.Load("JrnlCode.txt", "JournalCode JrnlDescription"); } }
+        public static DataTable JournalCodes { get { return SeedTable.Load("JrnlCode.txt", "JournalCode JrnlDescription SystemJournal:Boolean AllowStatJournals:Boolean LegalNumberID"); } }
 
         public static DataTable FiscalCalendars { get { return SeedTable.Load("FiscalCal.txt", "FiscalCalendarID Description"); } }
 
         public static DataTable FiscalPeriods { get { return SeedTable.Load("FiscalPer.txt", "FiscalCalendarID FiscalYear:Int32 FiscalYearSuffix FiscalPeriod:Int32 StartDate:DateTime EndDate:DateTime"); } }
 
-        public static DataTable Currencies { get { return SeedTable.Load("Currency.txt", "CurrencyCode CurrDesc"); } }
+        public static DataTable Currencies { get { return SeedTable.Load("Currency.txt", "CurrencyCode CurrDesc ExchangeRate:Decimal"); } }
 
         public static DataTable StatUOMs { get { return SeedTable.Load("StatUOM.txt", "StatUOMCode StatUOMDesc NumOfDec:Int32"); } }
 
