@@ -10,6 +10,7 @@ namespace Ice.Lib.Framework
     public class EpiUltraCombo : UltraCombo, IEpiBoundControl
     {
         private EpiDataView view;
+        private string column;
 
         /// <summary>The filter with its "?[Column,'default']" parameters filled from the bound view's current row.</summary>
         protected string Filled(string filter)
@@ -18,7 +19,6 @@ namespace Ice.Lib.Framework
             return System.Text.RegularExpressions.Regex.Replace(filter, @"\?\[(\w+),'([^']*)'\]",
                 m => row != null && row.Table.Columns.Contains(m.Groups[1].Value) && row[m.Groups[1].Value] != DBNull.Value ? row[m.Groups[1].Value].ToString().Replace("'", "''") : m.Groups[2].Value);
         }
-        private string column;
 
         public string EpiBinding { get; set; }
 
