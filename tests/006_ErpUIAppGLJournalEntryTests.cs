@@ -390,7 +390,7 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void TaxLineTakesItsTaxFromTheTaxableLineOnSave()
+        public void TaxLineIsCompletedFromItsTaxableLineAndSaved()
         {
             var form = Screen.Open(Part);
             var seen = Answer(form, null, "Yes");
@@ -405,10 +405,14 @@ namespace Erp.Tests
             DropAndPick(line, "cmbTaxType", "GST");
             DropAndPick(line, "cmbTaxRate", "STD");
             DropAndPick(line, "cmbTaxableLine", "1");
+            Pick(line, "cmbReportModule", "0");
+            Screen.Find<Button>(line, "btnAutoComplete").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(10m, decimal.Parse(Screen.Find<TextBox>(line, "cedDebit").Text));
             Screen.Click(form, "SaveTool");
             DataRow tax = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'TAXGRP' AND TaxLine = true").Single();
             Assert.Equal(new object[] { "GST", "STD", 1, 10m }, new[] { tax["TaxType"], tax["TaxRate"], tax["TaxableLine"], tax["TotDebit"] });
-            Assert.Equal(new[] { "Confirmation: RecalcAmntForTaxLine" }, seen);
+            Assert.Empty(seen);
             form.Close();
         }
 
