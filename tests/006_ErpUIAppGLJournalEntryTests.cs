@@ -11,9 +11,24 @@ using Xunit;
 namespace Erp.Tests
 {
     [Collection("Screens")]
-    public class GLJournalEntryTests
+    public class GLJournalEntryTests : IDisposable
     {
         private const string Part = "Erp.UI.GLJournalEntry";
+
+        /// <summary>The test's dialog answerers: none outlives its test.</summary>
+        private readonly List<Timer> timers = new List<Timer>();
+
+        public void Dispose()
+        {
+            timers.ForEach(t => t.Dispose());
+        }
+
+        private Timer NewTimer()
+        {
+            var timer = new Timer { Interval = 100 };
+            timers.Add(timer);
+            return timer;
+        }
 
         [Fact]
         public void NewGroupIsSavedAndOpensByItsID()
@@ -92,10 +107,329 @@ namespace Erp.Tests
             form.Close();
         }
 
-        /// <summary>Acts on the dialog of that name when it opens.</summary>
-        private static void OnDialog(string name, Action<Form> act)
+        [Fact]
+        public void BalancedJournalIsSavedAndPosted()
         {
-            var timer = new Timer { Interval = 100 };
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "POSTGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Type(Panel(form, "journalPanel1"), "txtDescription", "Rent");
+            Line(form, "6100", "cedDebit", "250");
+            Line(form, "1000", "cedCredit", "250");
+            Screen.Click(form, "SaveTool");
+            DataRow journal = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'POSTGRP'").Single();
+            Assert.Equal("Rent", journal["Description"]);
+            Assert.Equal(250m, journal["TotDebit"]);
+            Assert.Equal(250m, journal["TotCredit"]);
+            Assert.Equal(250m, GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'POSTGRP' AND GLAccount = '6100'").Single()["TotDebit"]);
+
+            Screen.Click(form, "PostTool");
+            Assert.True((bool)journal["Posted"]);
+            Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'POSTGRP'"));
+            Assert.Single(seen);
+            form.Close();
+        }
+        [Fact]
+        public void GroupIsFoundBySearchAndItsFieldRulesHold()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "SRCHGRP");
+            Screen.Click(form, "ClearTool");
+            Assert.Equal("", Screen.Find<TextBox>(form, "txtGrpID").Text);
+            PickInSearch("GroupID", "SRCHGRP");
+            Screen.Click(form, "PrimarySearchTool");
+            Assert.Equal("SRCHGRP", Screen.Find<TextBox>(form, "txtGrpID").Text);
+
+            Pick(form, "cboGLBook", "LOCAL");
+            Assert.Equal("EUR", Screen.Find<TextBox>(form, "txtCurrency").Text);
+            PickInSearch("FiscalYear", 2027);
+            Screen.Find<Button>(form, "btnYearSearch").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("2027", Screen.Find<TextBox>(form, "txtFiscalYear").Text);
+            Assert.Empty(seen);
+            Pick(form, "cboJournal", "AP");
+            Assert.Equal("GJ", Screen.Find<ComboBox>(form, "cboJournal").SelectedValue);
+            Assert.StartsWith("BusinessObjectException", seen.Single());
+            form.Close();
+        }
+        [Fact]
+        public void LookupsFillTheirFieldsAndTheGroupDeletes()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes");
+            NewGroup(form, "LOOKGRP");
+            var journalCode = Screen.Find<ComboBox>(form, "cboJournal");
+            PickInSearch("JournalCode", "LN");
+            journalCode.ContextMenuStrip.Items["JrnlCodeSearch"].PerformClick();
+            Assert.Equal("LN", journalCode.SelectedValue);
+            Screen.Click(form, "SaveTool");
+            Assert.Equal("LN", GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'").Single()["JournalCode"]);
+
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Screen.Click(form, "EpiAddNewNewJournalLine");
+            Control line = Sheet(form, "journalLine");
+            PickInSearch("GLAccount", "4000");
+            Screen.Find<Button>(line, "btnAcct").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("4000", Screen.Find<TextBox>(line, "glaeGLAccount").Text);
+            Assert.Equal("Sales", Screen.Find<TextBox>(line, "txtAcctDesc").Text);
+
+            Screen.Click(form, "UndoTool");
+            Sheet(form, "grpSummary");
+            Screen.Find<TextBox>(form, "txtGrpID").Focus();
+            Screen.Click(form, "DeleteTool");
+            Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'"));
+            Assert.Equal("Confirmation: ConfirmDelete", seen.Last());
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+        [Fact]
+        public void LineEditsUndoAndTheLineDeletes()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "EDITGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "100");
+            Line(form, "1000", "cedCredit", "100");
+            Screen.Click(form, "SaveTool");
+            Control line = Sheet(form, "journalLine");
+            Type(line, "txtDescription", "Paper");
+            Screen.Click(form, "UndoTool");
+            Assert.Equal("", Screen.Find<TextBox>(line, "txtDescription").Text);
+            Assert.Empty(seen);
+
+            Sheet(form, "journalLine");
+            Screen.Find<TextBox>(line, "txtDescription").Focus();
+            Screen.Click(form, "DeleteTool");
+            Assert.Single(seen);
+            Assert.Single(GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'EDITGRP'"));
+            Screen.Click(form, "RefreshTool");
+            Assert.Equal(1, Screen.Find<DataGridView>(form, "grdJournalList").RowCount);
+            form.Close();
+        }
+        [Fact]
+        public void LineAccountIsCheckedCurrencyConvertedAndTheJournalAutoBalanced()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "LINEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "9000", "cedDebit", "40");
+            Control line = Sheet(form, "journalLine");
+            Assert.True(Screen.Find<Control>(line, "eshInvalidGLAccount").Visible);
+            Type(line, "glaeGLAccount", "1200");
+            Assert.False(Screen.Find<Control>(line, "eshInvalidGLAccount").Visible);
+            Type(line, "cedDebitAcct", "-100");
+            Assert.Equal(110m, decimal.Parse(Screen.Find<TextBox>(line, "cedDebit").Text));
+            Screen.Find<Button>(line, "btnAutoBalance").PerformClick();
+            Application.DoEvents();
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'LINEGRP'", "JournalLine");
+            Assert.Equal(new[] { 110m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
+            Assert.Equal(new[] { 0m, 110m }, lines.Select(l => (decimal)l["TotCredit"]));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+        [Fact]
+        public void TreeNodesActivateTheirSheets()
+        {
+            var form = Screen.Open(Part);
+            Answer(form);
+            NewGroup(form, "TREEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "5");
+            Screen.Click(form, "SaveTool");
+            var tree = Screen.Find<TreeView>(form, "epiTreeView");
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+            Assert.True(Screen.Find<Control>(Panel(form, "lineDetailPanel1"), "glaeGLAccount").Visible);
+            tree.SelectedNode = tree.Nodes[0];
+            Assert.True(Screen.Find<Control>(form, "txtGrpID").Visible);
+            form.Close();
+        }
+        [Fact]
+        public void LegalNumberIsAssignedOnSaveOfALegalNumberedJournal()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "OK", "OK");
+            NewGroup(form, "LEGALGRP", "LN");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "1");
+            Screen.Click(form, "SaveTool");
+            Assert.Equal(2, seen.Count);
+            Assert.Equal("Erp.UI.LegalNumberPromptEntry: ", seen[0]);
+            Assert.StartsWith(": Legal number GL-", seen[1]);
+            Assert.StartsWith("GL-", (string)GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'LEGALGRP'").Single()["LegalNumber"]);
+            form.Close();
+        }
+        [Fact]
+        public void LegalNumberIsVoidedTheEditListShowsAndTheGroupPostsInTheBackground()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "OK", "OK", "OK", "OK", "OK");
+            NewGroup(form, "VOIDGRP", "LN");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6000", "cedDebit", "7");
+            Line(form, "1000", "cedCredit", "7");
+            Screen.Click(form, "SaveTool");
+            DataRow journal = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'VOIDGRP'").Single();
+            Assert.NotEqual("", journal["LegalNumber"]);
+            OnDialog("VoidReasonForm", dialog =>
+            {
+                Screen.Find<TextBox>(dialog, "txtReason").Text = "Typo";
+                Screen.Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Screen.Click(form, "VoidLegalNumberTool");
+            Assert.Equal("", journal["LegalNumber"]);
+            Screen.Click(form, "LNTool");
+            Assert.StartsWith("GL-", (string)journal["LegalNumber"]);
+
+            Screen.Click(form, "PrintEditListTool");
+            var editList = Application.OpenForms.Cast<Form>().Single(f => f.Name == "EditListForm");
+            Assert.Equal(2, Screen.Find<DataGridView>(editList, "grdEditList").RowCount);
+            editList.Close();
+
+            OnDialog("AsynchPostForm", dialog => Screen.Find<Button>(dialog, "btnSubmit").PerformClick());
+            Screen.Click(form, "PostAsynchTool");
+            Assert.True((bool)journal["Posted"]);
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+        [Fact]
+        public void DeferredExpenseScheduleIsCreatedSavedAndDeleted()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes", "Yes");
+            NewGroup(form, "DEAGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "6200", "cedDebit", "400");
+            Control schedule = Sheet(form, "expenseAmortization");
+            Screen.Find<CheckBox>(schedule, "chkDeferredExpense").Checked = true;
+            Pick(schedule, "cmbDEACode", "RENT12");
+            Screen.Find<Button>(schedule, "btnDEASchCreate").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(400m, decimal.Parse(Screen.Find<TextBox>(schedule, "curDistributed").Text));
+            Screen.Find<Button>(schedule, "btnGetDefaultDEAAccts").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            DataRow[] rows = GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'");
+            Assert.Equal(5, rows.Length);
+            Assert.Equal(400m, rows.Sum(r => (decimal)r["AmortAmt"]));
+            var trans = (Erp.UI.App.GLJournalEntry.Transaction)form.GetType().GetField("trans", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Assert.Equal("6200", trans.DEATranGLCView.dataView[0]["GLAccount"]);
+
+            Screen.Find<Button>(schedule, "btnDEASchDelete").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            Assert.Empty(GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'"));
+            Assert.All(seen, d => Assert.StartsWith("Save", d));
+            form.Close();
+        }
+        [Fact]
+        public void LineReferenceIsLookedUpAndCopiedToAnotherLine()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes", "Yes", "Yes");
+            NewGroup(form, "REFGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "2000", "cedCredit", "30");
+            Control reference = Sheet(form, "lineReference");
+            Pick(reference, "cmbLineReferenceType", "AR");
+            PickInSearch("CustID", "ACME");
+            Screen.Find<Button>(reference, "btnLineReferenceHolder").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("Acme Machines", Screen.Find<TextBox>(reference, "txtLineReferenceHolderName").Text);
+            PickInSearch("InvoiceNum", 5001);
+            Screen.Find<Button>(reference, "btnLineReference").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("5001", Screen.Find<TextBox>(reference, "txtLineReference").Text);
+
+            Line(form, "6000", "cedDebit", "30");
+            reference = Sheet(form, "lineReference");
+            var source = Screen.Find<ComboBox>(reference, "cmbRefSourceJrnLine");
+            source.DroppedDown = true;
+            Application.DoEvents();
+            source.SelectedValue = "1";
+            source.DroppedDown = false;
+            Application.DoEvents();
+            Screen.Find<Button>(reference, "btnCopyRefFromJrnLine").PerformClick();
+            Application.DoEvents();
+            Screen.Click(form, "SaveTool");
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'REFGRP'", "JournalLine");
+            Assert.Equal(new[] { "5001", "5001" }, lines.Select(l => (string)l["LineReference"]));
+            Assert.DoesNotContain(seen, d => d.Contains("Exception"));
+            form.Close();
+        }
+
+        [Fact]
+        public void PastedLinesWarnThenSave()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "PASTEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Screen.Click(form, "SaveTool");
+            var grid = Screen.Find<DataGridView>(Sheet(form, "journalList"), "grdJournalList");
+            Clipboard.SetText(Pasted(grid, "GLAccount=6100", "TotDebit=250", "TaxableLine=1") + "\r\n" + Pasted(grid, "GLAccount=1000", "TotCredit=250"));
+            grid.Focus();
+            Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
+            DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'PASTEGRP'", "JournalLine");
+            Assert.Equal(new[] { "6100", "1000" }, lines.Select(l => (string)l["GLAccount"]));
+            Assert.Equal(new[] { 250m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
+            Assert.StartsWith(": InvalidReferForTaxLine", seen.Single());
+            form.Close();
+        }
+
+        /// <summary>A row as copied from a spreadsheet laid out as the grid: the named cells filled, the others empty.</summary>
+        private static string Pasted(DataGridView grid, params string[] cells)
+        {
+            Dictionary<string, string> values = cells.Select(c => c.Split('=')).ToDictionary(c => c[0], c => c[1]);
+            return string.Join("\t", grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex)
+                .Select(c => values.ContainsKey(c.DataPropertyName) ? values[c.DataPropertyName] : ""));
+        }
+
+        [Fact]
+        public void TaxLineIsCompletedFromItsTaxableLineAndSaved()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form, null, "Yes");
+            NewGroup(form, "TAXGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            DropAndPick(Panel(form, "journalPanel1"), "cmbTaxHandling", "1");
+            Line(form, "6000", "cedDebit", "100");
+            Line(form, "2000", "cedDebit", "0");
+            Control line = Sheet(form, "journalLine");
+            Screen.Find<CheckBox>(line, "chkTaxLine").Checked = true;
+            Pick(line, "cmbTaxLiability", "DOM");
+            DropAndPick(line, "cmbTaxType", "GST");
+            DropAndPick(line, "cmbTaxRate", "STD");
+            DropAndPick(line, "cmbTaxableLine", "1");
+            Pick(line, "cmbReportModule", "0");
+            Screen.Find<Button>(line, "btnAutoComplete").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(10m, decimal.Parse(Screen.Find<TextBox>(line, "cedDebit").Text));
+            Screen.Click(form, "SaveTool");
+            DataRow tax = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'TAXGRP' AND TaxLine = true").Single();
+            Assert.Equal(new object[] { "GST", "STD", 1, 10m }, new[] { tax["TaxType"], tax["TaxRate"], tax["TaxableLine"], tax["TotDebit"] });
+            Assert.Empty(seen);
+            form.Close();
+        }
+
+        private static void DropAndPick(Control parent, string name, object value)
+        {
+            var combo = Screen.Find<ComboBox>(parent, name);
+            combo.DroppedDown = true;
+            Application.DoEvents();
+            combo.SelectedValue = value;
+            combo.DroppedDown = false;
+            Application.DoEvents();
+        }
+
+        /// <summary>Acts on the dialog of that name when it opens.</summary>
+        private void OnDialog(string name, Action<Form> act)
+        {
+            var timer = NewTimer();
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name && f.Visible);
@@ -108,9 +442,9 @@ namespace Erp.Tests
         }
 
         /// <summary>Picks the record with the value in the search dialog that opens next, and presses OK.</summary>
-        private static void PickInSearch(string column, object value)
+        private void PickInSearch(string column, object value)
         {
-            var timer = new Timer { Interval = 100 };
+            var timer = NewTimer();
             timer.Tick += (s, e) =>
             {
                 var search = Application.OpenForms.OfType<Ice.Lib.Searches.EpiSearchBase>().FirstOrDefault(f => f.Visible);
@@ -182,25 +516,25 @@ namespace Erp.Tests
         }
 
         /// <summary>Answers each dialog that opens over the form with the next answer (a button's text), recording its text; with no answer left it presses the first button.</summary>
-        private static List<string> Answer(Form form, List<string> seen = null, params string[] answers)
+        private List<string> Answer(Form form, List<string> seen = null, params string[] answers)
         {
             seen = seen ?? new List<string>();
             var queue = new Queue<string>(answers);
-            var timer = new Timer { Interval = 100 };
+            var timer = NewTimer();
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != form && !(f is Ice.Lib.Searches.EpiSearchBase) && !(f is EpiBaseForm));
-                if (dialog == null)
+                if (dialog == null || form.IsDisposed)
                     return;
                 List<Control> all = All(dialog).ToList();
-                seen.Add(dialog.Text + ": " + string.Join(" ", all.OfType<Label>().Select(l => l.Text)));
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                seen.Add(dialog.Text + ": " + (text != null ? text.GetValue(dialog) : string.Join(" ", all.OfType<Label>().Select(l => l.Text))));
                 string answer = queue.Count > 0 ? queue.Dequeue() : null;
                 Button button = all.OfType<Button>().FirstOrDefault(b => answer == null || b.Text.Replace("&", "") == answer);
                 if (button != null)
                     button.PerformClick();
             };
             timer.Start();
-            form.FormClosed += (s, e) => timer.Dispose();
             return seen;
         }
 
