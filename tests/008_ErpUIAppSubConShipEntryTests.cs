@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -304,6 +306,8 @@ namespace Erp.Tests
                 Click(form, "PrintPackingTool");
                 Assert.Equal(new[] { "Erp.UIRpt.SubCPack " + packNum, "Erp.UIRpt.SubShipLabl " + packNum },
                     ProcessCaller.Launched.Skip(launched).Select(l => l.Key + " " + l.Value));
+                Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.SatDelivery").Checked = true;
+                Assert.Equal(true, trans.subShipHView.dataView[0]["ServSatDelivery"]);
             });
         }
 
@@ -341,6 +345,31 @@ namespace Erp.Tests
                 Click(form, "CancelVoidTool");
                 Assert.Equal("OPEN", Stored(empty)["ShipStatus"]);
             });
+        }
+
+        [Fact]
+        public void GetWeightReadsTheScaleOnItsSerialPort()
+        {
+            Assert.Contains("libptymodem.so", File.ReadAllText("/proc/self/maps"));
+            string port = Path.Combine(Environment.CurrentDirectory, "COM1");
+            File.Delete(port);
+            Process scale = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../stubs/Devices/scale"), "COM1 12.5") { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 100 && !File.Exists(port); i++)
+                    Thread.Sleep(50);
+                Assert.True(File.Exists(port), "The scale made no port.");
+                Screen("SCALE01", (form, trans) =>
+                {
+                    NewSlipWithLine(form, trans);
+                    Click(form, "GetWeight");
+                    Assert.Equal(12.5m, trans.subShipHView.dataView[0]["Weight"]);
+                });
+            }
+            finally
+            {
+                scale.Kill();
+            }
         }
 
         [Fact]
@@ -391,6 +420,9 @@ namespace Erp.Tests
                 Answering(Picking(r => (string)r["VendorID"] == "PLATECO"));
                 Push(Bound<Button>(form, "SubConCommentsPanel", "SubShipH.SupplierAddressButton"));
                 Assert.Contains("12 Anode Way", (string)head["ShipComment"]);
+                Answering(Picking(r => (int)r["CustNum"] == 1));
+                Push(Bound<Button>(form, "SubConCommentsPanel", "SubShipH.CustomerAddressButton"));
+                Assert.EndsWith("Acme Machines\n1 Main St\nChicago IL 60601\nUSA\n", (string)head["ShipComment"]);
                 Answering(Picking(r => (string)r["PkgCode"] == "BOX-L"));
                 Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.PackageTypeBtn"));
                 Assert.Equal(new object[] { "BOX-L", 24m }, new[] { head["PkgCode"], head["PkgLength"] });
@@ -409,6 +441,19 @@ namespace Erp.Tests
                 Answering(Answer("C0001, C0002"));
                 Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.SerialNumBtn"));
                 Assert.Equal("C0001,C0002", trans.SubEntryAdapter.SubConShipEntryData.SNFormat.Rows[0]["SerialNumberFormat"]);
+                Answering(Picking(r => (string)r["VendorID"] == "PLATECO"), Picking(r => (string)r["ShipToNum"] == "DOCK2"));
+                Push(Bound<Button>(form, "SubConDetailCommentsPanel", "SubShipD.SupplierAddressButton"));
+                Push(Bound<Button>(form, "SubConDetailCommentsPanel", "SubShipD.CustomerAddressButton"));
+                Assert.Equal("sentTo\nPlating Company\n12 Anode Way\nDayton OH 45402\nUSA\nsentTo\nAcme Machines Dock 2\n5 Rail Yard\nGary IN 46402\nUSA\n", line["ShipComment"]);
+                Answering(Pressing("Yes"));
+                Click(form, "EpiAddNewnewLine");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1001");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "20");
+                Answering(Picking(r => (string)r["LotNum"] == "SHAFT-10-002"));
+                Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.LotBtn"));
+                Assert.Equal("SHAFT-10-002", View(trans, "SubShipD").dataView[1]["LotNum"]);
+                Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.GenerateLotBtn"));
+                Assert.Equal("SHAFT-10-003", View(trans, "SubShipD").dataView[1]["LotNum"]);
             });
         }
 
@@ -452,7 +497,7 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void TrackingPageButton()
+        public void TrackingPageAndQuickShipButtons()
         {
             Screen("SHIP01", (form, trans) =>
             {
@@ -466,6 +511,10 @@ namespace Erp.Tests
                 Answering(Pressing("OK"));
                 Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.ShipURL"));
                 Assert.Contains("UPSG" + packNum.ToString("00000000"), ProcessCaller.Launched.Skip(launched).Single(l => l.Key == "Erp.UI.QuickShipLib").Value.ToString());
+                Answering(Pressing("OK"), Pressing("OK"));
+                Push(Bound<Button>(form, "ManifestGeneralPanel", "SubShipH.QSUseBOL"));
+                Push(Bound<Button>(form, "ManifestGeneralPanel", "SubShipH.QSUseIntl"));
+                Assert.Equal(new[] { "BOL SubShip " + packNum + " ", "Packing SubShip " + packNum + " " }, ProcessCaller.Launched.Skip(launched + 1).Select(l => l.Value.ToString()));
             });
         }
     }

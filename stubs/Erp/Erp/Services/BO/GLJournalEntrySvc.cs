@@ -53,14 +53,17 @@ namespace Erp.Services.BO
                     table.Rows.Add(row);
                 }
             }
+            // Books, journal codes, currencies and statistical units are the server's shared GL records.
+            foreach (DataTable shared in new[] { GLRecords.Books, GLRecords.JournalCodes, GLRecords.Currencies, GLRecords.StatUOMs })
+                seed.Tables.Add(shared.Copy());
             seed.AcceptChanges();
             return seed;
         }
 
-        /// <summary>The seed rows of the table that meet the filter.</summary>
+        /// <summary>The seed rows of the table that meet the filter; customers and suppliers are the server's shared records.</summary>
         public static DataRow[] Find(string table, string filter)
         {
-            return Seed.Tables[table].Select(filter);
+            return (Seed.Tables[table] ?? ContainerTrackingSvc.Seed(table)).Select(filter);
         }
 
         /// <summary>A text value as a filter literal.</summary>
