@@ -41,10 +41,11 @@ namespace Infragistics.Win.UltraWinGrid
             get { return CurrentRow == null ? null : new UltraGridRow(CurrentRow.DataBoundItem as System.Data.DataRowView, CurrentRow.Index, this); }
         }
 
-        /// <summary>Leaving edit mode ends the cell's edit; entering it leaves the active cell ready for the user's typing (which begins the edit).</summary>
         public void PerformAction(UltraGridAction action)
         {
-            if (action == UltraGridAction.ExitEditMode)
+            if (action == UltraGridAction.EnterEditMode)
+                BeginEdit(true);
+            else
                 EndEdit();
         }
 
