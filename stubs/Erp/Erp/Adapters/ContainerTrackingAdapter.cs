@@ -62,6 +62,21 @@ namespace Erp.Adapters
             return row;
         }
 
+        /// <summary>The server's answer for the row's column: it comes back as a returned row merges, without column events.</summary>
+        private static void Set(DataRow row, string column, object value)
+        {
+            object[] values = row.ItemArray;
+            values[row.Table.Columns.IndexOf(column)] = value;
+            row.Table.LoadDataRow(values, LoadOption.Upsert);
+        }
+
+        /// <summary>One value for several columns of the row.</summary>
+        private static void SetAll(DataRow row, object value, params string[] columns)
+        {
+            foreach (string column in columns)
+                Set(row, column, value);
+        }
+
         private static DataRow Find(DataTable table, string filter)
         {
             return table.Select(filter).FirstOrDefault();
@@ -72,14 +87,17 @@ namespace Erp.Adapters
             return Find(ContainerTrackingSvc.Seed("PORel"), "PONum = " + poNum + " AND POLine = " + poLine + (poRelNum > 0 ? " AND PORelNum = " + poRelNum : ""));
         }
 
+        /// <summary>Adds a new row (RowMod A) made on the server's side, as the server's answer comes back: without column events.</summary>
         private static DataRow NewRow(DataTable table, params object[] columnValues)
         {
-            DataRow row = table.NewRow();
+            DataTable server = table.Clone();
+            DataRow row = server.NewRow();
             for (int i = 0; i < columnValues.Length; i += 2)
                 row[(string)columnValues[i]] = columnValues[i + 1];
             row["RowMod"] = "A";
-            table.Rows.Add(row);
-            return row;
+            server.Rows.Add(row);
+            table.ImportRow(row);
+            return table.Rows[table.Rows.Count - 1];
         }
 
         public bool GetByID(int containerID)
@@ -88,9 +106,11 @@ namespace Erp.Adapters
             foreach (DataTable table in ContainerTrackingSvc.Db.Tables)
                 foreach (DataRow row in table.Select("ContainerID = " + containerID))
                     ContainerTrackingData.Tables[table.TableName].ImportRow(row);
-            ContainerTrackingData.AcceptChanges();
             if (Header == null)
                 throw new BusinessObjectException("Container " + containerID + " is not on file.");
+            string status = Header["ShipStatus"].ToString();
+            SetAll(Header, status != "ARRIVED" && status != "RECEIVED", "EnableSplitContainer", "EnableTransferCost");
+            ContainerTrackingData.AcceptChanges();
             return true;
         }
 
@@ -146,13 +166,22 @@ namespace Erp.Adapters
                     }
                     if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                     {
-                        row["RowMod"] = "";
+                        Set(row, "RowMod", "");
                         stored.ImportRow(row);
                     }
                 }
             if (header != null && Convert.ToBoolean(header["UpdIndCosts"]))
                 foreach (DataRow misc in db.Tables["ContainerMisc"].Select("ContainerID = " + header["ContainerID"]))
                     misc["LCDisburseMethod"] = header["LCDisburseMethod"];
+            if (header != null && (Convert.ToBoolean(header["UpdateDtlRecs"]) || Convert.ToBoolean(header["ResetPORelDates"])))
+                foreach (DataRow line in db.Tables["ContainerDetail"].Select("ContainerID = " + header["ContainerID"]))
+                    line["PORelDueDate"] = header["DueDate"];
+            foreach (DataRow release in ContainerTrackingSvc.Seed("PORel").Rows)
+                release["ContainerID"] = db.Tables["ContainerDetail"].Select("PONum = " + release["PONum"] + " AND POLine = " + release["POLine"] + " AND PORelNum = " + release["PORelNum"])
+                    .Select(r => r["ContainerID"].ToString()).FirstOrDefault() ?? "";
+            if (header != null)
+                foreach (DataRow stored in db.Tables["ContainerHeader"].Select("ContainerID = " + header["ContainerID"]).Concat(new[] { header }))
+                    stored["UpdIndCosts"] = stored["UpdateDtlRecs"] = stored["ResetPORelDates"] = false;
             db.AcceptChanges();
             ContainerTrackingData.AcceptChanges();
             if (header != null)
@@ -174,14 +203,15 @@ namespace Erp.Adapters
         {
             Func<string, string, decimal> sum = (table, column) => ContainerTrackingData.Tables[table].Rows.Cast<DataRow>()
                 .Where(r => r.RowState != DataRowState.Deleted).Sum(r => Convert.ToDecimal(r[column]));
-            header["TotLinesAmt"] = sum("ContainerDetail", "ExtCost");
-            header["ContainerCost"] = header["TotLinesAmt"];
-            header["TotDutiesAmt"] = header["ContainerDutyAmt"] = sum("ContainerDuty", "DutyAmt");
-            header["TotIndirectCostsAmt"] = header["ContainerIndCost"] = sum("ContainerMisc", "EstimateAmt");
-            header["TotTaxAmt"] = sum("ContainerDetailTax", "TaxAmt") + sum("ContainerMiscTax", "TaxAmt");
-            header["Volume"] = sum("ContainerDetail", "Volume");
-            header["Weight"] = sum("ContainerDetail", "Weight");
-            header["TotalAmt"] = (decimal)header["TotLinesAmt"] + (decimal)header["TotDutiesAmt"] + (decimal)header["TotIndirectCostsAmt"] + (decimal)header["TotTaxAmt"];
+            Set(header, "TotLinesAmt", sum("ContainerDetail", "ExtCost"));
+
+            SetAll(header, sum("ContainerDuty", "DutyAmt"), "TotDutiesAmt", "ContainerDutyAmt");
+            SetAll(header, sum("ContainerMisc", "EstimateAmt"), "TotIndirectCostsAmt", "ContainerIndCost");
+            Set(header, "ContainerCost", (decimal)header["ContainerIndCost"] + (decimal)header["ContainerDutyAmt"]);
+            Set(header, "TotTaxAmt", sum("ContainerDetailTax", "TaxAmt") + sum("ContainerMiscTax", "TaxAmt"));
+            Set(header, "Volume", sum("ContainerDetail", "Volume"));
+            Set(header, "Weight", sum("ContainerDetail", "Weight"));
+            Set(header, "TotalAmt", (decimal)header["TotLinesAmt"] + (decimal)header["TotDutiesAmt"] + (decimal)header["TotIndirectCostsAmt"] + (decimal)header["TotTaxAmt"]);
         }
 
         /// <summary>Deletes the row on the server; a header takes its whole container with it.</summary>
@@ -216,7 +246,7 @@ namespace Erp.Adapters
         {
             NewRow(ContainerTrackingData.ContainerHeader, "Company", Company, "ContainerID", ContainerTrackingSvc.NextContainerID(), "AllowUpdate", true,
                 "ShipDate", DateTime.Today, "DueDate", DateTime.Today, "DispShipStatus", "OPEN", "LCDisburseMethod", "VALUE", "CurrencyCode", "USD",
-                "EnableCalcTaxes", true, "EnableTaxAtLineLevel", true, "EnableUplift", true, "EnableTransferCost", true);
+                "EnableCalcTaxes", true, "EnableTaxAtLineLevel", true, "EnableUplift", true, "EnableTransferCost", true, "EnableSplitContainer", true);
             return true;
         }
 
@@ -224,7 +254,8 @@ namespace Erp.Adapters
         {
             DataRow header = Header;
             NewRow(ContainerTrackingData.ContainerDetail, "Company", Company, "ContainerID", containerID, "PONum", poNum, "POLine", poLine,
-                "AllowUpdate", true, "SysRowID", Guid.NewGuid().ToString(), "ContainerHeaderShipDate", header == null ? (object)DBNull.Value : header["ShipDate"]);
+                "AllowUpdate", true, "SysRowID", Guid.NewGuid().ToString(), "ContainerHeaderShipDate", header == null ? (object)DBNull.Value : header["ShipDate"],
+                "EnableUplift", header != null && (bool)header["EnableUplift"]);
             return true;
         }
 
@@ -283,9 +314,9 @@ namespace Erp.Adapters
                 throw new BusinessObjectException("Supplier " + vendorID + " is not on file.");
             DataRow header = Changed(ContainerTrackingData.ContainerHeader);
             foreach (string column in new[] { "VendorNum", "PurPoint", "CurrencyCode", "VendCntName", "VendCntPhoneNum" })
-                header[column] = vendor[column];
-            header["VendorName"] = vendor["Name"];
-            header["ConNum"] = 1;
+                Set(header, column, vendor[column]);
+            Set(header, "VendorName", vendor["Name"]);
+            Set(header, "ConNum", 1);
             return true;
         }
 
@@ -296,8 +327,8 @@ namespace Erp.Adapters
             DataRow vendor = Vendor(header["VendorVendorID"].ToString());
             if (conNum < 0 || conNum > 1 || conNum == 1 && vendor == null)
                 return false;
-            header["VendCntName"] = conNum == 1 ? vendor["VendCntName"] : "";
-            header["VendCntPhoneNum"] = conNum == 1 ? vendor["VendCntPhoneNum"] : "";
+            Set(header, "VendCntName", conNum == 1 ? vendor["VendCntName"] : "");
+            Set(header, "VendCntPhoneNum", conNum == 1 ? vendor["VendCntPhoneNum"] : "");
             return true;
         }
 
@@ -311,8 +342,8 @@ namespace Erp.Adapters
             {
                 if (!shipped)
                     throw new BusinessObjectException("The container must be shipped before it arrives.");
-                header["ShipStatus"] = "ARRIVED";
-                header["ArrivedDate"] = DateTime.Today;
+                Set(header, "ShipStatus", "ARRIVED");
+                Set(header, "ArrivedDate", DateTime.Today);
             }
             return shipStatus == "OPEN" || shipStatus == "SHIPPED" || shipStatus == "ARRIVED";
         }
@@ -349,7 +380,7 @@ namespace Erp.Adapters
             db.AcceptChanges();
         }
 
-        /// <summary>Asks the questions a save needs: PO release dates when the dates moved on a container with lines; indirect costs when the disburse method changed on one with costs.</summary>
+        /// <summary>Asks the questions a save needs: PO release dates when the dates moved on a container with lines; indirect costs when the disburse method changed since the last save on one with costs.</summary>
         public void PreUpdateContainer(out string msgPOReleaseDt, out string msgIndCosts)
         {
             msgPOReleaseDt = msgIndCosts = "";
@@ -359,7 +390,9 @@ namespace Erp.Adapters
             string id = "ContainerID = " + header["ContainerID"];
             if (!Equals(header["DueDate", DataRowVersion.Original], header["DueDate"]) && ContainerTrackingData.ContainerDetail.Select(id).Length > 0 && !(bool)header["ResetPORelDates"])
                 msgPOReleaseDt = "The due date changed. Update the due dates of the container's PO releases?";
-            if (!Equals(header["LCDisburseMethod", DataRowVersion.Original], header["LCDisburseMethod"]) && ContainerTrackingData.ContainerMisc.Select(id).Length > 0)
+            DataRow stored = ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(header["ContainerID"]);
+            if (stored != null && stored.RowState == DataRowState.Modified && !Equals(stored["LCDisburseMethod", DataRowVersion.Original], header["LCDisburseMethod"])
+                && ContainerTrackingData.ContainerMisc.Select(id).Length > 0)
                 msgIndCosts = "The disburse method changed. Give the container's indirect costs the new method?";
         }
 
@@ -369,8 +402,8 @@ namespace Erp.Adapters
             if (release == null || (string)release["POType"] != "Std")
                 throw new BusinessObjectException("PO " + poNum + " is not an open standard purchase order.");
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
-            line["VendorNum"] = release["VendorNum"];
-            line["POHeaderInPrice"] = release["InPrice"];
+            Set(line, "VendorNum", release["VendorNum"]);
+            SetAll(line, release["InPrice"], "POHeaderInPrice", "EshInPrice");
             return true;
         }
 
@@ -381,8 +414,8 @@ namespace Erp.Adapters
                 throw new BusinessObjectException("PO " + poNum + " has no line " + poLine + ".");
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
             foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost" })
-                line[column] = release[column];
-            line["POLineDesc"] = release["LineDesc"];
+                Set(line, column, release[column]);
+            Set(line, "POLineDesc", release["LineDesc"]);
             return true;
         }
 
@@ -393,13 +426,14 @@ namespace Erp.Adapters
             DataRow release = Release((int)line["PONum"], (int)line["POLine"], poRelNum);
             if (release == null || !(bool)release["OpenRelease"] || release["ContainerID"].ToString() != "")
                 throw new BusinessObjectException("Release " + poRelNum + " is not an open release of PO " + line["PONum"] + " line " + line["POLine"] + ".");
-            foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID" })
-                line[column] = release[column];
-            line["POLineDesc"] = release["LineDesc"];
-            line["PORelRelQty"] = release["RelQty"];
-            line["PORelDueDate"] = release["DueDate"];
-            line["POHeaderInPrice"] = release["InPrice"];
-            line["ValidPOInfoEntered"] = true;
+            foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID", "TaxRegionCode" })
+                Set(line, column, release[column]);
+            Set(line, "POLineDesc", release["LineDesc"]);
+            Set(line, "PORelRelQty", release["RelQty"]);
+            Set(line, "PORelDueDate", release["DueDate"]);
+            Set(line, "ShipQtyUOm", release["PUM"]);
+            SetAll(line, release["InPrice"], "POHeaderInPrice", "EshInPrice");
+            Set(line, "ValidPOInfoEntered", true);
             return true;
         }
 
@@ -430,8 +464,13 @@ namespace Erp.Adapters
         public bool CalcDtlExtTransValue()
         {
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
-            line["ExtTransValue"] = (decimal)line["ExtCost"] * (1 + (decimal)line["UpliftPercent"] / 100m) + (decimal)line["POTransValue"];
+            TransValue(line, (decimal)line["UpliftPercent"]);
             return true;
+        }
+
+        private static void TransValue(DataRow line, decimal upliftPercent)
+        {
+            Set(line, "ExtTransValue", (decimal)line["ExtCost"] * (1 + upliftPercent / 100m) + (decimal)line["POTransValue"]);
         }
 
         public bool OnChangeDtlLCIndCost(decimal lcIndCost, decimal totalIndCost)
@@ -442,7 +481,8 @@ namespace Erp.Adapters
         public bool OnChangeDtlUpliftPercent(decimal upliftPercent)
         {
             DataRow line = Changed(ContainerTrackingData.ContainerDetail);
-            line["LCUpliftIndCost"] = (decimal)line["ExtCost"] * upliftPercent / 100m;
+            Set(line, "LCUpliftIndCost", (decimal)line["ExtCost"] * upliftPercent / 100m);
+            TransValue(line, upliftPercent);
             return upliftPercent >= 0;
         }
 
@@ -474,37 +514,33 @@ namespace Erp.Adapters
                 throw new BusinessObjectException("Tariff " + tariffCode + " is not on file.");
             DataRow duty = Changed(ContainerTrackingData.ContainerDuty);
             DataRow line = ContainerTrackingData.ContainerDetail.Select("PONum = " + duty["PONum"] + " AND POLine = " + duty["POLine"] + " AND PORelNum = " + duty["PORelNum"]).FirstOrDefault();
-            duty["TariffDescription"] = tariff["Description"];
-            duty["DutyAmt"] = duty["ScrDutyAmt"] = line == null ? 0m : (decimal)line["ExtCost"] * (decimal)tariff["DutyPercent"] / 100m;
+            Set(duty, "TariffDescription", tariff["Description"]);
+            SetAll(duty, line == null ? 0m : (decimal)line["ExtCost"] * (decimal)tariff["DutyPercent"] / 100m, "DutyAmt", "ScrDutyAmt");
             return true;
         }
-        /// <summary>A tax row's change: the value (in its Scr/DocScr columns too), then the tax from the rate where the amount is not typed.</summary>
+        /// <summary>A tax row's change: the code and rate give the percent; an amount goes to all its columns (Scr, DocScr, Doc); the tax is the taxable amount at the percent unless typed.</summary>
         private bool Tax(DataTable table, string column, object value)
         {
             DataRow tax = Changed(table);
-            if (column == "TaxCode" && value.ToString() != "" && Find(ContainerTrackingSvc.Seed("SalesTax"), "TaxCode = '" + value.ToString().Replace("'", "''") + "'") == null)
-                throw new BusinessObjectException("Tax " + value + " is not on file.");
+            string taxCode = column == "TaxCode" ? value.ToString() : tax["TaxCode"].ToString();
+            string rateCode = column == "RateCode" ? value.ToString() : tax["RateCode"].ToString();
+            DataRow[] rates = ContainerTrackingSvc.Seed("SalesTax").Select("TaxCode = '" + taxCode.Replace("'", "''") + "'");
+            if (column == "TaxCode" && taxCode != "" && rates.Length == 0)
+                throw new BusinessObjectException("Tax " + taxCode + " is not on file.");
+            if (column == "RateCode" && rateCode != "" && !rates.Any(r => (string)r["RateCode"] == rateCode))
+                throw new BusinessObjectException("Rate " + rateCode + " is not a rate of tax " + taxCode + ".");
+            decimal percent = column == "Percent" ? (decimal)value : (decimal)tax["Percent"];
             if (column == "TaxCode" || column == "RateCode")
+                percent = rates.Where(r => rateCode == "" || (string)r["RateCode"] == rateCode).Select(r => (decimal)r["Percent"]).FirstOrDefault();
+            decimal taxable = column == "TaxableAmt" ? (decimal)value : (decimal)tax["TaxableAmt"];
+            Set(tax, "Percent", percent);
+            foreach (string prefix in new[] { "", "Scr", "DocScr", "Doc" })
             {
-                DataRow rate = Find(ContainerTrackingSvc.Seed("SalesTax"), "TaxCode = '" + (column == "TaxCode" ? value : tax["TaxCode"]).ToString().Replace("'", "''") + "'"
-                    + (column == "RateCode" ? " AND RateCode = '" + value.ToString().Replace("'", "''") + "'" : ""));
-                if (rate == null)
-                    return false;
-                tax["Percent"] = rate["Percent"];
-                if (column == "TaxCode")
-                    tax["RateCode"] = rate["RateCode"];
+                if (column.EndsWith("Amt") || column == "FixedAmount")
+                    Set(tax, prefix + column, value);
+                if (column != "TaxAmt")
+                    Set(tax, prefix + "TaxAmt", Math.Round(taxable * percent / 100m, 2));
             }
-            else if (column != "Manual")
-            {
-                foreach (string prefix in new[] { "", "Scr", "DocScr", "Doc" })
-                    if (column != "Percent")
-                        tax[prefix + column] = value;
-                if (column == "Percent")
-                    tax["Percent"] = value;
-            }
-            if (column != "TaxAmt")
-                foreach (string prefix in new[] { "", "Scr", "DocScr", "Doc" })
-                    tax[prefix + "TaxAmt"] = Math.Round((column == "TaxableAmt" ? (decimal)value : (decimal)tax["TaxableAmt"]) * (column == "Percent" ? (decimal)value : (decimal)tax["Percent"]) / 100m, 2);
             return true;
         }
 
@@ -577,10 +613,10 @@ namespace Erp.Adapters
             DataRow charge = Charge(misc["VendorNum"].ToString(), misc["InvoiceNum"].ToString(), " AND InvoiceLine = " + misc["InvoiceLine"] + " AND MscNum = " + mscNum);
             if (charge == null)
                 return mscNum == 0;
-            misc["MiscCode"] = charge["MiscCode"];
-            misc["PurMiscDescription"] = charge["Description"];
-            misc["DocActualAmt"] = charge["DocMiscAmt"];
-            misc["ActualAmt"] = charge["MiscAmt"];
+            Set(misc, "MiscCode", charge["MiscCode"]);
+            Set(misc, "PurMiscDescription", charge["Description"]);
+            Set(misc, "DocActualAmt", charge["DocMiscAmt"]);
+            Set(misc, "ActualAmt", charge["MiscAmt"]);
             return true;
         }
 
@@ -600,9 +636,9 @@ namespace Erp.Adapters
             if (charge == null)
                 throw new BusinessObjectException("Landed cost misc charge " + miscCode + " is not on file.");
             DataRow misc = Misc;
-            misc["PurMiscDescription"] = charge["Description"];
-            misc["LCDisburseMethod"] = charge["LCDisburseMethod"];
-            misc["CurrencyCode"] = charge["LCCurrencyCode"];
+            Set(misc, "PurMiscDescription", charge["Description"]);
+            Set(misc, "LCDisburseMethod", charge["LCDisburseMethod"]);
+            Set(misc, "CurrencyCode", charge["LCCurrencyCode"]);
             Estimate(misc, (decimal)charge["LCAmount"]);
             return true;
         }
@@ -610,8 +646,8 @@ namespace Erp.Adapters
         /// <summary>The estimate in document currency and, through the exchange rate, in base currency.</summary>
         private static void Estimate(DataRow misc, decimal docAmount)
         {
-            misc["DocEstimateAmt"] = misc["DocScrEstimateAmt"] = docAmount;
-            misc["EstimateAmt"] = misc["ScrEstimateAmt"] = Math.Round(docAmount * (decimal)misc["ExchangeRate"], 2);
+            SetAll(misc, docAmount, "DocEstimateAmt", "DocScrEstimateAmt");
+            SetAll(misc, Math.Round(docAmount * (decimal)misc["ExchangeRate"], 2), "EstimateAmt", "ScrEstimateAmt");
         }
 
         public bool OnChangeMiscCurrencyCode(string currencyCode)
@@ -629,7 +665,7 @@ namespace Erp.Adapters
             if (exchangeRate <= 0)
                 return false;
             DataRow misc = Misc;
-            misc["EstimateAmt"] = misc["ScrEstimateAmt"] = Math.Round((decimal)misc["DocEstimateAmt"] * exchangeRate, 2);
+            SetAll(misc, Math.Round((decimal)misc["DocEstimateAmt"] * exchangeRate, 2), "EstimateAmt", "ScrEstimateAmt");
             return true;
         }
 
@@ -671,45 +707,46 @@ namespace Erp.Adapters
             foreach (DataRow line in lines)
             {
                 decimal share = basis == 0 ? 0 : (decimal)line[byVolume ? "Volume" : "ExtCost"] / basis;
-                line["LCIndCost"] = Math.Round(indirect * share, 2);
-                line["LCDutyAmt"] = ContainerTrackingData.ContainerDuty.Select("PONum = " + line["PONum"] + " AND POLine = " + line["POLine"] + " AND PORelNum = " + line["PORelNum"]).Sum(d => (decimal)d["DutyAmt"]);
-                line["LCAmt"] = (decimal)line["ExtCost"] + (decimal)line["LCIndCost"] + (decimal)line["LCDutyAmt"] + (decimal)line["LCUpliftIndCost"];
+                Set(line, "LCIndCost", Math.Round(indirect * share, 2));
+                Set(line, "LCDutyAmt", ContainerTrackingData.ContainerDuty.Select("PONum = " + line["PONum"] + " AND POLine = " + line["POLine"] + " AND PORelNum = " + line["PORelNum"]).Sum(d => (decimal)d["DutyAmt"]));
+                Set(line, "LCAmt", (decimal)line["ExtCost"] + (decimal)line["LCIndCost"] + (decimal)line["LCDutyAmt"] + (decimal)line["LCUpliftIndCost"]);
                 total += (decimal)line["LCIndCost"] + (decimal)line["LCDutyAmt"];
             }
-            header["AppliedLCAmt"] = total;
+            Set(header, "AppliedLCAmt", total);
             foreach (DataRow row in lines.Concat(new[] { header }))
-                row["RowMod"] = "U";
+                Set(row, "RowMod", "U");
             return Update();
         }
 
-        /// <summary>Applies the disbursed landed cost to the received lines; tells the difference from what they were received at.</summary>
+        /// <summary>Applies the disbursed landed cost to the lines' receipts; tells by how much it changed what was applied before.</summary>
         public bool ReceiveContainerLCAmt(int containerID, out string message)
         {
             GetByID(containerID);
             DataRow header = Header;
-            decimal variance = 0;
+            decimal before = (decimal)header["AppliedRcptLCAmt"];
+            decimal change = 0;
             foreach (DataRow line in ContainerTrackingData.ContainerDetail.Select())
             {
-                line["AppliedLCVariance"] = (decimal)line["LCAmt"] - (decimal)line["AppliedRcptLCAmt"];
-                variance += (decimal)line["AppliedLCVariance"];
-                line["AppliedRcptLCAmt"] = line["LCAmt"];
-                line["RowMod"] = "U";
+                change += (decimal)line["LCAmt"] - (decimal)line["AppliedRcptLCAmt"] - (decimal)line["AppliedLCVariance"];
+                Set(line, "AppliedRcptLCAmt", line["LCAmt"]);
+                Set(line, "AppliedLCVariance", 0m);
+                Set(line, "RowMod", "U");
             }
-            header["AppliedLCVariance"] = variance;
-            header["AppliedRcptLCAmt"] = header["AppliedLCAmt"];
-            header["ApplyToLC"] = false;
-            header["RowMod"] = "U";
-            message = variance == 0 ? "" : "The landed cost differs from the received cost by " + variance + ".";
+            Set(header, "AppliedRcptLCAmt", header["AppliedLCAmt"]);
+            Set(header, "AppliedLCVariance", 0m);
+            Set(header, "ApplyToLC", false);
+            Set(header, "RowMod", "U");
+            message = before != 0 && change != 0 ? "The landed cost applied to the receipts changed by " + change + "." : "";
             return Update();
         }
 
-        /// <summary>Manual disbursements must add up to the container's indirect costs.</summary>
+        /// <summary>Disbursements that do not add up to the container's indirect costs are told in the message; false when no container is loaded.</summary>
         public bool ValidateLandedCostDisbursements(int containerID, out string message)
         {
             decimal indirect = ContainerTrackingData.ContainerMisc.Select().Sum(m => (decimal)m["EstimateAmt"]);
             decimal spread = ContainerTrackingData.ContainerDetail.Select().Sum(l => (decimal)l["LCIndCost"]);
             message = spread == indirect || spread == 0 ? "" : "The indirect costs disbursed (" + spread + ") differ from the container's indirect costs (" + indirect + ").";
-            return message == "";
+            return Header != null;
         }
 
         public bool ResetLandedCostDisbursements(int containerID, string disburseMethod)
@@ -719,7 +756,8 @@ namespace Erp.Adapters
             DataRow header = ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(containerID);
             if (header != null)
                 header["LCDisburseMethod"] = disburseMethod;
-            ContainerTrackingSvc.Db.AcceptChanges();
+            // the header keeps its method of the last save until the next one (the save asks about the costs)
+            ContainerTrackingSvc.Db.Tables["ContainerDetail"].AcceptChanges();
             return true;
         }
 
@@ -745,7 +783,8 @@ namespace Erp.Adapters
                     "MiscCode", charge["MiscCode"], "PurMiscDescription", charge["Description"], "LCDisburseMethod", charge["LCDisburseMethod"], "CurrencyCode", charge["CurrencyCode"],
                     "ExchangeRate", 1m, "DocActualAmt", charge["DocMiscAmt"], "ActualAmt", charge["MiscAmt"], "AllowUpdate", true, "ApplyDate", DateTime.Today);
                 Estimate(ContainerTrackingData.ContainerMisc.Rows[ContainerTrackingData.ContainerMisc.Rows.Count - 1], (decimal)charge["DocMiscAmt"]);
-                ContainerTrackingSvc.Seed("APInvMsc").Rows.Find(new[] { charge["VendorNum"], charge["InvoiceNum"], charge["InvoiceLine"], charge["MscNum"] })["ContainerID"] = containerID;
+                foreach (DataRow taken in ContainerTrackingSvc.Seed("APInvMsc").Select("VendorNum = " + charge["VendorNum"] + " AND InvoiceNum = '" + charge["InvoiceNum"] + "' AND InvoiceLine = " + charge["InvoiceLine"] + " AND MscNum = " + charge["MscNum"]))
+                    taken["ContainerID"] = containerID;
             }
             Update();
         }
@@ -830,14 +869,16 @@ namespace Erp.Adapters
                     line.Delete();
                     continue;
                 }
-                foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID" })
-                    line[column] = release[column];
-                line["POLineDesc"] = release["LineDesc"];
-                line["PORelRelQty"] = line["ContainerShipQty"] = release["RelQty"];
-                line["ShipQtyUOm"] = release["PUM"];
-                line["ExtCost"] = (decimal)release["RelQty"] * (decimal)release["OurUnitCost"];
-                line["Weight"] = line["GrossWeight"] = (decimal)release["RelQty"] * (decimal)release["WeightPerUnit"];
-                line["AllowUpdate"] = true;
+                foreach (string column in new[] { "PartNum", "IUM", "PUM", "OurUnitCost", "TaxCatID", "TaxRegionCode" })
+                    Set(line, column, release[column]);
+                Set(line, "POLineDesc", release["LineDesc"]);
+                SetAll(line, release["RelQty"], "PORelRelQty", "ContainerShipQty");
+                Set(line, "ShipQtyUOm", release["PUM"]);
+                Set(line, "ExtCost", (decimal)release["RelQty"] * (decimal)release["OurUnitCost"]);
+                SetAll(line, (decimal)release["RelQty"] * (decimal)release["WeightPerUnit"], "Weight", "GrossWeight");
+                Set(line, "AllowUpdate", true);
+                Set(line, "ValidPOInfoEntered", true);
+                SetAll(line, release["InPrice"], "POHeaderInPrice", "EshInPrice");
             }
             Update();
         }
@@ -863,10 +904,10 @@ namespace Erp.Adapters
         {
             foreach (string prefix in new[] { "", "Scr", "DocScr", "Doc" })
             {
-                tax[prefix + "TaxableAmt"] = taxable;
-                tax[prefix + "TaxAmt"] = Math.Round(taxable * (decimal)tax["Percent"] / 100m, 2);
+                Set(tax, prefix + "TaxableAmt", taxable);
+                Set(tax, prefix + "TaxAmt", Math.Round(taxable * (decimal)tax["Percent"] / 100m, 2));
             }
-            tax["RowMod"] = "U";
+            Set(tax, "RowMod", "U");
         }
     }
 }

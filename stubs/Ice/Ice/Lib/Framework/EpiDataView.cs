@@ -16,6 +16,7 @@ namespace Ice.Lib.Framework
         private readonly List<EpiDataView> children = new List<EpiDataView>();
         private DataView view;
         private bool showing;
+        private bool notifying;
         private int row;
         private EpiDataView parent;
         private string[] parentColumns, childColumns;
@@ -68,7 +69,7 @@ namespace Ice.Lib.Framework
             }
         }
 
-        /// <summary>The current row; a move to another row is offered to EpiRowChanging (a handler throws to refuse it), raises EpiRowChanged and moves the child views to their first row.</summary>
+        /// <summary>The current row; a move to another row is offered to EpiRowChanging (a handler throws to refuse it), raises EpiRowChanged, moves the child views to their first row and is told by EpiViewNotification.</summary>
         public int Row
         {
             get { return row; }
@@ -85,6 +86,8 @@ namespace Ice.Lib.Framework
                 Show();
                 if (value >= 0 && EpiRowChanged != null)
                     EpiRowChanged(new EpiRowChangedArgs(this, last, value));
+                if (!notifying && EpiViewNotification != null)
+                    EpiViewNotification(this, new EpiNotifyArgs(Transaction, value, EpiTransaction.NotifyType.Initialize));
             }
         }
 
@@ -188,12 +191,20 @@ namespace Ice.Lib.Framework
         public void Notify(EpiNotifyArgs args)
         {
             int next = view == null || view.Count == 0 ? -1 : Math.Max(0, Math.Min(args.Row, view.Count - 1));
-            if (Transaction == null || Transaction.ViewChangeAsRowChange)
-                Row = next;
-            else
-                row = next;
+            notifying = true;
+            try
+            {
+                if (Transaction == null || Transaction.ViewChangeAsRowChange)
+                    Row = next;
+                else
+                    row = next;
+            }
+            finally
+            {
+                notifying = false;
+            }
             FilterChildren();
-            if (args.NotifyType == EpiTransaction.NotifyType.AddNew && Transaction != null)
+            if ((args.NotifyType == EpiTransaction.NotifyType.AddNew || args.NotifyType == EpiTransaction.NotifyType.AddRow) && Transaction != null)
                 Transaction.LastView = this;
             if (EpiViewNotification != null && (Transaction == null || !Transaction.NotificationsSuspended))
                 EpiViewNotification(this, args);
@@ -221,7 +232,7 @@ namespace Ice.Lib.Framework
             bound.RemoveAll(p => p.Key == control);
         }
 
-        /// <summary>What a bound control writes when the user changes it: the current row's column.</summary>
+        /// <summary>What a bound control writes when the user changes it: the current row's column (the row marked updated, RowMod U).</summary>
         public void SetValue(string column, object value)
         {
             DataRow row = CurrentDataRow;
@@ -234,10 +245,12 @@ namespace Ice.Lib.Framework
                 return;
             Column = row.Table.Columns.IndexOf(column);
             if (Transaction != null)
-                Transaction.LastView = this;
+                Transaction.EnterView(this);
             try
             {
                 row.BeginEdit();
+                if (row.Table.Columns.Contains("RowMod") && row["RowMod"].ToString() == "")
+                    row["RowMod"] = "U";
                 row[column] = stored;
                 row.EndEdit();
             }
