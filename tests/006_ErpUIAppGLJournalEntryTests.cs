@@ -327,6 +327,29 @@ namespace Erp.Tests
             form.Close();
         }
         [Fact]
+        public void SupplierInvoiceReferenceIsLookedUpAmongTheSuppliersPostedInvoices()
+        {
+            var form = Screen.Open(Part);
+            Answer(form, null, "Yes", "Yes", "Yes");
+            NewGroup(form, "APGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "2000", "cedCredit", "30");
+            LookUpReference(Sheet(form, "lineReference"), "AP", "VendorID", "ACME", "Acme Freight Lines", "AF-9001");
+            form.Close();
+        }
+        private void LookUpReference(Control reference, string type, string holderColumn, string holder, string holderName, object invoice)
+        {
+            Pick(reference, "cmbLineReferenceType", type);
+            PickInSearch(holderColumn, holder);
+            Screen.Find<Button>(reference, "btnLineReferenceHolder").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(holderName, Screen.Find<TextBox>(reference, "txtLineReferenceHolderName").Text);
+            PickInSearch("InvoiceNum", invoice);
+            Screen.Find<Button>(reference, "btnLineReference").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(invoice.ToString(), Screen.Find<TextBox>(reference, "txtLineReference").Text);
+        }
+        [Fact]
         public void LineReferenceIsLookedUpAndCopiedToAnotherLine()
         {
             var form = Screen.Open(Part);
@@ -334,19 +357,10 @@ namespace Erp.Tests
             NewGroup(form, "REFGRP");
             Screen.Click(form, "EpiAddNewNewJournal");
             Line(form, "2000", "cedCredit", "30");
-            Control reference = Sheet(form, "lineReference");
-            Pick(reference, "cmbLineReferenceType", "AR");
-            PickInSearch("CustID", "ACME");
-            Screen.Find<Button>(reference, "btnLineReferenceHolder").PerformClick();
-            Application.DoEvents();
-            Assert.Equal("Acme Machines", Screen.Find<TextBox>(reference, "txtLineReferenceHolderName").Text);
-            PickInSearch("InvoiceNum", 5001);
-            Screen.Find<Button>(reference, "btnLineReference").PerformClick();
-            Application.DoEvents();
-            Assert.Equal("5001", Screen.Find<TextBox>(reference, "txtLineReference").Text);
+            LookUpReference(Sheet(form, "lineReference"), "AR", "CustID", "ACME", "Acme Machines", 5001);
 
             Line(form, "6000", "cedDebit", "30");
-            reference = Sheet(form, "lineReference");
+            Control reference = Sheet(form, "lineReference");
             var source = Screen.Find<ComboBox>(reference, "cmbRefSourceJrnLine");
             source.DroppedDown = true;
             Application.DoEvents();

@@ -1,29 +1,10 @@
-// Stand-in for the AP invoice client adapter
-using System.Data;
-using System.Linq;
-using Erp.Services.BO;
-using Ice.Lib.Framework;
-using Ice.Lib.Searches;
-
+// Stand-in for the AP invoice client adapter: the suppliers' invoices of the server stand-in
 namespace Erp.Adapters
 {
-    public class APInvoiceAdapter
+    public class APInvoiceAdapter : SeedSearchAdapter
     {
-        public APInvoiceAdapter(object trans)
+        public APInvoiceAdapter(object trans) : base("APInvoice")
         {
-        }
-
-        public void BOConnect()
-        {
-        }
-
-        /// <summary>The suppliers' invoices that hold misc charges: the search form lists them and the picked ones come back.</summary>
-        public DataSet InvokeSearch(SearchOptions options)
-        {
-            var found = new DataSet();
-            using (var form = new EpiSearchBase { Text = "Invoice Search" })
-                found.Tables.Add(form.Pick(ContainerTrackingSvc.Seed("APInvMsc").DefaultView.ToTable(true, "VendorNum", "InvoiceNum"), options));
-            return found;
         }
     }
 }
