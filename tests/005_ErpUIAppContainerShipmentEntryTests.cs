@@ -13,14 +13,6 @@ namespace Erp.Tests
     [Collection("Screens")]
     public class ErpUIAppContainerShipmentEntryTests
     {
-        private static EpiBaseForm Open()
-        {
-            EpiBaseForm form = Host.Shell.Open("Erp.UI.ContainerShipmentEntry");
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         private static ToolStripMenuItem Tool(ToolStripItemCollection items, string key)
         {
             foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
@@ -180,7 +172,7 @@ namespace Erp.Tests
         /// <summary>A new container with a line from PO 4001 line 1's release (each test its own), saved.</summary>
         private static EpiBaseForm NewContainerWithLine(string description, int release)
         {
-            EpiBaseForm form = Open();
+            EpiBaseForm form = Screen.Open("Erp.UI.ContainerShipmentEntry");
             Click(form, "EpiAddNewNewContainer");
             Type(form, "ContainerHeader.ContainerDescription", description);
             Click(form, "EpiAddNewNewContainerDetail");
@@ -378,7 +370,7 @@ namespace Erp.Tests
         [Fact]
         public void FieldSearchesFillTheirFields()
         {
-            EpiBaseForm form = Open();
+            EpiBaseForm form = Screen.Open("Erp.UI.ContainerShipmentEntry");
             Click(form, "EpiAddNewNewContainer");
             Type(form, "ContainerHeader.ContainerDescription", "Job 7");
             Press(form, "ContainerHeader.CarrierBtn", "pick:VendorID=OCEANIC");
@@ -410,7 +402,7 @@ namespace Erp.Tests
         [Fact]
         public void HeaderLineTaxIndirectCostAndDutyFieldRules()
         {
-            EpiBaseForm form = Open();
+            EpiBaseForm form = Screen.Open("Erp.UI.ContainerShipmentEntry");
             Click(form, "EpiAddNewNewContainer");
             DataRowView header = Current(form, "ContainerHeader");
             DateTime shipDate = (DateTime)header["ShipDate"];

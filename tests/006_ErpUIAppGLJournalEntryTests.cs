@@ -61,13 +61,13 @@ namespace Erp.Tests
             Answer(form);
             NewGroup(form, "STATGRP");
             Screen.Click(form, "EpiAddNewNewJournal");
-            Control header = Panel(form, "journalPanel1");
+            Control header = Screen.Find<Control>(form, "journalPanel1");
             Screen.Find<CheckBox>(header, "chkReverse").Checked = true;
             Assert.NotEqual("", Screen.Find<TextBox>(header, "dteReverseDate").Text);
             Screen.Click(form, "SaveTool");
             Screen.Click(form, "EpiAddNewNewStatJournal");
             Line(form, "6000", "numStatAmount", "3");
-            Assert.True(Screen.Find<TextBox>(Panel(form, "lineDetailPanel1"), "cedDebit").ReadOnly);
+            Assert.True(Screen.Find<TextBox>(Screen.Find<Control>(form, "lineDetailPanel1"), "cedDebit").ReadOnly);
             Screen.Click(form, "SaveTool");
             DataRow[] journals = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'STATGRP'", "JournalNum");
             Assert.Equal(new[] { false, true }, journals.Select(j => (bool)j["Statistical"]));
@@ -90,7 +90,7 @@ namespace Erp.Tests
             var seen = Answer(form, null, "Yes", "Yes", "Yes");
             NewGroup(form, "ALLOCGRP");
             Screen.Click(form, "EpiAddNewNewJournal");
-            Type(Panel(form, "journalPanel1"), "txtDescription", "Office");
+            Type(Screen.Find<Control>(form, "journalPanel1"), "txtDescription", "Office");
             Screen.Click(form, "SaveTool");
             OnDialog("AllocationForm", dialog =>
             {
@@ -114,7 +114,7 @@ namespace Erp.Tests
             var seen = Answer(form, null, "Yes");
             NewGroup(form, "POSTGRP");
             Screen.Click(form, "EpiAddNewNewJournal");
-            Type(Panel(form, "journalPanel1"), "txtDescription", "Rent");
+            Type(Screen.Find<Control>(form, "journalPanel1"), "txtDescription", "Rent");
             Line(form, "6100", "cedDebit", "250");
             Line(form, "1000", "cedCredit", "250");
             Screen.Click(form, "SaveTool");
@@ -243,7 +243,7 @@ namespace Erp.Tests
             Screen.Click(form, "SaveTool");
             var tree = Screen.Find<TreeView>(form, "epiTreeView");
             tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
-            Assert.True(Screen.Find<Control>(Panel(form, "lineDetailPanel1"), "glaeGLAccount").Visible);
+            Assert.True(Screen.Find<Control>(Screen.Find<Control>(form, "lineDetailPanel1"), "glaeGLAccount").Visible);
             tree.SelectedNode = tree.Nodes[0];
             Assert.True(Screen.Find<Control>(form, "txtGrpID").Visible);
             form.Close();
@@ -410,7 +410,7 @@ namespace Erp.Tests
             var seen = Answer(form, null, "Yes");
             NewGroup(form, "TAXGRP");
             Screen.Click(form, "EpiAddNewNewJournal");
-            DropAndPick(Panel(form, "journalPanel1"), "cmbTaxHandling", "1");
+            DropAndPick(Screen.Find<Control>(form, "journalPanel1"), "cmbTaxHandling", "1");
             Line(form, "6000", "cedDebit", "100");
             Line(form, "2000", "cedDebit", "0");
             Control line = Sheet(form, "journalLine");
@@ -484,7 +484,7 @@ namespace Erp.Tests
         private static void Line(Form form, string account, string amountBox, string amount)
         {
             Screen.Click(form, "EpiAddNewNewJournalLine");
-            Control line = Panel(form, "lineDetailPanel1");
+            Control line = Screen.Find<Control>(form, "lineDetailPanel1");
             Type(line, "glaeGLAccount", account);
             Type(line, amountBox, amount);
         }
@@ -498,11 +498,6 @@ namespace Erp.Tests
                     ((TabControl)c.Parent).SelectedTab = (TabPage)c;
             Application.DoEvents();
             return page.Controls[0];
-        }
-
-        private static Control Panel(Form form, string name)
-        {
-            return form.Controls.Find(name, true).First();
         }
 
         /// <summary>The user types into the box and leaves it.</summary>

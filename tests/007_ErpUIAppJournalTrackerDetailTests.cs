@@ -26,9 +26,7 @@ namespace Erp.Tests
 
         private void Open(LaunchFormOptions options = null)
         {
-            form = Host.Shell.Open("Erp.UI.JournalTrackerDetail", options);
-            form.Show();
-            Application.DoEvents();
+            form = Screen.Open("Erp.UI.JournalTrackerDetail", options);
         }
 
         public void Dispose()

@@ -54,25 +54,6 @@ namespace Erp.Tests
                 throw new Exception(failure.Message, failure);
         }
 
-        /// <summary>Clicks the tool of this key in the form's menus, as a user does.</summary>
-        private static void Click(Form form, string key)
-        {
-            ToolStripMenuItem item = Descendants(form).OfType<MenuStrip>()
-                .SelectMany(s => Items(s.Items)).First(i => i.Name == key && i.Available);
-            item.PerformClick();
-            Application.DoEvents();
-        }
-
-        private static System.Collections.Generic.IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
-        {
-            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-            {
-                yield return item;
-                foreach (ToolStripMenuItem inner in Items(item.DropDownItems))
-                    yield return inner;
-            }
-        }
-
         /// <summary>Types into a field and leaves it (it is validated, so it writes to its view).</summary>
         private static void Type(Control box, string text)
         {
@@ -172,15 +153,15 @@ namespace Erp.Tests
         /// <summary>A new pack slip for supplier PLATECO, saved, with one line for job J1001's plating operation.</summary>
         private static int NewSlipWithLine(EpiBaseForm form, SubConTransaction trans)
         {
-            Click(form, "EpiAddNewnewCarton");
+            Tests.Screen.Click(form, "EpiAddNewnewCarton");
             Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID"), "PLATECO");
-            Click(form, "SaveTool");
+            Tests.Screen.Click(form, "SaveTool");
             int packNum = (int)trans.subShipHView.dataView[trans.subShipHView.Row]["PackNum"];
-            Click(form, "EpiAddNewnewLine");
+            Tests.Screen.Click(form, "EpiAddNewnewLine");
             Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1001");
             Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "20");
             Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "10");
-            Click(form, "SaveTool");
+            Tests.Screen.Click(form, "SaveTool");
             return packNum;
         }
 
@@ -196,13 +177,13 @@ namespace Erp.Tests
                 Assert.Equal(new object[] { "J1001", 0, 20, "SHAFT-10", 5001, 10m }, new[] { line["JobNum"], line["AssemblySeq"], line["OprSeq"], line["PartNum"], line["PONum"], line["ShipQty"] });
 
                 Bound<CheckBox>(form, "ManifestUPSPanel", "SubShipH.UPSQuantumView").Checked = true;
-                Click(form, "EpiAddNewnewUPSEmail");
+                Tests.Screen.Click(form, "EpiAddNewnewUPSEmail");
                 Type(Bound<TextBox>(form, "manifestUPSInfoPanel", "SubShipUPS.EmailAddress"), "dock@plateco.example");
-                Click(form, "EpiAddNewNewShipCOO");
+                Tests.Screen.Click(form, "EpiAddNewNewShipCOO");
                 Bound<Erp.UI.Controls.Combos.CountryCombo>(form, "cooDetail", "ShipCOO.OrigCountry").Value = 2;
                 Type(Bound<TextBox>(form, "cooDetail", "ShipCOO.QtyPerc"), "100");
                 Type(Bound<TextBox>(form, "cooDetail", "ShipCOO.ValuePerc"), "100");
-                Click(form, "SaveTool");
+                Tests.Screen.Click(form, "SaveTool");
                 Assert.Equal("dock@plateco.example", SubConShipEntrySvc.Stored.SubShipUPS.Select("PackNum = " + packNum).Single()["EmailAddress"]);
                 DataRow origin = SubConShipEntrySvc.Stored.ShipCOO.Select("PackNum = " + packNum).Single();
                 Assert.Equal(new object[] { 1, 2, 100, true }, new[] { origin["PackLine"], origin["OrigCountry"], origin["QtyPerc"], origin["Primary"] });
@@ -214,24 +195,24 @@ namespace Erp.Tests
         {
             Screen("", (form, trans) =>
             {
-                Click(form, "NewTool");
+                Tests.Screen.Click(form, "NewTool");
                 Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID"), "PLATECO");
                 Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.TranDocTypeID").SelectedIndex = 1;
                 Answering(Pressing("OK"));
-                Click(form, "SaveTool");
+                Tests.Screen.Click(form, "SaveTool");
                 int packNum = (int)trans.subShipHView.dataView[0]["PackNum"];
                 Assert.StartsWith("SC-", (string)Stored(packNum)["LegalNumber"]);
 
-                Click(form, "EpiAddNewnewLine");
+                Tests.Screen.Click(form, "EpiAddNewnewLine");
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1001");
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "20");
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.LotNum"), "SHAFT-10-NEW");
                 int launched = ProcessCaller.Launched.Count;
                 Answering(Pressing("No"));
-                Click(form, "SaveTool");
+                Tests.Screen.Click(form, "SaveTool");
                 Assert.Empty(SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum));
                 Answering(Pressing("Yes"), Pressing("OK"));
-                Click(form, "SaveTool");
+                Tests.Screen.Click(form, "SaveTool");
                 Assert.Equal("Erp.UI.LotNumberEntry", ProcessCaller.Launched.Skip(launched).Single().Key);
                 Assert.Equal("SHAFT-10-NEW", SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum).Single()["LotNum"]);
             });
@@ -244,19 +225,19 @@ namespace Erp.Tests
             {
                 int packNum = NewSlipWithLine(form, trans);
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "5");
-                Click(form, "UndoTool");
+                Tests.Screen.Click(form, "UndoTool");
                 Assert.Equal(10m, View(trans, "SubShipD").dataView[0]["ShipQty"]);
 
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.LineDesc"), "Shafts for plating");
-                Click(form, "SaveTool");
+                Tests.Screen.Click(form, "SaveTool");
                 Answering(Pressing("Yes"));
-                Click(form, "DeleteTool");
+                Tests.Screen.Click(form, "DeleteTool");
                 Assert.Empty(SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum));
 
                 Stored(packNum)["ShipComment"] = "changed elsewhere";
-                Click(form, "RefreshTool");
+                Tests.Screen.Click(form, "RefreshTool");
                 Assert.Equal("changed elsewhere", trans.subShipHView.dataView[0]["ShipComment"]);
-                Click(form, "ClearTool");
+                Tests.Screen.Click(form, "ClearTool");
                 Assert.False(trans.subShipHView.HasRow);
             });
         }
@@ -268,9 +249,9 @@ namespace Erp.Tests
             {
                 int first = NewSlipWithLine(form, trans);
                 int second = NewSlipWithLine(form, trans);
-                Click(form, "ClearTool");
+                Tests.Screen.Click(form, "ClearTool");
                 Answering(Picking(r => (int)r["PackNum"] == first));
-                Click(form, "PrimarySearchTool");
+                Tests.Screen.Click(form, "PrimarySearchTool");
                 Assert.Equal(first, trans.subShipHView.dataView[0]["PackNum"]);
 
                 TextBox key = Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.PackNum");
@@ -303,7 +284,7 @@ namespace Erp.Tests
                         box.Checked = true;
                     return Press(dialog, "btnOK");
                 }, Pressing("OK"), Pressing("OK"));
-                Click(form, "PrintPackingTool");
+                Tests.Screen.Click(form, "PrintPackingTool");
                 Assert.Equal(new[] { "Erp.UIRpt.SubCPack " + packNum, "Erp.UIRpt.SubShipLabl " + packNum },
                     ProcessCaller.Launched.Skip(launched).Select(l => l.Key + " " + l.Value));
                 Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.SatDelivery").Checked = true;
@@ -318,31 +299,31 @@ namespace Erp.Tests
             {
                 int packNum = NewSlipWithLine(form, trans);
                 Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.ShipViaCode").SelectedIndex = 0;
-                Click(form, "GetWeight");
+                Tests.Screen.Click(form, "GetWeight");
                 Assert.Equal(15m, trans.subShipHView.dataView[0]["Weight"]);
-                Click(form, "SaveTool");
-                Click(form, "CloseTool");
+                Tests.Screen.Click(form, "SaveTool");
+                Tests.Screen.Click(form, "CloseTool");
                 Assert.Equal("CLOSED", Stored(packNum)["ShipStatus"]);
-                Click(form, "OpenCartonTool");
+                Tests.Screen.Click(form, "OpenCartonTool");
                 Assert.Equal("OPEN", Stored(packNum)["ShipStatus"]);
-                Click(form, "CloseTool");
-                Click(form, "FreightTool");
+                Tests.Screen.Click(form, "CloseTool");
+                Tests.Screen.Click(form, "FreightTool");
                 Assert.Equal("FREIGHTED", Stored(packNum)["ShipStatus"]);
                 Assert.Equal(16.25m, trans.subShipHView.dataView[0]["MFFreightAmt"]);
                 Assert.Equal("UPSG" + packNum.ToString("00000000"), Bound<TextBox>(form, "ManifestResponsePanel", "SubShipH.TrackingNumber").Text);
-                Click(form, "UnfreightTool");
+                Tests.Screen.Click(form, "UnfreightTool");
                 Assert.Equal("CLOSED", Stored(packNum)["ShipStatus"]);
                 Assert.Equal("", Stored(packNum)["TrackingNumber"]);
-                Click(form, "StageTool");
+                Tests.Screen.Click(form, "StageTool");
                 Assert.Equal("STAGED", Stored(packNum)["ShipStatus"]);
 
-                Click(form, "EpiAddNewnewCarton");
+                Tests.Screen.Click(form, "EpiAddNewnewCarton");
                 Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID"), "GRINDPRO");
-                Click(form, "SaveTool");
+                Tests.Screen.Click(form, "SaveTool");
                 int empty = (int)trans.subShipHView.dataView[0]["PackNum"];
-                Click(form, "VoidTool");
+                Tests.Screen.Click(form, "VoidTool");
                 Assert.Equal("VOID", Stored(empty)["ShipStatus"]);
-                Click(form, "CancelVoidTool");
+                Tests.Screen.Click(form, "CancelVoidTool");
                 Assert.Equal("OPEN", Stored(empty)["ShipStatus"]);
             });
         }
@@ -362,7 +343,7 @@ namespace Erp.Tests
                 Screen("SCALE01", (form, trans) =>
                 {
                     NewSlipWithLine(form, trans);
-                    Click(form, "GetWeight");
+                    Tests.Screen.Click(form, "GetWeight");
                     Assert.Equal(12.5m, trans.subShipHView.dataView[0]["Weight"]);
                 });
             }
@@ -377,19 +358,19 @@ namespace Erp.Tests
         {
             Screen("", (form, trans) =>
             {
-                Click(form, "EpiAddNewnewCarton");
+                Tests.Screen.Click(form, "EpiAddNewnewCarton");
                 Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID"), "HEATTREAT");
                 Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.TranDocTypeID").SelectedIndex = 2;
-                Click(form, "SaveTool");
+                Tests.Screen.Click(form, "SaveTool");
                 int packNum = (int)trans.subShipHView.dataView[0]["PackNum"];
                 Assert.Equal("", Stored(packNum)["LegalNumber"]);
 
                 Answering(Answer("SCB-"), Pressing("OK"));
-                Click(form, "AssignLegalNumberTool");
+                Tests.Screen.Click(form, "AssignLegalNumberTool");
                 string legalNumber = (string)Stored(packNum)["LegalNumber"];
                 Assert.StartsWith("SCB-", legalNumber);
                 Answering(Answer("Printed on the wrong form"));
-                Click(form, "VoidLegalNumberTool");
+                Tests.Screen.Click(form, "VoidLegalNumberTool");
                 Assert.Equal("", Stored(packNum)["LegalNumber"]);
                 Assert.EndsWith(legalNumber + " voided: Printed on the wrong form", (string)Stored(packNum)["ShipLog"]);
 
@@ -400,8 +381,8 @@ namespace Erp.Tests
                     log = Descendants(dialog).OfType<ListBox>().Single().Items.Cast<string>().ToArray();
                     return Press(dialog, "OK");
                 });
-                Click(form, "MemoTool");
-                Click(form, "ChangeLogTool");
+                Tests.Screen.Click(form, "MemoTool");
+                Tests.Screen.Click(form, "ChangeLogTool");
                 Assert.Equal("Ship by noon", MemoHelper.Memos[typeof(Erp.UI.App.SubConShipEntry.SubConShipForm).FullName + "/" + packNum]);
                 Assert.Contains(log, entry => entry.EndsWith("ShipComment  -> Fragile"));
             });
@@ -412,7 +393,7 @@ namespace Erp.Tests
         {
             Screen("", (form, trans) =>
             {
-                Click(form, "EpiAddNewnewCarton");
+                Tests.Screen.Click(form, "EpiAddNewnewCarton");
                 Answering(Picking(r => (string)r["PurPoint"] == "EAST"));
                 Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.SupplierIDButton"));
                 DataRowView head = trans.subShipHView.dataView[0];
@@ -426,9 +407,9 @@ namespace Erp.Tests
                 Answering(Picking(r => (string)r["PkgCode"] == "BOX-L"));
                 Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.PackageTypeBtn"));
                 Assert.Equal(new object[] { "BOX-L", 24m }, new[] { head["PkgCode"], head["PkgLength"] });
-                Click(form, "SaveTool");
+                Tests.Screen.Click(form, "SaveTool");
 
-                Click(form, "EpiAddNewnewLine");
+                Tests.Screen.Click(form, "EpiAddNewnewLine");
                 Answering(Picking(r => (string)r["JobNum"] == "J1001"));
                 Push(Bound<Button>(form, "SubConDetailPanel", "SubShipD.JobButton"));
                 Answering(Picking(r => (int)r["AssemblySeq"] == 1));
@@ -446,7 +427,7 @@ namespace Erp.Tests
                 Push(Bound<Button>(form, "SubConDetailCommentsPanel", "SubShipD.CustomerAddressButton"));
                 Assert.Equal("sentTo\nPlating Company\n12 Anode Way\nDayton OH 45402\nUSA\nsentTo\nAcme Machines Dock 2\n5 Rail Yard\nGary IN 46402\nUSA\n", line["ShipComment"]);
                 Answering(Pressing("Yes"));
-                Click(form, "EpiAddNewnewLine");
+                Tests.Screen.Click(form, "EpiAddNewnewLine");
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1001");
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "20");
                 Answering(Picking(r => (string)r["LotNum"] == "SHAFT-10-002"));
@@ -465,7 +446,7 @@ namespace Erp.Tests
                 int packNum = NewSlipWithLine(form, trans);
                 DataRowView head = trans.subShipHView.dataView[0];
                 Assert.Contains("Dayton", Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.VendorNumVendorID").Parent.Controls.OfType<TextBox>().Select(t => t.Text).Aggregate((a, b) => a + b));
-                Click(form, "GetWeight");
+                Tests.Screen.Click(form, "GetWeight");
                 Assert.Equal(15m, head["Weight"]);
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "4");
                 Assert.Equal(6m, head["Weight"]);
@@ -487,11 +468,11 @@ namespace Erp.Tests
                 Type(Bound<TextBox>(form, "SubConSummaryPanel", "SubShipH.PkgCode"), "BOX-S");
                 Assert.Equal(12m, head["PkgLength"]);
 
-                Click(form, "EpiAddNewNewShipCOO");
+                Tests.Screen.Click(form, "EpiAddNewNewShipCOO");
                 Type(Bound<TextBox>(form, "cooDetail", "ShipCOO.QtyPerc"), "60");
                 Assert.Equal(60, View(trans, "TotalPerc").dataView[0]["QtyPercTotal"]);
                 Answering(Pressing("OK"));
-                Click(form, "ClearTool");
+                Tests.Screen.Click(form, "ClearTool");
                 Assert.True(trans.subShipHView.HasRow);
             });
         }
@@ -503,10 +484,10 @@ namespace Erp.Tests
             {
                 int packNum = NewSlipWithLine(form, trans);
                 Bound<ComboBox>(form, "SubConSummaryPanel", "SubShipH.ShipViaCode").SelectedIndex = 0;
-                Click(form, "GetWeight");
-                Click(form, "SaveTool");
-                Click(form, "CloseTool");
-                Click(form, "FreightTool");
+                Tests.Screen.Click(form, "GetWeight");
+                Tests.Screen.Click(form, "SaveTool");
+                Tests.Screen.Click(form, "CloseTool");
+                Tests.Screen.Click(form, "FreightTool");
                 int launched = ProcessCaller.Launched.Count;
                 Answering(Pressing("OK"));
                 Push(Bound<Button>(form, "SubConSummaryPanel", "SubShipH.ShipURL"));

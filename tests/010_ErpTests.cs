@@ -20,33 +20,10 @@ namespace Erp.Tests
             get { return ProcessSvc<ImportLaborSchedDataSet>.Runs.Last(); }
         }
 
-        private static Form Open(object args = null)
-        {
-            Form form = Host.Shell.Open(Part, args);
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        /// <summary>Clicks the tool of this key in the form's menus, as a user does.</summary>
-        private static void Click(Form form, string key)
-        {
-            var items = Find<Control>(form, "_ProcessForm_Toolbars_Dock_Area_Top").Controls.OfType<MenuStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>());
-            while (!items.Any(i => i.Name == key))
-                items = items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).ToList();
-            items.First(i => i.Name == key).PerformClick();
-            Application.DoEvents();
-        }
-
         /// <summary>Types the text in the box and leaves it, so it goes to the view.</summary>
         private static void Type(Form form, string name, string text)
         {
-            Find<TextBox>(form, name).Text = text;
+            Screen.Find<TextBox>(form, name).Text = text;
             form.ValidateChildren();
         }
 
@@ -61,34 +38,34 @@ namespace Erp.Tests
         [Fact]
         public void ImportNowRunsWithTheParametersEntered()
         {
-            Form form = Open();
-            Find<ComboBox>(form, "cmbPlant").SelectedValue = "EAST";
+            Form form = Screen.Open(Part);
+            Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue = "EAST";
             Type(form, "txtInboundPath", @"\\server\labor\inbound");
-            Find<CheckBox>(form, "chkBackup").Checked = true;
-            Find<RadioButton>(form, "radSubmitted").Checked = true;
-            Find<CheckBox>(form, "chkContinuous").Checked = true;
+            Screen.Find<CheckBox>(form, "chkBackup").Checked = true;
+            Screen.Find<RadioButton>(form, "radSubmitted").Checked = true;
+            Screen.Find<CheckBox>(form, "chkContinuous").Checked = true;
             Type(form, "txtContinuous", "15");
             Type(form, "txtLogFile", @"\\server\labor\import.log");
-            Click(form, "GenerateTool");
+            Screen.Click(form, "GenerateTool");
 
             DataRowAssert(LastRun, "RunDirect", "EAST", @"\\server\labor\inbound", @"\\server\labor\import.log");
             Assert.Equal(true, LastRun.Parameters["BackupFile"]);
             Assert.Equal("S", LastRun.Parameters["DefTimeStatus"]);
             Assert.Equal(true, LastRun.Parameters["Continuous"]);
             Assert.Equal(15, LastRun.Parameters["ProcessingDelay"]);
-            Assert.Equal("SubmitProcess", Find<StatusStrip>(form, "baseStatusBar").Items["sbpStatus"].Text);
+            Assert.Equal("SubmitProcess", Screen.Find<StatusStrip>(form, "baseStatusBar").Items["sbpStatus"].Text);
             form.Close();
         }
 
         [Fact]
         public void SubmitToTheAgentOnARecurringSchedule()
         {
-            Form form = Open();
-            Assert.False(Find<CheckBox>(form, "chkRecurring").Enabled);
-            Find<ComboBox>(form, "cboSchedule").SelectedValue = 2;
-            Find<CheckBox>(form, "chkRecurring").Checked = true;
-            Find<ComboBox>(form, "cmbPlant").SelectedValue = "MAIN";
-            Click(form, "GenerateTool");
+            Form form = Screen.Open(Part);
+            Assert.False(Screen.Find<CheckBox>(form, "chkRecurring").Enabled);
+            Screen.Find<ComboBox>(form, "cboSchedule").SelectedValue = 2;
+            Screen.Find<CheckBox>(form, "chkRecurring").Checked = true;
+            Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue = "MAIN";
+            Screen.Click(form, "GenerateTool");
 
             Assert.Equal("SubmitToAgent", LastRun.Action);
             Assert.Equal(Part, LastRun.ProcessID);
@@ -102,7 +79,7 @@ namespace Erp.Tests
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "labor-" + Guid.NewGuid().ToString("N"), "inbound")).FullName;
             string log = Path.Combine(folder, "import.log");
-            Form form = Open();
+            Form form = Screen.Open(Part);
             Answer(dialog =>
             {
                 var tree = dialog.Controls.OfType<TreeView>().First();
@@ -117,57 +94,57 @@ namespace Erp.Tests
                 tree.SelectedNode = node;
                 dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             });
-            Find<Button>(form, "btnInboundPath").PerformClick();
+            Screen.Find<Button>(form, "btnInboundPath").PerformClick();
             Answer(dialog =>
             {
                 dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = log;
                 dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
             });
-            Find<Button>(form, "btnLogPath").PerformClick();
-            Find<ComboBox>(form, "cmbPlant").SelectedValue = "WEST";
-            Click(form, "GenerateTool");
+            Screen.Find<Button>(form, "btnLogPath").PerformClick();
+            Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue = "WEST";
+            Screen.Click(form, "GenerateTool");
 
             DataRowAssert(LastRun, "RunDirect", "WEST", folder, log);
-            Assert.Equal(folder, Find<TextBox>(form, "txtInboundPath").Text);
+            Assert.Equal(folder, Screen.Find<TextBox>(form, "txtInboundPath").Text);
             form.Close();
         }
 
         [Fact]
         public void SaveAsProcessTaskThenClear()
         {
-            Form form = Open();
-            Find<ComboBox>(form, "cmbPlant").SelectedValue = "WEST";
-            Find<CheckBox>(form, "chkContinuous").Checked = true;
-            Click(form, "ProcessTool");
+            Form form = Screen.Open(Part);
+            Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue = "WEST";
+            Screen.Find<CheckBox>(form, "chkContinuous").Checked = true;
+            Screen.Click(form, "ProcessTool");
             Assert.Equal("SaveProcessTask", LastRun.Action);
             Assert.Equal(Part, LastRun.ProcessID);
             Assert.Equal("WEST", LastRun.Parameters["Plant"]);
 
-            Click(form, "ClearTool");
-            Assert.False(Find<CheckBox>(form, "chkContinuous").Checked);
-            Assert.True(Find<RadioButton>(form, "radEntered").Checked);
+            Screen.Click(form, "ClearTool");
+            Assert.False(Screen.Find<CheckBox>(form, "chkContinuous").Checked);
+            Assert.True(Screen.Find<RadioButton>(form, "radEntered").Checked);
             form.Close();
         }
 
         [Fact]
         public void RelaunchFromAProcessSetOrTheAgentLoadsTheSavedParameters()
         {
-            Form form = Open();
-            Find<ComboBox>(form, "cmbPlant").SelectedValue = "WEST";
-            Click(form, "ProcessTool");
+            Form form = Screen.Open(Part);
+            Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue = "WEST";
+            Screen.Click(form, "ProcessTool");
             int saved = LastRun.TaskNum;
-            Find<ComboBox>(form, "cmbPlant").SelectedValue = "EAST";
-            Find<ComboBox>(form, "cboSchedule").SelectedValue = 1;
-            Click(form, "GenerateTool");
+            Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue = "EAST";
+            Screen.Find<ComboBox>(form, "cboSchedule").SelectedValue = 1;
+            Screen.Click(form, "GenerateTool");
             int submitted = LastRun.TaskNum;
             form.Close();
 
-            form = Open(new ProcessArgs { processID = Part, taskNum = saved });
-            Assert.Equal("WEST", Find<ComboBox>(form, "cmbPlant").SelectedValue);
+            form = Screen.Open(Part, new ProcessArgs { processID = Part, taskNum = saved });
+            Assert.Equal("WEST", Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue);
             form.Close();
-            form = Open(new ReportArgs { agentID = "", angetSchedNum = 1, agentTaskNum = submitted });
-            Assert.Equal("EAST", Find<ComboBox>(form, "cmbPlant").SelectedValue);
-            Assert.Equal(1, Find<ComboBox>(form, "cboSchedule").SelectedValue);
+            form = Screen.Open(Part, new ReportArgs { agentID = "", angetSchedNum = 1, agentTaskNum = submitted });
+            Assert.Equal("EAST", Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue);
+            Assert.Equal(1, Screen.Find<ComboBox>(form, "cboSchedule").SelectedValue);
             form.Close();
         }
 

@@ -1,4 +1,3 @@
-using Ice.Lib;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
 using System;
@@ -1062,7 +1061,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             }
             catch (Exception ex)
             {
-                ExceptionBox.Show(ex);
+                Ice.Lib.ExceptionBox.Show(ex);
             }
         }
 
@@ -1091,7 +1090,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             }
             catch (Exception ex)
             {
-                ExceptionBox.Show(ex);
+                Ice.Lib.ExceptionBox.Show(ex);
             }
 
             // LastView is read even after a failed delete. When it is the header view, focus
@@ -1131,7 +1130,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
             }
             catch (Exception ex)
             {
-                ExceptionBox.Show(ex);
+                Ice.Lib.ExceptionBox.Show(ex);
             }
 
 
@@ -1331,7 +1330,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
 					}
 					catch (Exception ex)
 					{
-						ExceptionBox.Show(ex);
+						Ice.Lib.ExceptionBox.Show(ex);
 					}
 					break;
                 case "CalculateTaxes":
