@@ -26,23 +26,23 @@ namespace Examples
                 added["Description"] = id.ToLowerInvariant() + " stations";
             }
             resourceType.Update(ds);
-            Print("Update (3 new)", ds);
+            Program.Print("Update (3 new)", ds);
 
             ResourceTypeDataSet weld = resourceType.GetByID("WELD");
-            Print("GetByID WELD", weld);
+            Program.Print("GetByID WELD", weld);
             Guid weldRowID = (Guid)weld.Tables["ResourceType"].Rows[0]["SysRowID"];
-            Print("GetBySysRowID", resourceType.GetBySysRowID(weldRowID));
-            Print("GetBySysRowIDs", resourceType.GetBySysRowIDs(new List<Guid> { weldRowID, (Guid)ds.Tables["ResourceType"].Rows[1]["SysRowID"] }));
+            Program.Print("GetBySysRowID", resourceType.GetBySysRowID(weldRowID));
+            Program.Print("GetBySysRowIDs", resourceType.GetBySysRowIDs(new List<Guid> { weldRowID, (Guid)ds.Tables["ResourceType"].Rows[1]["SysRowID"] }));
 
             bool morePages;
-            Print("GetRows page 0 of 2", resourceType.GetRows("", 2, 0, out morePages));
+            Program.Print("GetRows page 0 of 2", resourceType.GetRows("", 2, 0, out morePages));
             Console.WriteLine("  morePages: " + morePages);
-            Print("GetList Description LIKE 'p*'", resourceType.GetList("Description LIKE 'p*'", 0, 0, out morePages));
+            Program.Print("GetList Description LIKE 'p*'", resourceType.GetList("Description LIKE 'p*'", 0, 0, out morePages));
 
             weld.Tables["ResourceType"].Rows[0]["Inactive"] = true;
             weld.Tables["ResourceType"].Rows[0]["RowMod"] = "U";
             resourceType.Update(weld);
-            Print("Update WELD inactive", weld);
+            Program.Print("Update WELD inactive", weld);
 
             var ext = new UpdExtResourceTypeDataSet();
             ext.Tables["ResourceType"].Rows.Add("", "CNC", "milling centres");
@@ -50,19 +50,11 @@ namespace Examples
             bool errorsOccurred;
             Ice.BOUpdErrorDataSet errors = resourceType.UpdateExt(ext, true, false, out errorsOccurred);
             Console.WriteLine("UpdateExt errorsOccurred: " + errorsOccurred);
-            Print("  errors", errors);
-            Print("  saved", ext);
+            Program.Print("  errors", errors);
+            Program.Print("  saved", ext);
 
             resourceType.DeleteByID("PAINT");
-            Print("GetList after DeleteByID PAINT", resourceType.GetList("", 0, 0, out morePages));
-        }
-
-        private static void Print(string title, DataSet ds)
-        {
-            Console.WriteLine(title + ":");
-            foreach (DataTable table in ds.Tables)
-                foreach (DataRow row in table.Rows)
-                    Console.WriteLine("  " + table.TableName + ": " + string.Join(" | ", row.ItemArray));
+            Program.Print("GetList after DeleteByID PAINT", resourceType.GetList("", 0, 0, out morePages));
         }
     }
 }

@@ -25,44 +25,44 @@ namespace Examples
             AddLayer(adapter, "WATERMARK", "Company watermark", "LOGO", "ACME Corp", "Internal use");
             AddLayer(adapter, "DRAFT", "Draft stamp", "LOGO", "DRAFT");
             AddLayer(adapter, "BLANK", "No elements yet", "PHOTO");
-            Print("GetNewImageLayerHeader / GetNewImageLayerDetail, then Update", adapter.ImageLayer);
+            Program.Print("GetNewImageLayerHeader / GetNewImageLayerDetail, then Update", adapter.ImageLayer);
 
             Console.WriteLine("GetByID DRAFT: " + adapter.GetByID("DRAFT"));
-            Print("  ImageLayer", adapter.ImageLayer);
+            Program.Print("  ImageLayer", adapter.ImageLayer);
 
             bool morePages;
             var opts = new SearchOptions(SearchMode.AutoSearch);
             opts.NamedSearch.WhereClauses["ImageLayerHeader"] = "ImageID = 'LOGO'";
             opts.NamedSearch.WhereClauses["ImageLayerDetail"] = "LayerSeq = 1";
-            Print("GetRows ImageID = 'LOGO', details LayerSeq = 1", adapter.GetRows(opts, out morePages));
+            Program.Print("GetRows ImageID = 'LOGO', details LayerSeq = 1", adapter.GetRows(opts, out morePages));
 
             opts = new SearchOptions(SearchMode.AutoSearch) { PageSize = 2 };
-            Print("GetList page 0 of 2", adapter.GetList(opts, out morePages));
+            Program.Print("GetList page 0 of 2", adapter.GetList(opts, out morePages));
             Console.WriteLine("  morePages: " + morePages);
 
             opts = new SearchOptions(SearchMode.AutoSearch);
             opts.NamedSearch.WhereClauses["BaseList"] = "ImageID = 'LOGO'";
             opts.CustomArgs["CustomClause"] = "LayerText LIKE '*Internal*'";
-            Print("GetListCustomHeadersWithDetail LOGO layers with an 'Internal' element", adapter.GetListCustomHeadersWithDetail(opts, out morePages));
+            Program.Print("GetListCustomHeadersWithDetail LOGO layers with an 'Internal' element", adapter.GetListCustomHeadersWithDetail(opts, out morePages));
 
             adapter.GetByID("WATERMARK");
             adapter.ImageLayer.ImageLayerHeader.Rows[0]["Approved"] = true;
             Console.WriteLine("Update WATERMARK approved: " + adapter.Update());
             Console.WriteLine("Delete its element 2: " + adapter.Delete(adapter.ImageLayer.ImageLayerDetail.Rows[1]));
             adapter.GetByID("WATERMARK");
-            Print("  GetByID WATERMARK", adapter.ImageLayer);
+            Program.Print("  GetByID WATERMARK", adapter.ImageLayer);
             adapter.DeleteByID("BLANK");
-            Print("DeleteByID BLANK, then GetList", adapter.GetList(new SearchOptions(SearchMode.AutoSearch), out morePages));
+            Program.Print("DeleteByID BLANK, then GetList", adapter.GetList(new SearchOptions(SearchMode.AutoSearch), out morePages));
 
             Console.WriteLine("DuplicateImageLayerID WATERMARK as STAMP: " + adapter.DuplicateImageLayerID(trans.Session.CompanyID, "WATERMARK", "STAMP", "Stamp from the watermark"));
-            Print("  ImageLayer", adapter.ImageLayer);
+            Program.Print("  ImageLayer", adapter.ImageLayer);
 
             string folder = Path.Combine(Path.GetTempPath(), "imagelayers-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Console.WriteLine("ExportImageLayer DRAFT to " + folder + ": " + adapter.ExportImageLayer("DRAFT", folder, "draft.xml"));
             Console.WriteLine("ImportImageLayer as DRAFT2: " + adapter.ImportImageLayer("DRAFT2", Path.Combine(folder, "draft.xml"), "http://images/draft.png"));
             adapter.GetByID("DRAFT2");
-            Print("  GetByID DRAFT2", adapter.ImageLayer);
+            Program.Print("  GetByID DRAFT2", adapter.ImageLayer);
             Directory.Delete(folder, true);
 
             Console.WriteLine("ImageLayerScriptCode WATERMARK:\n" + adapter.ImageLayerScriptCode("WATERMARK"));
@@ -95,14 +95,6 @@ namespace Examples
                 element["PosY"] = 10 + 20 * i;
             }
             adapter.Update();
-        }
-
-        private static void Print(string title, DataSet ds)
-        {
-            Console.WriteLine(title + ":");
-            foreach (DataTable table in ds.Tables)
-                foreach (DataRow row in table.Rows)
-                    Console.WriteLine("  " + table.TableName + ": " + string.Join(" | ", row.ItemArray));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 
 namespace Examples
 {
@@ -15,6 +16,15 @@ namespace Examples
             }
             part.GetMethod("Run").Invoke(null, null);
             return 0;
+        }
+
+        /// <summary>Prints each row of each table of the DataSet, under the title.</summary>
+        internal static void Print(string title, DataSet ds)
+        {
+            Console.WriteLine(title + ":");
+            foreach (DataTable table in ds.Tables)
+                foreach (DataRow row in table.Rows)
+                    Console.WriteLine("  " + table.TableName + ": " + string.Join(" | ", row.ItemArray));
         }
     }
 }
