@@ -40,18 +40,7 @@ namespace Erp.Tests
         /// <summary>The control of this name inside the panel of that name.</summary>
         private T Find<T>(string panel, string name) where T : Control
         {
-            return (T)Named(Named(form, panel), name);
-        }
-
-        private static Control Named(Control parent, string name)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                Control found = child.Name == name ? child : Named(child, name);
-                if (found != null)
-                    return found;
-            }
-            return null;
+            return Screen.Find<T>(Screen.Find<Control>(form, panel), name);
         }
 
         /// <summary>Answers the next modal window from the test: the action gets it once it is open.</summary>
@@ -95,21 +84,21 @@ namespace Erp.Tests
         {
             Answer(dialog =>
             {
-                var grid = (DataGridView)Named(dialog, "grdResults");
+                var grid = Screen.Find<DataGridView>(dialog, "grdResults");
                 List<DataRow> rows = grid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).ToList();
                 if (listed != null)
                     listed.AddRange(rows);
                 grid.ClearSelection();
                 if (value != null)
                     grid.Rows[rows.FindIndex(r => Equals(r[column], value))].Selected = true;
-                ((Button)Named(dialog, value == null ? "btnCancel" : "btnOK")).PerformClick();
+                Screen.Find<Button>(dialog, value == null ? "btnCancel" : "btnOK").PerformClick();
             });
         }
 
         /// <summary>Brings the sheet to the front, as a user clicking its tab.</summary>
         private void Front(string sheet)
         {
-            var page = (TabPage)Named(form, sheet);
+            var page = Screen.Find<TabPage>(form, sheet);
             ((TabControl)page.Parent).SelectedTab = page;
         }
 
@@ -235,10 +224,10 @@ namespace Erp.Tests
         {
             Open();
             TypeJournal("AP", 101);
-            var tree = Named(form, "epiTreeViewPanel1").Controls.OfType<TreeView>().Single();
+            var tree = Screen.Find<Control>(form, "epiTreeViewPanel1").Controls.OfType<TreeView>().Single();
             Assert.Equal(new[] { "1", "2", "3", "4" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
             tree.SelectedNode = tree.Nodes[2];
-            Assert.Equal("journalDetailPanel1", FormFunctions.GetActiveSheetKey(Named(form, "mainPanel1")));
+            Assert.Equal("journalDetailPanel1", FormFunctions.GetActiveSheetKey(Screen.Find<Control>(form, "mainPanel1")));
             Assert.Equal("3", Find<TextBox>("journalDetailPanel1", "numJournalLine").Text);
             Assert.Equal("Harbor Insurance Co", Find<TextBox>("tranGLCDetailPanel1", "txtKey1").Text);
             Front("tranGLCDockPanel1");
@@ -290,7 +279,7 @@ namespace Erp.Tests
             TypeJournal("AP", 101);
             var schedule = Find<DataGridView>("expenseAmortizationPanel1", "grdSchedule");
             Assert.Equal(0, schedule.Rows.Count);
-            var tree = Named(form, "epiTreeViewPanel1").Controls.OfType<TreeView>().Single();
+            var tree = Screen.Find<Control>(form, "epiTreeViewPanel1").Controls.OfType<TreeView>().Single();
             tree.SelectedNode = tree.Nodes[2];
             Assert.Equal(new[] { 4, 5, 6, 7 }, schedule.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["SchFiscalPeriod"].Value));
             Assert.Equal(1200m, schedule.Rows.Cast<DataGridViewRow>().Sum(r => (decimal)r.Cells["AmortAmt"].Value));

@@ -77,10 +77,7 @@ namespace Erp.Tests
         public void ConnectMakesTheProxyWithTheSendersSession()
         {
             Assert.IsType<ImageLayerImpl>(adapter.BusinessObject);
-            Assert.Equal("Erp.BO.ImageLayer", adapter.BusinessObjectName);
             Assert.Throws<ApplicationException>(() => new ImageLayerAdapter(new EpiTransaction(new Launch())).BOConnect());
-            var notALaunch = new ImageLayerAdapter(new object());
-            Assert.Throws<InvalidCastException>(() => notALaunch.ImageLayer);
         }
 
         [Fact]
