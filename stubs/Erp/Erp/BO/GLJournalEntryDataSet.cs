@@ -109,8 +109,6 @@ namespace Erp.BO
             public int JournalNum { get { return (int)this["JournalNum"]; } }
 
             public int JournalLine { get { return (int)this["JournalLine"]; } }
-
-            public string RowMod { get { return (string)this["RowMod"]; } set { this["RowMod"] = value; } }
         }
 
         /// <summary>An amortization schedule line and its keys.</summary>
@@ -134,7 +132,7 @@ namespace Erp.BO
 
             public int JournalLine { get { return (int)this["JournalLine"]; } }
 
-            public string RowMod { get { return (string)this["RowMod"]; } set { this["RowMod"] = value; } }
+            public string RowMod { get { return (string)this["RowMod"]; } }
         }
     }
 }

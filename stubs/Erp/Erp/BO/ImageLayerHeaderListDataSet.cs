@@ -8,12 +8,7 @@ namespace Erp.BO
         public ImageLayerHeaderListDataSet()
         {
             DataSetName = "ImageLayerHeaderListDataSet";
-            DataTable list = Tables.Add("ImageLayerHeaderList");
-            list.Columns.Add("Company", typeof(string)).DefaultValue = "";
-            list.Columns.Add("ImageLayerID", typeof(string)).DefaultValue = "";
-            list.Columns.Add("Description", typeof(string)).DefaultValue = "";
-            list.Columns.Add("ImageID", typeof(string)).DefaultValue = "";
-            list.Columns.Add("Approved", typeof(bool)).DefaultValue = false;
+            TableSpec.Add(this, "ImageLayerHeaderList", "s:Company,ImageLayerID,Description,ImageID; b:Approved");
         }
 
         public DataTable ImageLayerHeaderList

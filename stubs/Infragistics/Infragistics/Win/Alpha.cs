@@ -5,8 +5,6 @@ namespace Infragistics.Win
     public enum Alpha
     {
         Default,
-        Opaque,
-        Transparent,
-        UseAlphaLevel
+        Transparent
     }
 }

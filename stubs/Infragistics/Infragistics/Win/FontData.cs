@@ -4,8 +4,5 @@ namespace Infragistics.Win
 {
     public class FontData
     {
-        public string Name { get; set; }
-
-        public string BoldAsString { get; set; }
     }
 }

@@ -5,8 +5,6 @@ namespace Infragistics.Win
     public enum GradientAlignment
     {
         Default,
-        Element,
-        Container,
-        Form
+        Element
     }
 }

@@ -5,7 +5,6 @@ namespace Infragistics.Win
     public enum GradientStyle
     {
         Default,
-        None,
         Horizontal,
         Vertical,
         BackwardDiagonal,

@@ -5,7 +5,6 @@ namespace Infragistics.Win
     public enum HeaderStyle
     {
         Default,
-        Standard,
         WindowsXPCommand
     }
 }

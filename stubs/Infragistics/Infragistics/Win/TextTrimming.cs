@@ -5,8 +5,6 @@ namespace Infragistics.Win
     public enum TextTrimming
     {
         Default,
-        None,
-        Character,
         EllipsisCharacter
     }
 }

@@ -5,10 +5,7 @@ namespace Infragistics.Win.UltraWinDock
     public enum ChildPaneStyle
     {
         Default,
-        VerticalSplit,
-        HorizontalSplit,
         TabGroup,
-        SlidingGroup,
         HorizontalWithXYSplitters
     }
 }

@@ -13,7 +13,5 @@ namespace Infragistics.Win.UltraWinDock
         public DockablePanesCollection Panes { get; private set; }
 
         public ChildPaneStyle ChildPaneStyle { get; set; }
-
-        public int SelectedTabIndex { get; set; }
     }
 }

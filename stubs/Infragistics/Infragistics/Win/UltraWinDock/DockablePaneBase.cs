@@ -19,12 +19,6 @@ namespace Infragistics.Win.UltraWinDock
         /// <summary>The tab page that shows this pane once its manager has laid it out.</summary>
         internal TabPage Page { get; set; }
 
-        /// <summary>Whether the pane is in front: its tab is the selected one, or it has no tab.</summary>
-        public bool IsSelected
-        {
-            get { return Page == null || !(Page.Parent is TabControl) || ((TabControl)Page.Parent).SelectedTab == Page; }
-        }
-
         /// <summary>Brings the pane's tab to the front.</summary>
         public void Activate()
         {

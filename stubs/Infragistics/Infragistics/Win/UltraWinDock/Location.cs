@@ -5,8 +5,6 @@ namespace Infragistics.Win.UltraWinDock
     public enum Location
     {
         Top,
-        Bottom,
-        Left,
-        Right
+        Bottom
     }
 }

@@ -5,6 +5,5 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
-        public bool DisplayPromptMsg { get; set; }
     }
 }

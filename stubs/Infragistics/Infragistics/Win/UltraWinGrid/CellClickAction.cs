@@ -5,7 +5,6 @@ namespace Infragistics.Win.UltraWinGrid
     public enum CellClickAction
     {
         Default,
-        Edit,
         EditAndSelectText,
         RowSelect,
         CellSelect

@@ -18,11 +18,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public bool Exists(string key)
-        {
-            return this.Any(c => c.Key == key);
-        }
-
         public void AddRange(object[] columns)
         {
             AddRange(columns.Cast<UltraGridColumn>());

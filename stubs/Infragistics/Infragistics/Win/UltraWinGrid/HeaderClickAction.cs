@@ -5,7 +5,6 @@ namespace Infragistics.Win.UltraWinGrid
     public enum HeaderClickAction
     {
         Default,
-        Select,
         SortSingle,
         SortMulti
     }

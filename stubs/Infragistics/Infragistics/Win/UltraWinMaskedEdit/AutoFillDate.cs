@@ -6,7 +6,6 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     {
         None,
         Month,
-        MonthAndYear,
         Year
     }
 }

@@ -5,10 +5,6 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     public enum EditAsType
     {
         UseSpecifiedMask,
-        String,
-        Integer,
-        Double,
-        Currency,
-        Date
+        String
     }
 }

@@ -5,9 +5,7 @@ namespace Infragistics.Win.UltraWinStatusBar
     public enum PanelSizingMode
     {
         Default,
-        Fixed,
         Automatic,
-        Adjustable,
         Spring
     }
 }

@@ -5,11 +5,7 @@ namespace Infragistics.Win.UltraWinStatusBar
     public enum PanelStyle
     {
         Default,
-        Text,
         Date,
-        Time,
-        Progress,
-        Button,
-        ControlContainer
+        Time
     }
 }

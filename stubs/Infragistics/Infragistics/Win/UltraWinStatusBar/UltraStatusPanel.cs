@@ -14,8 +14,6 @@ namespace Infragistics.Win.UltraWinStatusBar
 
         public string Text { get { return Label.Text; } set { Label.Text = value; } }
 
-        public int Width { get { return Label.Width; } set { Label.AutoSize = false; Label.Width = value; } }
-
         public PanelSizingMode SizingMode
         {
             get { return sizingMode; }

@@ -7,7 +7,6 @@ namespace Infragistics.Win.UltraWinTabs
         Default,
         Standard,
         Flat,
-        Office2003,
         VisualStudio,
         VisualStudio2005,
         Excel,

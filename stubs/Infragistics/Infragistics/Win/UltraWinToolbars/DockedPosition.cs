@@ -7,7 +7,6 @@ namespace Infragistics.Win.UltraWinToolbars
         Top,
         Bottom,
         Left,
-        Right,
-        Floating
+        Right
     }
 }

@@ -6,7 +6,6 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         Default,
         DisplayCheckmark,
-        DisplayToolImage,
         AlwaysShowMenu
     }
 }

@@ -5,10 +5,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public enum ToolDisplayStyle
     {
         Default,
-        DefaultForToolType,
-        ImageOnlyOnToolbars,
-        ImageAndText,
-        TextOnlyAlways,
-        TextOnlyInMenus
+        TextOnlyAlways
     }
 }

@@ -28,8 +28,6 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public ToolsCollection NonInheritedTools { get; private set; }
 
-        public ToolsCollection Tools { get { return NonInheritedTools; } }
-
         public ToolbarSettings Settings { get; private set; }
     }
 }

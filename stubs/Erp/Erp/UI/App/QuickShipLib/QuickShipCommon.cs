@@ -12,9 +12,7 @@ namespace Erp.UI.App.QuickShipLib
 
         public enum LaunchedFromType
         {
-            CustShip,
-            SubShip,
-            MiscShip
+            SubShip
         }
     }
 }
