@@ -9,23 +9,15 @@ namespace Erp.BO
         public GLJrnGrpListDataSet()
         {
             DataSetName = "GLJrnGrpListDataSet";
-            Tables.Add(new GLJrnGrpListDataTable());
+            var list = new RowTable("GLJrnGrpList");
+            Tables.Add(list);
+            list.Columns.Add("GroupID", typeof(string));
+            list.Columns.Add("BookID", typeof(string));
+            list.Columns.Add("JournalCode", typeof(string));
+            list.Columns.Add("JEDate", typeof(DateTime));
+            list.Columns.Add("EnteredBy", typeof(string));
         }
 
-        public GLJrnGrpListDataTable GLJrnGrpList { get { return (GLJrnGrpListDataTable)Tables["GLJrnGrpList"]; } }
-
-        public class GLJrnGrpListDataTable : DataTable
-        {
-            public GLJrnGrpListDataTable() : base("GLJrnGrpList")
-            {
-                Columns.Add("GroupID", typeof(string));
-                Columns.Add("BookID", typeof(string));
-                Columns.Add("JournalCode", typeof(string));
-                Columns.Add("JEDate", typeof(DateTime));
-                Columns.Add("EnteredBy", typeof(string));
-            }
-
-            public DataRow this[int index] { get { return Rows[index]; } }
-        }
+        public RowTable GLJrnGrpList { get { return (RowTable)Tables["GLJrnGrpList"]; } }
     }
 }

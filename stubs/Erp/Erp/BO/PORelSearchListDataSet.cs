@@ -8,7 +8,7 @@ namespace Erp.BO
         public PORelSearchListDataSet()
         {
             DataSetName = "PORelSearchListDataSet";
-            var table = new PORelListDataTable();
+            var table = new RowTable("PORelList");
             Tables.Add(table);
             foreach (string column in new[] { "PONum", "POLine", "PORelNum" })
                 table.Columns.Add(column, typeof(int));
@@ -16,6 +16,6 @@ namespace Erp.BO
             table.Columns.Add("SysRowID");
         }
 
-        public PORelListDataTable PORelList { get { return (PORelListDataTable)Tables["PORelList"]; } }
+        public RowTable PORelList { get { return (RowTable)Tables["PORelList"]; } }
     }
 }

@@ -8,9 +8,9 @@ namespace Erp.BO
         public VendorListDataSet()
         {
             DataSetName = "VendorListDataSet";
-            Tables.Add(new VendorListDataTable());
+            Tables.Add(new RowTable("VendorList"));
         }
 
-        public VendorListDataTable VendorList { get { return (VendorListDataTable)Tables["VendorList"]; } }
+        public RowTable VendorList { get { return (RowTable)Tables["VendorList"]; } }
     }
 }

@@ -9,8 +9,6 @@ namespace Infragistics.Win.UltraWinDock
 {
     public class UltraDockManager : Component, ISupportInitialize
     {
-        private bool initializing;
-
         public UltraDockManager()
         {
             DockAreas = new List<DockAreaPane>();
@@ -55,12 +53,10 @@ namespace Infragistics.Win.UltraWinDock
 
         public void BeginInit()
         {
-            initializing = true;
         }
 
         public void EndInit()
         {
-            initializing = false;
             foreach (DockAreaPane area in DockAreas)
                 Lay(area, area == DockAreas.LastOrDefault(a => Flatten(a.Panes).OfType<DockableControlPane>().Any(p => p.Control != null)));
             if (HostControl != null)
