@@ -7,7 +7,7 @@ namespace Erp.BO
 {
     public static class TableSpec
     {
-        /// <summary>Adds a table whose columns are listed as "i:A,B; b:C; d:D; m:E; s:F" (int, bool, date, decimal, string) with non-null defaults, keyed by the key columns.</summary>
+        /// <summary>Adds a table whose columns are listed as "i:A,B; b:C; d:D; m:E; s:F; g:G" (int, bool, date, decimal, string, Guid) with non-null defaults (none for dates), keyed by the key columns.</summary>
         public static DataTable Add(DataSet set, string name, string columns, params string[] key)
         {
             return Add(set, new DataTable(name), columns, key);

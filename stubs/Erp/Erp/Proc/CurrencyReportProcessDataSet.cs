@@ -1,5 +1,4 @@
 // Stand-in for the CurrencyReportProcess parameter DataSet (table CurrencyReportProcessParam)
-using System;
 using System.Data;
 
 namespace Erp.Proc
@@ -23,16 +22,6 @@ namespace Erp.Proc
             {
                 Columns.Add("CurrencyCode", typeof(string)).DefaultValue = "";
                 Columns.Add("SetAction", typeof(bool)).DefaultValue = false;
-            }
-
-            protected override Type GetRowType()
-            {
-                return typeof(DataRow);
-            }
-
-            protected override DataTable CreateInstance()
-            {
-                return new CurrencyReportProcessParamDataTable();
             }
         }
     }

@@ -1,5 +1,4 @@
 // Stand-in for the ImportLaborSched parameter DataSet (table ImportLaborSchedParam)
-using System;
 using System.Data;
 
 namespace Erp.Proc
@@ -28,11 +27,6 @@ namespace Erp.Proc
                 Columns.Add("Continuous", typeof(bool)).DefaultValue = false;
                 Columns.Add("ProcessingDelay", typeof(int)).DefaultValue = 0;
                 Columns.Add("LogFilename", typeof(string)).DefaultValue = "";
-            }
-
-            protected override DataTable CreateInstance()
-            {
-                return new ImportLaborSchedParamDataTable();
             }
         }
     }

@@ -1,5 +1,4 @@
 // Stand-in for the MXPaymentMethodSATUpdate parameter DataSet (table MXPaymentMethodSATUpdateParam)
-using System;
 using System.Data;
 
 namespace Erp.Proc
@@ -21,11 +20,6 @@ namespace Erp.Proc
         {
             public MXPaymentMethodSATUpdateParamDataTable() : base("MXPaymentMethodSATUpdateParam")
             {
-            }
-
-            protected override DataTable CreateInstance()
-            {
-                return new MXPaymentMethodSATUpdateParamDataTable();
             }
         }
     }

@@ -83,8 +83,13 @@ namespace Infragistics.Win.UltraWinGrid
 
         private UltraGridColumn Designed(int columnIndex)
         {
-            string name = Columns[columnIndex].DataPropertyName;
-            return DisplayLayout.Bands.Count == 0 ? null : DisplayLayout.Bands[0].Columns.FirstOrDefault(c => string.Equals(c.Key, name, StringComparison.OrdinalIgnoreCase));
+            return Designed(Columns[columnIndex].DataPropertyName);
+        }
+
+        /// <summary>The band's designed column of that key, or null.</summary>
+        internal UltraGridColumn Designed(string key)
+        {
+            return DisplayLayout.Bands.Count == 0 ? null : DisplayLayout.Bands[0].Columns.FirstOrDefault(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>Where the band is laid out, only its designed columns show, in their order, unless hidden there.</summary>

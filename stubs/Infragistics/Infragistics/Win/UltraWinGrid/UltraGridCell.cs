@@ -21,12 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The cell's column as the grid's band lays it out.</summary>
         public UltraGridColumn Column
         {
-            get
-            {
-                UltraGridColumn designed = grid == null || grid.DisplayLayout.Bands.Count == 0 ? null
-                    : System.Linq.Enumerable.FirstOrDefault(grid.DisplayLayout.Bands[0].Columns, c => string.Equals(c.Key, key, System.StringComparison.OrdinalIgnoreCase));
-                return designed ?? new UltraGridColumn(key);
-            }
+            get { return (grid == null ? null : grid.Designed(key)) ?? new UltraGridColumn(key); }
         }
 
         public object Value
