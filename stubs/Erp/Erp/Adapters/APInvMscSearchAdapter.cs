@@ -1,29 +1,10 @@
-// Stand-in for the AP invoice misc charge search client adapter
-using System.Data;
-using System.Linq;
-using Erp.Services.BO;
-using Ice.Lib.Framework;
-using Ice.Lib.Searches;
-
+// Stand-in for the AP invoice misc charge search client adapter: the records of the server stand-in
 namespace Erp.Adapters
 {
-    public class APInvMscSearchAdapter
+    public class APInvMscSearchAdapter : SeedSearchAdapter
     {
-        public APInvMscSearchAdapter(object trans)
+        public APInvMscSearchAdapter(object trans) : base("APInvMsc")
         {
-        }
-
-        public void BOConnect()
-        {
-        }
-
-        /// <summary>The invoices' misc charges: the search form lists them and the picked ones come back.</summary>
-        public DataSet InvokeSearch(SearchOptions options)
-        {
-            var found = new DataSet();
-            using (var form = new EpiSearchBase { Text = "Invoice Misc Charge Search" })
-                found.Tables.Add(form.Pick(ContainerTrackingSvc.Seed("APInvMsc"), options));
-            return found;
         }
     }
 }

@@ -26,11 +26,6 @@ namespace Erp.Adapters
             CustomerData.Clear();
         }
 
-        public void ClearList()
-        {
-            CustomerData.Clear();
-        }
-
         private DataTable SearchRecords(SearchOptions opts)
         {
             return ContainerTrackingSvc.Seed("Customer");

@@ -43,7 +43,7 @@ namespace Erp.Adapters
         /// <summary>The codes of a column as "code`description~...".</summary>
         public string GetCodeDescList(string tableName, string fieldName)
         {
-            return tableName == "GLJrnGrp" && fieldName == "FiscalPeriodType" ? "S`Standard~C`Closing~O`Opening" : string.Empty;
+            return CodeDescListSvc.GetCodeDescList(tableName, fieldName);
         }
     }
 }

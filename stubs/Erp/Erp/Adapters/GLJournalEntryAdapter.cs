@@ -439,7 +439,7 @@ namespace Erp.Adapters
 
         public bool CheckTaxRate(string taxCode, string rateCode, DateTime date)
         {
-            return true;
+            return rateCode.Length == 0 || GLJournalEntrySvc.Find("SalesTax", "TaxCode = " + Q(taxCode) + " AND RateCode = " + Q(rateCode)).Length > 0;
         }
 
         public bool CheckReportingModule(string module, string taxRegionCode, out string message)

@@ -190,7 +190,7 @@ namespace Erp.Adapters
 
         public bool ChangeRateType(string rateGrpCode)
         {
-            Row["RateGrpCodeDescription"] = rateGrpCode;
+            Row["RateGrpCodeDescription"] = GLJournalEntrySvc.Find("ComboList", "List = 'RateTypeGrp' AND Code = " + GLJournalEntrySvc.Quote(rateGrpCode)).Select(r => r["Description"]).FirstOrDefault() ?? string.Empty;
             return true;
         }
 

@@ -31,11 +31,6 @@ namespace Erp.Adapters
         /// <summary>Which jobs the search lists.</summary>
         public JobStatusType DefaultSearchJobStatus { get; set; }
 
-        public void ClearData()
-        {
-            JobEntryList.Clear();
-        }
-
         public void ClearList()
         {
             JobEntryList.Clear();

@@ -21,16 +21,6 @@ namespace Erp.Adapters
 
         public JobOperSearchListDataSet JobOperSearchList { get; private set; }
 
-        public void ClearData()
-        {
-            JobOperSearchList.Clear();
-        }
-
-        public void ClearList()
-        {
-            JobOperSearchList.Clear();
-        }
-
         private DataTable SearchRecords(SearchOptions opts)
         {
             return ContainerTrackingSvc.Seed("JobOper");

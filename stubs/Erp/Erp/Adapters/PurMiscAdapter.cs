@@ -1,29 +1,10 @@
-// Stand-in for the purchasing misc charge client adapter
-using System.Data;
-using System.Linq;
-using Erp.Services.BO;
-using Ice.Lib.Framework;
-using Ice.Lib.Searches;
-
+// Stand-in for the purchasing misc charge client adapter: the records of the server stand-in
 namespace Erp.Adapters
 {
-    public class PurMiscAdapter
+    public class PurMiscAdapter : SeedSearchAdapter
     {
-        public PurMiscAdapter(object trans)
+        public PurMiscAdapter(object trans) : base("PurMisc")
         {
-        }
-
-        public void BOConnect()
-        {
-        }
-
-        /// <summary>The purchase misc charge codes: the search form lists them and the picked ones come back.</summary>
-        public DataSet InvokeSearch(SearchOptions options)
-        {
-            var found = new DataSet();
-            using (var form = new EpiSearchBase { Text = "Misc Charge Search" })
-                found.Tables.Add(form.Pick(ContainerTrackingSvc.Seed("PurMisc"), options));
-            return found;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Erp.Adapters
         {
             morePages = false;
             var list = new DataSet(table + "List");
-            list.Tables.Add(GLJournalEntrySvc.Seed.Tables[table].Copy());
+            list.Tables.Add((GLJournalEntrySvc.Seed.Tables[table] ?? ContainerTrackingSvc.Seed(table)).Copy());
             return list;
         }
 

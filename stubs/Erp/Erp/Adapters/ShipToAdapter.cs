@@ -26,16 +26,6 @@ namespace Erp.Adapters
 
         public bool UseExternalColumns { get; set; }
 
-        public void ClearData()
-        {
-            ShipToData.Clear();
-        }
-
-        public void ClearList()
-        {
-            ShipToData.Clear();
-        }
-
         private DataTable SearchRecords(SearchOptions opts)
         {
             return ContainerTrackingSvc.Seed("ShipTo");

@@ -1,4 +1,4 @@
-// Stand-in for the ship via maintenance adapter: its search lists the server's records and keeps the rows picked
+// Stand-in for the ship via maintenance adapter: its list of the server's records
 using System.Data;
 using Erp.BO;
 using Erp.Services.BO;
@@ -21,16 +21,6 @@ namespace Erp.Adapters
 
         public ShipViaListDataSet ShipViaList { get; private set; }
 
-        public void ClearData()
-        {
-            ShipViaList.Clear();
-        }
-
-        public void ClearList()
-        {
-            ShipViaList.Clear();
-        }
-
         /// <summary>The ship vias the named search's list clause lets through.</summary>
         public DataSet GetList(SearchOptions opts, out bool morePages)
         {
@@ -45,15 +35,6 @@ namespace Erp.Adapters
         private DataTable SearchRecords(SearchOptions opts)
         {
             return ContainerTrackingSvc.Seed("ShipVia");
-        }
-
-        /// <summary>The records picked in the search form become the adapter's data.</summary>
-        public DataSet InvokeSearch(SearchOptions opts)
-        {
-            ShipViaList.ShipViaList.Clear();
-            using (var form = new EpiSearchBase { Text = "Ship Via Search" })
-                ShipViaList.ShipViaList.Merge(form.Pick(SearchRecords(opts), opts), false, MissingSchemaAction.Ignore);
-            return ShipViaList;
         }
     }
 }

@@ -2,8 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
-using System.Reflection;
 using Erp.Contracts;
 using Erp.Proc;
 
@@ -20,15 +18,9 @@ namespace Erp.Services.Proc
             {
                 if (currency == null)
                 {
-                    currency = new DataTable("Currency");
-                    currency.Columns.Add("CurrencyCode", typeof(string));
-                    currency.Columns.Add("CurrDesc", typeof(string));
-                    currency.Columns.Add("ReportingCurrency", typeof(bool));
+                    currency = Erp.Services.BO.GLRecords.Currencies.Copy();
+                    currency.Columns.Add(new DataColumn("ReportingCurrency", typeof(bool)) { DefaultValue = false });
                     currency.PrimaryKey = new[] { currency.Columns["CurrencyCode"] };
-                    using (var reader = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream("Seed.Currency.txt")))
-                        for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
-                            if (line.Contains("\t"))
-                                currency.Rows.Add(line.Split('\t')[0], line.Split('\t')[1], false);
                 }
                 return currency;
             }
