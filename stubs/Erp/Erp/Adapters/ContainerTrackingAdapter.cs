@@ -348,9 +348,15 @@ namespace Erp.Adapters
             return shipStatus == "OPEN" || shipStatus == "SHIPPED" || shipStatus == "ARRIVED";
         }
 
+        /// <summary>Whether the code is empty or one of the server's codes of the list.</summary>
+        private static bool Listed(string list, string code)
+        {
+            return code.Length == 0 || ContainerTrackingSvc.Seed("ComboList").Select("List = '" + list + "' AND Code = '" + code.Replace("'", "''") + "'").Length > 0;
+        }
+
         public bool OnChangeLoadPort(string portID)
         {
-            return true;
+            return Listed("Port", portID);
         }
 
         /// <summary>Ships the saved container: its status and its lines' shipped flag.</summary>
@@ -493,12 +499,12 @@ namespace Erp.Adapters
 
         public bool OnChangeDtlCommodity(string commodityCode)
         {
-            return true;
+            return Listed("CommCode", commodityCode);
         }
 
         public bool OnChangeDtlTaxCatID(string taxCatID)
         {
-            return true;
+            return Listed("TaxCat", taxCatID);
         }
 
         public bool OnChangeDtlTaxExempt(string taxExempt)
@@ -657,7 +663,7 @@ namespace Erp.Adapters
 
         public bool OnChangeMiscRateGrp(string rateGroupCode)
         {
-            return true;
+            return Listed("RateTypeGrp", rateGroupCode);
         }
 
         public bool OnChangeMiscExchangeRate(decimal exchangeRate)
@@ -685,12 +691,12 @@ namespace Erp.Adapters
 
         public bool OnChangeMiscTaxCatID(string taxCatID)
         {
-            return true;
+            return Listed("TaxCat", taxCatID);
         }
 
         public bool OnChangeMiscTaxRegionCode(string taxRegionCode)
         {
-            return true;
+            return Listed("TaxRgn", taxRegionCode);
         }
 
         /// <summary>Spreads the container's duties and indirect costs over its lines by the disburse method (VOLUME by volume, else by value); returns the total spread.</summary>
