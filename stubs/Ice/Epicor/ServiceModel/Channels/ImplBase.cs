@@ -17,7 +17,6 @@ namespace Epicor.ServiceModel.Channels
 
         protected ImplBase(Binding binding, Uri targetUri, EndpointIdentity identity)
         {
-            TargetUri = targetUri;
         }
 
         protected ImplBase(Binding binding, Uri targetUri, ClientCredentials cred, EndpointIdentity identity)
@@ -29,8 +28,6 @@ namespace Epicor.ServiceModel.Channels
             : this(binding, address == null ? null : address.Uri, null)
         {
         }
-
-        public Uri TargetUri { get; private set; }
 
         /// <summary>The contract's service path, "Erp/BO/Name" from its namespace "Erp:BO:Name".</summary>
         public static string UriPath

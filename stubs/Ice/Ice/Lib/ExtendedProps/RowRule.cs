@@ -97,7 +97,7 @@ namespace Ice.Lib.ExtendedProps
             if (ConditionDelegate != null)
                 return ConditionDelegate(ColumnName, Value);
             if (ConditionDelegate2 != null)
-                return ConditionDelegate2(new RowRuleDelegateArgs(row, ColumnName, Value));
+                return ConditionDelegate2(new RowRuleDelegateArgs());
             if (row == null || (ColumnName == null && Constant == null) || ColumnName != null && !row.Row.Table.Columns.Contains(ColumnName))
                 return false;
             object current = ColumnName == null ? Constant : row[ColumnName];

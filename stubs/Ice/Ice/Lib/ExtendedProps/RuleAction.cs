@@ -9,12 +9,9 @@ namespace Ice.Lib.ExtendedProps
         {
             Columns = columns;
             AllBut = allBut;
-            Transaction = trans;
             Binding = binding;
             Style = style;
         }
-
-        public EpiTransaction Transaction { get; private set; }
 
         /// <summary>The bound control's "View.Column".</summary>
         public string Binding { get; private set; }

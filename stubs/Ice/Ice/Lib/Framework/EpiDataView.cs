@@ -85,7 +85,7 @@ namespace Ice.Lib.Framework
                 FilterChildren();
                 Show();
                 if (value >= 0 && EpiRowChanged != null)
-                    EpiRowChanged(new EpiRowChangedArgs(this, last, value));
+                    EpiRowChanged(new EpiRowChangedArgs(this, value, last));
                 if (!notifying && EpiViewNotification != null)
                     EpiViewNotification(this, new EpiNotifyArgs(Transaction, value, EpiTransaction.NotifyType.Initialize));
             }
@@ -345,7 +345,7 @@ namespace Ice.Lib.Framework
                 foreach (RowRule rule in rowRules.Where(r => r.Holds(rowView)).ToList())
                 {
                     if (rule.ActionDelegate != null)
-                        rule.ActionDelegate(new RowRuleDelegateArgs(rowView, rule.ColumnName, rule.Value));
+                        rule.ActionDelegate(new RowRuleDelegateArgs());
                     foreach (RuleAction action in rule.Actions.Where(a => a.Value != null && a.Binding.StartsWith(ViewName + ".")))
                         if (row != null && !Equals(row[action.Binding.Substring(ViewName.Length + 1)], action.Value))
                             row[action.Binding.Substring(ViewName.Length + 1)] = action.Value;

@@ -5,16 +5,13 @@ namespace Ice.Lib.Framework
 {
     public class EpiRowChangedArgs : EventArgs
     {
-        public EpiRowChangedArgs(EpiDataView view, int lastRow, int currentRow)
+        public EpiRowChangedArgs(EpiDataView view, int currentRow, int lastRow)
         {
             CurrentView = view;
-            LastRow = lastRow;
             CurrentRow = currentRow;
         }
 
         public EpiDataView CurrentView { get; private set; }
-
-        public int LastRow { get; private set; }
 
         public int CurrentRow { get; private set; }
     }

@@ -7,13 +7,10 @@ namespace Ice.Lib.Framework
         {
             CurrentView = view;
             CurrentRow = currentRow;
-            ProposedRow = proposedRow;
         }
 
         public EpiDataView CurrentView { get; private set; }
 
         public int CurrentRow { get; private set; }
-
-        public int ProposedRow { get; private set; }
     }
 }

@@ -52,7 +52,7 @@ namespace Ice.Lib.Framework
         /// <summary>Raised when the user moves to another view (LastView changes).</summary>
         public event EpiViewChanged EpiViewChanged;
 
-        /// <summary>Raised before the user moves to another view (ChangeView).</summary>
+        /// <summary>A screen's handler of a coming move to another view (nothing here raises it).</summary>
         public event EpiViewChanging EpiViewChanging;
 
         /// <summary>The view the user worked in last (or the view a new row was added to).</summary>
@@ -73,14 +73,6 @@ namespace Ice.Lib.Framework
                 // The screen vetoed the move (its save of the view left failed): the last view stays.
                 LastView = old;
             }
-        }
-
-        /// <summary>The user switches to another view: the handlers hear of it first.</summary>
-        public void ChangeView(EpiDataView proposed)
-        {
-            if (EpiViewChanging != null && proposed != LastView)
-                EpiViewChanging(new EpiViewChangingArgs(LastView, proposed));
-            EnterView(proposed);
         }
 
         /// <summary>The form the launch made with this transaction.</summary>

@@ -5,14 +5,12 @@ namespace Ice.Lib.Framework
     {
         public EpiViewChangedArgs(EpiDataView oldView, EpiDataView currentView)
         {
-            OldView = oldView;
+            LastView = oldView;
             CurrentView = currentView;
         }
 
-        public EpiDataView OldView { get; private set; }
-
         public EpiDataView CurrentView { get; private set; }
 
-        public EpiDataView LastView { get { return OldView; } }
+        public EpiDataView LastView { get; private set; }
     }
 }
