@@ -1,6 +1,5 @@
 // Markers for namespaces that the parts import and take nothing from (one internal class each).
 namespace Erp.Adapters { internal class NamespaceMarker { } }
-namespace Erp.BO { internal class NamespaceMarker { } }
 namespace Erp.Contracts.BO.MasterPack { internal class NamespaceMarker { } }
 namespace Erp.Internal.Report { internal class NamespaceMarker { } }
 namespace Erp.Lib { internal class NamespaceMarker { } }
@@ -10,7 +9,6 @@ namespace Ice.BO { internal class NamespaceMarker { } }
 namespace Ice.BOProcessUBE { internal class NamespaceMarker { } }
 namespace Ice.Blls { internal class NamespaceMarker { } }
 namespace Ice.Blls.Tables { internal class NamespaceMarker { } }
-namespace Ice.Bpm { internal class NamespaceMarker { } }
 namespace Ice.Client { internal class NamespaceMarker { } }
 namespace Ice.Client.Tasks { internal class NamespaceMarker { } }
 namespace Ice.Contracts { internal class NamespaceMarker { } }
@@ -72,12 +70,10 @@ namespace Microsoft.Office.Core { internal class NamespaceMarker { } }
 namespace Microsoft.Office.Interop.Excel { internal class NamespaceMarker { } }
 namespace Ice.Constants { internal class NamespaceMarker { } }
 namespace Infragistics.Win.Misc { internal class NamespaceMarker { } }
-namespace Infragistics.Win.UltraWinEditors { internal class NamespaceMarker { } }
 namespace Infragistics.Win.UltraWinTabControl { internal class NamespaceMarker { } }
 namespace Infragistics.Shared { internal class NamespaceMarker { } }
 namespace Ice.Proxy.BO { internal class NamespaceMarker { } }
 namespace Ice.Proxy.Adapters { internal class NamespaceMarker { } }
-namespace Erp.Proxy.BO { internal class NamespaceMarker { } }
 namespace Erp.Proxy.Adapters { internal class NamespaceMarker { } }
 namespace Erp.Contracts.BO { internal class NamespaceMarker { } }
 namespace Ice.Vars { internal class NamespaceMarker { } }
@@ -101,7 +97,6 @@ namespace Erp.Internal.Tax { internal class NamespaceMarker { } }
 namespace Erp.UI.QuickShipLib { internal class NamespaceMarker { } }
 namespace Erp.UI.Shared { internal class NamespaceMarker { } }
 namespace Erp.UI.Tools { internal class NamespaceMarker { } }
-namespace Epicor.ServiceModel { internal class NamespaceMarker { } }
 namespace Erp.Adapters.GLJournalEntry { internal class NamespaceMarker { } }
 namespace Erp.Internal { internal class NamespaceMarker { } }
 namespace Erp.Services.Proxy { internal class NamespaceMarker { } }
