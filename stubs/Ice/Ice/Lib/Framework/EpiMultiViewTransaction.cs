@@ -25,12 +25,6 @@ namespace Ice.Lib.Framework
             get { return MainDataView != null && MainDataView.HasRow ? MainDataView.dataView[MainDataView.Row][KeyFieldName].ToString() : ""; }
         }
 
-        protected void loadEpiDataView(EpiDataView view, string viewName, DataTable table, bool readOnly)
-        {
-            view.dataView = new DataView(table);
-            Add(viewName, view);
-        }
-
         public virtual bool Update()
         {
             return adapterUpdate();

@@ -41,12 +41,6 @@ namespace Ice.Lib.Framework
             }
         }
 
-        protected void loadEpiDataView(EpiDataView view, string viewName, DataTable table, bool readOnly)
-        {
-            view.dataView = new DataView(table);
-            Add(viewName, view);
-        }
-
         /// <summary>Runs the process now, or hands it to the agent when a schedule is picked.</summary>
         public void RunDirect(string action)
         {

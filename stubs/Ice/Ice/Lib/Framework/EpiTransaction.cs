@@ -248,6 +248,12 @@ namespace Ice.Lib.Framework
             EpiDataViews[viewName] = view;
         }
 
+        protected void loadEpiDataView(EpiDataView view, string viewName, DataTable table, bool readOnly)
+        {
+            view.dataView = new DataView(table);
+            Add(viewName, view);
+        }
+
         public virtual void SetCurrentEvent(TransactionEvent transactionEvent)
         {
             CurrentEvent = transactionEvent;
