@@ -15,8 +15,6 @@ namespace Ice
 
         IceRow AddNewRow();
 
-        FindByPKDelegate DataRowExistsInTable { get; }
-
         IEnumerable<Ice.Tableset.TableRelation> ChildRelations { get; }
     }
 }

@@ -14,7 +14,5 @@ namespace Ice.Lib.Framework
         public EpiDataView CurrentView { get; private set; }
 
         public EpiDataView ProposedView { get; private set; }
-
-        public bool Cancel { get; set; }
     }
 }
