@@ -478,6 +478,21 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void ChangedPOOrJobGivesTheLineItsReleaseOperationAndPart()
+        {
+            Screen("", (form, trans) =>
+            {
+                NewSlipWithLine(form, trans);
+                DataRowView line = View(trans, "SubShipD").dataView[0];
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.PONum"), "5002");
+                Assert.Equal(new object[] { "J1001", 1, 10, "COLLAR-10" }, new[] { line["JobNum"], line["AssemblySeq"], line["OprSeq"], line["PartNum"] });
+                Answering(Pressing("OK"));
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1002");
+                Assert.Equal(new object[] { "J1002", 0, 0, "GEAR-20" }, new[] { line["JobNum"], line["AssemblySeq"], line["OprSeq"], line["PartNum"] });
+            });
+        }
+
+        [Fact]
         public void TrackingPageAndQuickShipButtons()
         {
             Screen("SHIP01", (form, trans) =>

@@ -327,50 +327,71 @@ namespace Erp.Adapters
         /// <summary>A new job: the line starts again from its part, without assembly and operation.</summary>
         public bool ChangeSubShipDJobNum()
         {
-            DataRow line = Line;
+            DataRow line = LineCopy();
             DataRow job = ContainerTrackingSvc.Seed("JobHead").Select("JobNum = " + Quote(line["JobNum"].ToString())).FirstOrDefault();
             Set(line, "AssemblySeq", 0);
             Set(line, "OprSeq", 0);
             SetPart(line, job == null ? "" : job["PartNum"].ToString(), job == null ? "" : job["PartDescription"].ToString());
-            return true;
+            return Answer(line);
         }
 
         public bool ChangeSubShipDAssemblySeq()
         {
-            DataRow line = Line;
+            DataRow line = LineCopy();
             Set(line, "OprSeq", 0);
             DataRow oper = ContainerTrackingSvc.Seed("JobOper").Select("JobNum = " + Quote(line["JobNum"].ToString()) + " AND AssemblySeq = " + line["AssemblySeq"]).FirstOrDefault();
             if (oper != null)
                 SetPart(line, oper["PartNum"].ToString(), oper["Description"].ToString());
-            return true;
+            return Answer(line);
         }
 
         /// <summary>The operation's part, and its purchase order release, become the line's.</summary>
         public bool ChangeSubShipDOprSeq()
         {
-            DataRow line = Line;
-            string job = "JobNum = " + Quote(line["JobNum"].ToString()) + " AND AssemblySeq = " + line["AssemblySeq"] + " AND OprSeq = " + line["OprSeq"];
-            DataRow oper = ContainerTrackingSvc.Seed("JobOper").Select(job).FirstOrDefault();
-            if (oper != null)
-                SetPart(line, oper["PartNum"].ToString(), oper["Description"].ToString());
+            DataRow line = LineCopy();
+            string job = SetOperationPart(line);
             DataRow release = ContainerTrackingSvc.Seed("PORel").Select(job.Replace("OprSeq", "JobSeq") + " AND JobSeqType = 'S'").FirstOrDefault();
             if (release != null)
                 foreach (string column in new[] { "PONum", "POLine", "PORelNum" })
                     Set(line, column, release[column]);
-            return true;
+            return Answer(line);
         }
 
-        /// <summary>The purchase order's subcontract release gives the line its job, assembly and operation.</summary>
+        /// <summary>The purchase order's subcontract release gives the line its job, assembly and operation, and the operation its part.</summary>
         public bool ChangeSubShipDPONum()
         {
-            DataRow line = Line;
+            DataRow line = LineCopy();
             DataRow release = ContainerTrackingSvc.Seed("PORel").Select("PONum = " + line["PONum"] + " AND JobSeqType = 'S'", "POLine, PORelNum").FirstOrDefault();
             if (release == null)
                 return true;
             foreach (string column in new[] { "POLine", "PORelNum", "JobNum", "AssemblySeq" })
                 Set(line, column, release[column]);
             Set(line, "OprSeq", release["JobSeq"]);
+            SetOperationPart(line);
+            return Answer(line);
+        }
+
+        /// <summary>The line being changed, in a copy of the data: the server works the change there, not in the screen's rows.</summary>
+        private DataRow LineCopy()
+        {
+            return SubConShipEntryData.Copy().Tables["SubShipD"].Rows[SubConShipEntryData.SubShipD.Rows.IndexOf(Line)];
+        }
+
+        /// <summary>The server's answer, the changed lines, is merged back into the screen's data as it comes back: the screen's column handlers don't fire on its writes.</summary>
+        private bool Answer(DataRow line)
+        {
+            SubConShipEntryData.SubShipD.Merge(line.Table);
             return true;
+        }
+
+        /// <summary>The part of the line's operation becomes the line's; the filter that found the operation comes back.</summary>
+        private string SetOperationPart(DataRow line)
+        {
+            string job = "JobNum = " + Quote(line["JobNum"].ToString()) + " AND AssemblySeq = " + line["AssemblySeq"] + " AND OprSeq = " + line["OprSeq"];
+            DataRow oper = ContainerTrackingSvc.Seed("JobOper").Select(job).FirstOrDefault();
+            if (oper != null)
+                SetPart(line, oper["PartNum"].ToString(), oper["Description"].ToString());
+            return job;
         }
 
         /// <summary>The questions to confirm before the line is saved: no quantity, or more than the release holds.</summary>
