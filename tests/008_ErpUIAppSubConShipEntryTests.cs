@@ -211,10 +211,15 @@ namespace Erp.Tests
                 Answering(Pressing("No"));
                 Tests.Screen.Click(form, "SaveTool");
                 Assert.Empty(SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum));
-                Answering(Pressing("Yes"), Pressing("OK"));
+                Answering(Pressing("Yes"), Answer("Expires 2027-06-30"));
                 Tests.Screen.Click(form, "SaveTool");
                 Assert.Equal("Erp.UI.LotNumberEntry", ProcessCaller.Launched.Skip(launched).Single().Key);
                 Assert.Equal("SHAFT-10-NEW", SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum).Single()["LotNum"]);
+                Assert.Equal("Expires 2027-06-30", ContainerTrackingSvc.Seed("PartLot").Select("LotNum = 'SHAFT-10-NEW'").Single()["Attributes"]);
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "5");
+                Answering(Pressing("OK"));
+                Tests.Screen.Click(form, "SaveTool");
+                Assert.Equal(launched + 1, ProcessCaller.Launched.Count);
             });
         }
 
