@@ -236,6 +236,9 @@ namespace Erp.Tests
             Find<DataGridView>("journalListPanel1", "grdList").CurrentCell = Find<DataGridView>("journalListPanel1", "grdList").Rows[1].Cells["Description"];
             Assert.Equal(2, Trans.gljrndtlView.CurrentDataRow["JournalLine"]);
             Assert.False(Find<TextBox>("tranGLCDetailPanel1", "txtKey3").Visible);
+            Screen.Find<ComboBox>(form, "navControl").SelectedIndex = 3;
+            Assert.Equal("journalDetailPanel1", FormFunctions.GetActiveSheetKey(Screen.Find<Control>(form, "mainPanel1")));
+            Assert.Equal("4", Find<TextBox>("journalDetailPanel1", "numJournalLine").Text);
 
             TypeJournal("AR", 102);
             tree.SelectedNode = tree.Nodes[2];

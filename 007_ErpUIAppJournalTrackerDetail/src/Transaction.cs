@@ -672,6 +672,7 @@ namespace Erp.UI.App.JournalTrackerDetail
             {
                 return;
             }
+            gljrndtlView.Row = ea.CurrentRow;
             OnSetPanelOnViewChanged(gljrndtlView.ViewName);
         }
 
