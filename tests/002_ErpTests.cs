@@ -116,6 +116,7 @@ namespace Erp.Tests
             Ice.BOUpdErrorDataSet errors = proxy.UpdateExt(ext, true, false, out errorsOccurred);
             Assert.True(errorsOccurred);
             Assert.Equal("MasterPackUPS", errors.BOUpdError.Rows[0]["TableName"]);
+            Assert.Equal(new object[] { "by pallet", "fragile", "", 1, 0 }, new[] { ext.MasterPack.Rows[0]["ShipLog"], ext.MasterPack.Rows[0]["ShipComment"], ext.MasterPack.Rows[0]["RowMod"], ext.CartonDetail.Rows.Count, ext.MasterPackUPS.Rows.Count });
             saved = proxy.GetByID(packNum);
             Assert.Equal("by pallet", Head(saved)["ShipLog"]);
             Assert.Equal("fragile", Head(saved)["ShipComment"]);

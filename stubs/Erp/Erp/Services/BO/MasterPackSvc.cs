@@ -820,13 +820,14 @@ namespace Erp.Services.BO
             ds = Read(packs.Where(packNum => Pack(packNum, null) != null));
         }
 
-        /// <summary>Adds or changes each row by its key, with only the columns it holds; a row that fails goes to the error list.</summary>
+        /// <summary>Adds or changes each row by its key, with only the columns it holds; a row that fails goes to the error list; the packs as saved come back.</summary>
         public BOUpdErrorTableset UpdateExt(ref UpdExtMasterPackTableset ds, bool continueProcessingOnError, bool rollbackParentOnChildError, out bool errorsOccurred)
         {
             UpdExtMasterPackDataSet data = new UpdExtMasterPackDataSet();
             DatasetAdapter.CopySparsely(ds, data);
             MasterPackDataSet before = (MasterPackDataSet)store.Copy();
             BOUpdErrorTableset errors = new BOUpdErrorTableset();
+            var packs = new List<int>();
             foreach (string table in new[] { "MasterPack" }.Concat(Children))
                 foreach (DataRow row in data.Tables[table].Rows)
                 {
@@ -835,6 +836,7 @@ namespace Erp.Services.BO
                     try
                     {
                         Save(row, true);
+                        packs.Add((int)row["PackNum"]);
                     }
                     catch (Exception e)
                     {
@@ -844,6 +846,8 @@ namespace Erp.Services.BO
                     }
                 }
             errorsOccurred = errors.BOUpdError.Count > 0;
+            ds = new UpdExtMasterPackTableset();
+            DatasetAdapter.Copy(Open(Read(packs.Where(packNum => Pack(packNum, null) != null))), ds, false);
             return errors;
         }
 
