@@ -211,10 +211,15 @@ namespace Erp.Tests
                 Answering(Pressing("No"));
                 Tests.Screen.Click(form, "SaveTool");
                 Assert.Empty(SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum));
-                Answering(Pressing("Yes"), Pressing("OK"));
+                Answering(Pressing("Yes"), Answer("Expires 2027-06-30"));
                 Tests.Screen.Click(form, "SaveTool");
                 Assert.Equal("Erp.UI.LotNumberEntry", ProcessCaller.Launched.Skip(launched).Single().Key);
                 Assert.Equal("SHAFT-10-NEW", SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum).Single()["LotNum"]);
+                Assert.Equal("Expires 2027-06-30", ContainerTrackingSvc.Seed("PartLot").Select("LotNum = 'SHAFT-10-NEW'").Single()["Attributes"]);
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "5");
+                Answering(Pressing("OK"));
+                Tests.Screen.Click(form, "SaveTool");
+                Assert.Equal(launched + 1, ProcessCaller.Launched.Count);
             });
         }
 
@@ -474,6 +479,21 @@ namespace Erp.Tests
                 Answering(Pressing("OK"));
                 Tests.Screen.Click(form, "ClearTool");
                 Assert.True(trans.subShipHView.HasRow);
+            });
+        }
+
+        [Fact]
+        public void ChangedPOOrJobGivesTheLineItsReleaseOperationAndPart()
+        {
+            Screen("", (form, trans) =>
+            {
+                NewSlipWithLine(form, trans);
+                DataRowView line = View(trans, "SubShipD").dataView[0];
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.PONum"), "5002");
+                Assert.Equal(new object[] { "J1001", 1, 10, "COLLAR-10" }, new[] { line["JobNum"], line["AssemblySeq"], line["OprSeq"], line["PartNum"] });
+                Answering(Pressing("OK"));
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1002");
+                Assert.Equal(new object[] { "J1002", 0, 0, "GEAR-20" }, new[] { line["JobNum"], line["AssemblySeq"], line["OprSeq"], line["PartNum"] });
             });
         }
 
