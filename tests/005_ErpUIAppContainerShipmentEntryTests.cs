@@ -459,7 +459,7 @@ namespace Erp.Tests
             Type(form, "ContainerDetail.Volume", "3");
             tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[1];
             Assert.Equal(3m, ContainerTrackingSvc.Db.Tables["ContainerDetail"].Select("ContainerID = " + id + " AND PONum = 4001")[0]["Volume"]);
-            Assert.Equal("TaxInclusivePricing", taxInclusive.Text);
+            Assert.Equal("Tax Inclusive Pricing", taxInclusive.Text);
             tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
             Assert.Equal(StatusTypes.None, taxInclusive.Status);
 

@@ -127,7 +127,7 @@ namespace Erp.Tests
             Screen.Click(form, "PostTool");
             Assert.True((bool)journal["Posted"]);
             Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'POSTGRP'"));
-            Assert.Single(seen);
+            Assert.Equal(": Are you sure you want to post the group's journals?", seen.Single());
             form.Close();
         }
         [Fact]
@@ -162,7 +162,7 @@ namespace Erp.Tests
             NewGroup(form, "LOOKGRP");
             var journalCode = Screen.Find<ComboBox>(form, "cboJournal");
             PickInSearch("JournalCode", "LN");
-            journalCode.ContextMenuStrip.Items["JrnlCodeSearch"].PerformClick();
+            journalCode.ContextMenuStrip.Items["Journal Code Search"].PerformClick();
             Assert.Equal("LN", journalCode.SelectedValue);
             Screen.Click(form, "SaveTool");
             Assert.Equal("LN", GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'").Single()["JournalCode"]);
@@ -181,7 +181,7 @@ namespace Erp.Tests
             Screen.Find<TextBox>(form, "txtGrpID").Focus();
             Screen.Click(form, "DeleteTool");
             Assert.Empty(GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'LOOKGRP'"));
-            Assert.Equal("Confirmation: ConfirmDelete", seen.Last());
+            Assert.Equal("Confirmation: Are you sure you want to delete this record?", seen.Last());
             Assert.DoesNotContain(seen, d => d.Contains("Exception"));
             form.Close();
         }
@@ -391,7 +391,7 @@ namespace Erp.Tests
             DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'PASTEGRP'", "JournalLine");
             Assert.Equal(new[] { "6100", "1000" }, lines.Select(l => (string)l["GLAccount"]));
             Assert.Equal(new[] { 250m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
-            Assert.StartsWith(": InvalidReferForTaxLine", seen.Single());
+            Assert.StartsWith(": Journal line 1: the taxable line reference is not valid.", seen.Single());
             form.Close();
         }
 

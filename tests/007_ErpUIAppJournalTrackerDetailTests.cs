@@ -213,7 +213,7 @@ namespace Erp.Tests
             var listed = new List<DataRow>();
             AnswerSearch("FiscalPeriod", null, listed);
             var period = Find<TextBox>("journalDetailPanel1", "numPeriod");
-            period.ContextMenuStrip.Items["FiscalPeriodSearch"].PerformClick();
+            period.ContextMenuStrip.Items["Fiscal Period Search"].PerformClick();
             Assert.Equal(Enumerable.Range(1, 12), listed.Select(r => (int)r["FiscalPeriod"]));
             Assert.True(listed.All(r => (string)r["BookID"] == "MAIN" && (string)r["FiscalCalendarID"] == "CAL" && (int)r["FiscalYear"] == 2026));
             Assert.Equal(3, Trans.gljrndtlView.CurrentDataRow["FiscalPeriod"]);

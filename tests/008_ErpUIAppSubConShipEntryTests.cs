@@ -425,7 +425,7 @@ namespace Erp.Tests
                 Answering(Picking(r => (string)r["VendorID"] == "PLATECO"), Picking(r => (string)r["ShipToNum"] == "DOCK2"));
                 Push(Bound<Button>(form, "SubConDetailCommentsPanel", "SubShipD.SupplierAddressButton"));
                 Push(Bound<Button>(form, "SubConDetailCommentsPanel", "SubShipD.CustomerAddressButton"));
-                Assert.Equal("sentTo\nPlating Company\n12 Anode Way\nDayton OH 45402\nUSA\nsentTo\nAcme Machines Dock 2\n5 Rail Yard\nGary IN 46402\nUSA\n", line["ShipComment"]);
+                Assert.Equal("Sent to:\nPlating Company\n12 Anode Way\nDayton OH 45402\nUSA\nSent to:\nAcme Machines Dock 2\n5 Rail Yard\nGary IN 46402\nUSA\n", line["ShipComment"]);
                 Answering(Pressing("Yes"));
                 Tests.Screen.Click(form, "EpiAddNewnewLine");
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1001");

@@ -53,7 +53,7 @@ namespace Erp.Tests
             Assert.Equal("S", LastRun.Parameters["DefTimeStatus"]);
             Assert.Equal(true, LastRun.Parameters["Continuous"]);
             Assert.Equal(15, LastRun.Parameters["ProcessingDelay"]);
-            Assert.Equal("SubmitProcess", Screen.Find<StatusStrip>(form, "baseStatusBar").Items["sbpStatus"].Text);
+            Assert.Equal("Process submitted.", Screen.Find<StatusStrip>(form, "baseStatusBar").Items["sbpStatus"].Text);
             form.Close();
         }
 

@@ -26,7 +26,7 @@ namespace Erp.Tests
             Assert.Equal("RunDirect", LastRun.Action);
             Assert.Equal("03", MXPaymentMethodSATUpdateSvc.PayMethod.Select("PayMethodType = 'EFT'")[0]["SATCode"]);
             Assert.Equal("", MXPaymentMethodSATUpdateSvc.PayMethod.Select("PayMethodType = 'Other'")[0]["SATCode"]);
-            Assert.Equal("SubmitProcess", Screen.Find<StatusStrip>(form, "baseStatusBar").Items["sbpStatus"].Text);
+            Assert.Equal("Process submitted.", Screen.Find<StatusStrip>(form, "baseStatusBar").Items["sbpStatus"].Text);
             form.Close();
         }
 

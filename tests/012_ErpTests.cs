@@ -40,7 +40,7 @@ namespace Erp.Tests
             Assert.Equal("RunDirect", LastRun.Action);
             Assert.Equal("EUR", LastRun.Parameters["CurrencyCode"]);
             Assert.True((bool)CurrencyReportProcessSvc.Currency.Rows.Find("EUR")["ReportingCurrency"]);
-            Assert.Contains("Submitting", statusTexts);
+            Assert.Contains("Submitting...", statusTexts);
             form.Close();
 
             form = Screen.Open(Part, new CurrencyArgs { vCurrencyCode = "EUR", vSetAction = false });

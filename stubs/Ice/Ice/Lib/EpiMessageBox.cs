@@ -30,10 +30,12 @@ namespace Ice.Lib
             return MessageBox.Show(owner, text, caption, buttons, icon);
         }
 
-        /// <summary>The string-table text of the key, filled with the arguments.</summary>
+        /// <summary>The string-table text of the key (the caller's table), filled with the arguments.</summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static DialogResult ShowLocale(string textKey, string captionKey, MessageBoxButtons buttons, MessageBoxIcon icon, params object[] arguments)
         {
-            return MessageBox.Show(string.Format(Ice.Lib.Framework.EpiString.GetString(textKey), arguments), Ice.Lib.Framework.EpiString.GetString(captionKey), buttons, icon);
+            System.Reflection.Assembly asking = System.Reflection.Assembly.GetCallingAssembly();
+            return MessageBox.Show(string.Format(Ice.Lib.Framework.EpiString.Text(asking, textKey), arguments), Ice.Lib.Framework.EpiString.Text(asking, captionKey), buttons, icon);
         }
     }
 }
