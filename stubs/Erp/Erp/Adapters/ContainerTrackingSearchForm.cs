@@ -3,5 +3,9 @@ namespace Erp.Adapters
 {
     public class ContainerTrackingSearchForm : Ice.Lib.Searches.EpiSearchBase
     {
+        public ContainerTrackingSearchForm()
+        {
+            Text = "Container Search";
+        }
     }
 }

@@ -32,7 +32,7 @@ namespace Erp.Adapters
         {
             bool morePages = false;
             DataTable picked;
-            using (var form = new Ice.Lib.Searches.EpiSearchBase())
+            using (var form = new Ice.Lib.Searches.EpiSearchBase { Text = "Fiscal Year Search" })
                 picked = form.Pick(GetList(options, ref morePages).Tables[0], options);
             FiscalYrSearchList.FiscalYrList.Clear();
             if (picked.Rows.Count == 0)

@@ -179,7 +179,7 @@ namespace Erp.Adapters
         {
             bool morePages = false;
             DataTable picked;
-            using (var form = new Ice.Lib.Searches.EpiSearchBase())
+            using (var form = new Ice.Lib.Searches.EpiSearchBase { Text = "Journal Group Search" })
                 picked = form.Pick(GetList(options, ref morePages).Tables[0], options);
             if (picked.Rows.Count == 0)
                 return DialogResult.Cancel;

@@ -3,5 +3,9 @@ namespace Erp.UI.Searches
 {
     public class POHeaderContainerSearchForm : Ice.Lib.Searches.EpiSearchBase
     {
+        public POHeaderContainerSearchForm()
+        {
+            Text = "Purchase Order Search";
+        }
     }
 }

@@ -3,5 +3,9 @@ namespace Erp.UI.Searches
 {
     public class PORelContainerSearchForm : Ice.Lib.Searches.EpiSearchBase
     {
+        public PORelContainerSearchForm()
+        {
+            Text = "PO Release Search";
+        }
     }
 }

@@ -3,5 +3,9 @@ namespace Erp.UI.Searches
 {
     public class PORelSearchForm : Ice.Lib.Searches.EpiSearchBase
     {
+        public PORelSearchForm()
+        {
+            Text = "PO Release Search";
+        }
     }
 }

@@ -3,5 +3,9 @@ namespace Erp.UI.Searches
 {
     public class VendorSearchForm : Ice.Lib.Searches.EpiSearchBase
     {
+        public VendorSearchForm()
+        {
+            Text = "Supplier Search";
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the framework's status shape: a label showing its caption while its status or bound flag is on
+// Stand-in for the framework's status shape: a label showing its caption (the designer's when no status caption is set), lit while its status or bound flag is on
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,6 +9,7 @@ namespace Ice.Lib.Framework
     {
         private StatusTypes status;
         private string enabledCaption;
+        private string caption;
 
         public string EpiBinding { get; set; }
 
@@ -40,8 +41,10 @@ namespace Ice.Lib.Framework
 
         private void ShowStatus()
         {
+            if (caption == null)
+                caption = Text;
             bool on = status != StatusTypes.None && status != StatusTypes.Disabled && status != StatusTypes.Disable;
-            Text = on ? enabledCaption : DisabledCaption ?? "";
+            Text = on ? enabledCaption ?? caption : DisabledCaption ?? caption;
             BackColor = on ? Color.LightGreen : SystemColors.Control;
         }
     }

@@ -78,7 +78,7 @@ namespace Ice.Lib.Framework
             if (options.SearchMode == SearchMode.AutoSearch)
                 picked.Merge(new System.Data.DataView(list.Tables[0], options.PreLoadSearchFilter, null, System.Data.DataViewRowState.CurrentRows).ToTable());
             else
-                using (var form = new EpiSearchBase())
+                using (var form = new EpiSearchBase { Text = System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(adapterName, "(Search)?Adapter$", ""), "(?<=[a-z])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " ") + " Search" })
                     picked.Merge(form.Pick(list.Tables[0], options));
             return options.SearchMode != SearchMode.AutoSearch && picked.Rows.Count == 0 ? null : result;
         }

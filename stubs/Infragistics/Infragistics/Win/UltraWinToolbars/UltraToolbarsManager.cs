@@ -165,11 +165,17 @@ namespace Infragistics.Win.UltraWinToolbars
             return item;
         }
 
+        /// <summary>A tool the designer gave no caption reads as its key in words, less its "Menu"/"Tool" ending ("NewMenuTool": "New").</summary>
+        private static string Words(string key)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(key, "(Menu)?Tool$", ""), "(?<=[a-z])(?=[A-Z])", " ");
+        }
+
         private static void Show(SharedProps props, IEnumerable<ToolStripItem> shown, string key)
         {
             foreach (ToolStripItem item in shown)
             {
-                item.Text = string.IsNullOrEmpty(props.Caption) ? key : props.Caption;
+                item.Text = string.IsNullOrEmpty(props.Caption) ? Words(key) : props.Caption;
                 item.Available = props.Visible;
                 item.Enabled = props.Enabled;
             }
