@@ -99,6 +99,28 @@ namespace Erp.Tests
             Assert.Equal(TransactionEvent.Close, trans.CurrentEvent);
         }
 
+        [Fact]
+        public void GenerateWithNoCurrencyShowsTheServersMessageAndTheScreenGoesOn()
+        {
+            EpiBaseForm form = Screen.Open(Part);
+            string shown = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (box == null)
+                    return;
+                timer.Dispose();
+                shown = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+                box.Controls.OfType<Button>().First().PerformClick();
+            };
+            timer.Start();
+            Screen.Click(form, "GenerateTool");
+            Assert.Equal("Currency  not found.", shown);
+            Assert.True(form.Visible);
+            form.Close();
+        }
+
         private static string CurrencyOf(EpiBaseForm form)
         {
             return Trans(form).CurrencyCode;

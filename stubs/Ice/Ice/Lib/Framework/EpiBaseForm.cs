@@ -181,8 +181,20 @@ namespace Ice.Lib.Framework
         {
         }
 
-        /// <summary>Routes a tool by its key to the form's handler.</summary>
+        /// <summary>Routes a tool by its key to the form's handler; an error of the handler is shown and the screen goes on.</summary>
         private void OnToolClick(string key)
+        {
+            try
+            {
+                RouteTool(key);
+            }
+            catch (Exception error)
+            {
+                Ice.Lib.ExceptionBox.Show(error);
+            }
+        }
+
+        private void RouteTool(string key)
         {
             switch (key)
             {
