@@ -121,6 +121,17 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void FileMenuOffersClearButNoRefreshTheFormDoesNotHandle()
+        {
+            EpiBaseForm form = Screen.Open(Part);
+            var file = (ToolStripMenuItem)form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<MenuStrip>()).SelectMany(m => m.Items.Cast<ToolStripItem>()).First(i => i.Name == "FileMenu");
+            string[] tools = file.DropDownItems.Cast<ToolStripItem>().Select(i => i.Name).ToArray();
+            Assert.Contains("ClearTool", tools);
+            Assert.DoesNotContain("RefreshTool", tools);
+            form.Close();
+        }
+
         private static string CurrencyOf(EpiBaseForm form)
         {
             return Trans(form).CurrencyCode;

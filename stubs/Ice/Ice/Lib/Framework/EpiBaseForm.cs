@@ -226,14 +226,15 @@ namespace Ice.Lib.Framework
                         yield return (UltraToolbarsManager)field.GetValue(this);
         }
 
-        /// <summary>The tools every form has though its designer does not make them: Clear and Refresh in the File menu,
+        /// <summary>The tools every form has though its designer does not make them: Clear and Refresh in the File menu where the form handles them,
         /// Memo and Change Log in the Tools menu, EpiAddNew{name} in the New menu for each view with a new-record action;
         /// the Actions menu shows when it holds tools.</summary>
         private void AddStandardTools(UltraToolbarsManager manager)
         {
             IEnumerable<EpiDataView> views = trans == null ? new EpiDataView[0] : trans.Views().Where(v => v.AddNewName != null).OrderBy(v => v.AddNewName.Length);
             foreach (string key in new[] { "ClearTool", "RefreshTool" })
-                AddTool(manager, key, key.Substring(0, key.Length - 4), "FileMenu");
+                if (GetType().GetMethod("OnClick" + key.Substring(0, key.Length - 4), BindingFlags.Instance | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).DeclaringType != typeof(EpiBaseForm))
+                    AddTool(manager, key, key.Substring(0, key.Length - 4), "FileMenu");
             if (MemoHelper != null || ChangeLogHelper != null || trans is EpiMultiViewTransaction)
                 foreach (string key in new[] { "MemoTool", "ChangeLogTool" })
                     AddTool(manager, key, key.Substring(0, key.Length - 4), "ToolsMenu");
