@@ -148,6 +148,24 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void LettersInProcessingDelayAreRefusedWithAMessageAndTheFieldGoesBack()
+        {
+            Form form = Screen.Open(Part);
+            Screen.Find<CheckBox>(form, "chkContinuous").Checked = true;
+            Type(form, "txtContinuous", "15");
+            string shown = null;
+            Answer(box =>
+            {
+                shown = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+                box.Controls.OfType<Button>().First().PerformClick();
+            });
+            Type(form, "txtContinuous", "abc");
+            Assert.Equal("Input string was not in a correct format.", shown);
+            Assert.Equal("15", Screen.Find<TextBox>(form, "txtContinuous").Text);
+            form.Close();
+        }
+
         private static void DataRowAssert(ProcessRun run, string action, string plant, string inboundPath, string logFilename)
         {
             Assert.Equal(action, run.Action);

@@ -232,15 +232,25 @@ namespace Ice.Lib.Framework
             bound.RemoveAll(p => p.Key == control);
         }
 
-        /// <summary>What a bound control writes when the user changes it: the current row's column (the row marked updated, RowMod U).</summary>
+        /// <summary>What a bound control writes when the user changes it: the current row's column (the row marked updated, RowMod U).
+        /// A value that does not convert to the column's type goes to the screen's checks as it is, and its refusal is shown.</summary>
         public void SetValue(string column, object value)
         {
             DataRow row = CurrentDataRow;
             if (showing || row == null || !row.Table.Columns.Contains(column))
                 return;
-            object stored = value == null || (value is string && (string)value == "" && row.Table.Columns[column].DataType != typeof(string))
-                ? (object)DBNull.Value
-                : Convert.ChangeType(value, row.Table.Columns[column].DataType);
+            object stored = value;
+            Exception unconverted = null;
+            try
+            {
+                stored = value == null || (value is string && (string)value == "" && row.Table.Columns[column].DataType != typeof(string))
+                    ? (object)DBNull.Value
+                    : Convert.ChangeType(value, row.Table.Columns[column].DataType);
+            }
+            catch (FormatException notANumber)
+            {
+                unconverted = notANumber;
+            }
             if (Equals(row[column], stored))
                 return;
             Column = row.Table.Columns.IndexOf(column);
@@ -256,10 +266,10 @@ namespace Ice.Lib.Framework
             }
             catch (Exception refused)
             {
-                // A refused value reverts; the screen has told the user already unless the server refused it.
+                // A refused value reverts; the screen has told the user already unless the server refused it or the value did not convert.
                 row.CancelEdit();
-                if (!(refused is UIException))
-                    Ice.Lib.ExceptionBox.Show(refused);
+                if (!(refused is UIException) || unconverted != null)
+                    Ice.Lib.ExceptionBox.Show(unconverted ?? refused);
                 Show();
             }
         }
