@@ -161,6 +161,25 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void OpenWithJournalKeysButNoBook_KeepsTheNumber_AndNoCodeIsPickedUnasked()
+        {
+            var keys = new CompoundKeyBinding();
+            keys.LikeValues.AddRange(new[] { "FiscalYr.FiscalYear", "JrnlCode.JournalCode", "GLJrnDtl.OrigJrnlNbr" });
+            keys.CompoundKeys.AddRange(new[] { "2026", "BK", "103" });
+            Open(new LaunchFormOptions { Sender = this, ValueIn = keys });
+            Assert.Equal(103, Tracker["JournalNum"]);
+            Assert.Equal(2, Trans.gljrndtlView.dataView.Count);
+            Assert.Equal("MAIN", Tracker["BookID"]);
+            form.Close();
+
+            AnswerMessage();
+            Open(new LaunchFormOptions { Sender = this, ValueIn = "103", Like = "GLJrnHed.JournalNum" });
+            Assert.Equal(103, Tracker["JournalNum"]);
+            Assert.Equal(DBNull.Value, Tracker["JournalCode"]);
+            Assert.Equal("", Find<ComboBox>("journalPanel1", "cmbJournalCode").Text);
+        }
+
+        [Fact]
         public void TypedJournalNumber_ShowsLinesTransactionsAndTotals_OrTheServersMessage()
         {
             Open();

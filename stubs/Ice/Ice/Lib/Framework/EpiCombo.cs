@@ -46,7 +46,7 @@ namespace Ice.Lib.Framework
             return seed == null || string.IsNullOrEmpty(ListName) || seed.Assembly.GetManifestResourceInfo("Seed." + ListName + ".txt") == null ? null : (DataTable)seed.GetMethod("Seed").Invoke(null, new object[] { ListName });
         }
 
-        /// <summary>Lists the server's records that pass the filters and tells the handlers.</summary>
+        /// <summary>Lists the server's records that pass the filters, keeps the pick it had (none picked for none) and tells the handlers.</summary>
         public void Retrieve()
         {
             DataTable list = List();
@@ -61,9 +61,10 @@ namespace Ice.Lib.Framework
             object value = Value;
             if (string.IsNullOrEmpty(ValueMember))
                 ValueMember = string.IsNullOrEmpty(DisplayMember) ? ListName : DisplayMember;
+            PickingByCode = true;
             DataSource = ds.Tables[0];
-            if (value != null && value != DBNull.Value)
-                Value = value;
+            Value = value;
+            PickingByCode = false;
             if (DataRetrieved != null)
                 DataRetrieved(ds);
         }

@@ -103,9 +103,12 @@ namespace Ice.Lib.Framework
             Enabled = !readOnly;
         }
 
+        /// <summary>The user's pick goes to the bound column (and its description column); a pick made by code does not.</summary>
         protected override void OnSelectedValueChanged(EventArgs e)
         {
             base.OnSelectedValueChanged(e);
+            if (PickingByCode)
+                return;
             if (view != null && SelectedIndex >= 0)
                 view.SetValue(column, SelectedValue);
             if (view != null && SelectedIndex >= 0 && DescColumnName != null && DescColumnName != column)

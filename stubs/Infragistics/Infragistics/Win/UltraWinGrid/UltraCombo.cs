@@ -71,12 +71,20 @@ namespace Infragistics.Win.UltraWinGrid
             get { return Items.Cast<object>().Select((item, i) => new UltraGridRow(item as System.Data.DataRowView, i)).ToList(); }
         }
 
-        /// <summary>The picked row; setting it picks that row.</summary>
+        /// <summary>The picked row; setting it picks that row by code.</summary>
         public UltraGridRow SelectedRow
         {
             get { return SelectedIndex < 0 ? null : Rows[SelectedIndex]; }
-            set { SelectedIndex = value == null ? -1 : value.Index; }
+            set
+            {
+                PickingByCode = true;
+                SelectedIndex = value == null ? -1 : value.Index;
+                PickingByCode = false;
+            }
         }
+
+        /// <summary>Whether code, not the user, is picking the item now.</summary>
+        protected bool PickingByCode { get; set; }
 
         public string GetText(object dataValue)
         {
