@@ -41,7 +41,8 @@ namespace Erp.Tests
                 {
                     if (form != null)
                     {
-                        Answering(dialog => Press(dialog, "No") || Press(dialog, "OK"));
+                        Func<Form, bool> no = dialog => Press(dialog, "No") || Press(dialog, "OK");
+                        Answering(no, no);
                         form.Close();
                         form.Dispose();
                     }
@@ -453,6 +454,7 @@ namespace Erp.Tests
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "10");
                 Assert.Equal(20, View(trans, "SubShipD").dataView[0]["OprSeq"]);
 
+                Answering(Pressing("Yes"));
                 Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.COD").Checked = true;
                 Type(Bound<TextBox>(form, "ManifestGeneralPanel", "SubShipH.CODAmount"), "40");
                 Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.COD").Checked = false;
@@ -474,6 +476,20 @@ namespace Erp.Tests
                 Answering(Pressing("OK"));
                 Tests.Screen.Click(form, "ClearTool");
                 Assert.True(trans.subShipHView.HasRow);
+            });
+        }
+
+        [Fact]
+        public void MovingFromAnEditedLineToTheHeaderAsksToSaveTheLineFirst()
+        {
+            Screen("", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "8");
+                Answering(Pressing("Yes"));
+                Type(Bound<TextBox>(form, "SubConCommentsPanel", "SubShipH.ShipComment"), "Fragile");
+                Assert.Equal(8m, SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum).Single()["ShipQty"]);
+                Assert.Equal(trans.subShipHView, trans.LastView);
             });
         }
 

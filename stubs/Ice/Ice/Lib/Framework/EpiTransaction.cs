@@ -52,20 +52,26 @@ namespace Ice.Lib.Framework
         /// <summary>Raised when the user moves to another view (LastView changes).</summary>
         public event EpiViewChanged EpiViewChanged;
 
-        /// <summary>A screen's handler of a coming move to another view (nothing here raises it).</summary>
+        /// <summary>Raised when the user is about to move to another view, before EpiViewChanged; a handler throws to keep the user in the view.</summary>
         public event EpiViewChanging EpiViewChanging;
 
         /// <summary>The view the user worked in last (or the view a new row was added to).</summary>
         public EpiDataView LastView { get; set; }
 
-        /// <summary>The user went into a control of this view: a move from another view is told by EpiViewChanged.</summary>
+        /// <summary>The user went into a control of this view: a move from another view is offered to EpiViewChanging, then told by EpiViewChanged.</summary>
         internal void EnterView(EpiDataView view)
         {
             EpiDataView old = LastView;
-            LastView = view;
+            bool moving = old != null && view != null && old != view;
             try
             {
-                if (old != null && view != null && old != view && EpiViewChanged != null)
+                if (moving && EpiViewChanging != null)
+                {
+                    EpiViewChanging(new EpiViewChangingArgs(old, view));
+                    CurrentEvent = TransactionEvent.None;
+                }
+                LastView = view;
+                if (moving && EpiViewChanged != null)
                     EpiViewChanged(new EpiViewChangedArgs(old, view));
             }
             catch (UIException)
