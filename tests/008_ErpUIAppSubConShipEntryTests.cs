@@ -494,6 +494,26 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void AfterMovingToAnotherLineWithNothingToSaveSaveKeepsTheEdit()
+        {
+            Screen("", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                Tests.Screen.Click(form, "EpiAddNewnewLine");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1001");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "20");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "5");
+                Tests.Screen.Click(form, "SaveTool");
+                DataGridView lines = Bound<DataGridView>(form, "LineGridPanel", "SubShipD");
+                lines.CurrentCell = lines.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "7");
+                Answering(Pressing("No"));
+                Tests.Screen.Click(form, "SaveTool");
+                Assert.Equal(7m, SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum + " AND PackLine = 1").Single()["ShipQty"]);
+            });
+        }
+
+        [Fact]
         public void TrackingPageAndQuickShipButtons()
         {
             Screen("SHIP01", (form, trans) =>

@@ -69,7 +69,7 @@ namespace Ice.Lib.Framework
             }
         }
 
-        /// <summary>The current row; a move to another row is offered to EpiRowChanging (a handler throws to refuse it), raises EpiRowChanged, moves the child views to their first row and is told by EpiViewNotification.</summary>
+        /// <summary>The current row; a move to another row is offered to EpiRowChanging (a handler throws to refuse it; the event it sets ends with it), raises EpiRowChanged, moves the child views to their first row and is told by EpiViewNotification.</summary>
         public int Row
         {
             get { return row; }
@@ -79,7 +79,11 @@ namespace Ice.Lib.Framework
                 if (last == value)
                     return;
                 if (EpiRowChanging != null)
+                {
                     EpiRowChanging(new EpiRowChangingArgs(this, last, value));
+                    if (Transaction != null)
+                        Transaction.SetCurrentEvent(TransactionEvent.None);
+                }
                 row = value;
                 currentRowSettings.Clear();
                 FilterChildren();
