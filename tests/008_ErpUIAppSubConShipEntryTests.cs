@@ -41,7 +41,8 @@ namespace Erp.Tests
                 {
                     if (form != null)
                     {
-                        Answering(dialog => Press(dialog, "No") || Press(dialog, "OK"));
+                        Func<Form, bool> no = dialog => Press(dialog, "No") || Press(dialog, "OK");
+                        Answering(no, no);
                         form.Close();
                         form.Dispose();
                     }
@@ -458,6 +459,7 @@ namespace Erp.Tests
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "10");
                 Assert.Equal(20, View(trans, "SubShipD").dataView[0]["OprSeq"]);
 
+                Answering(Pressing("Yes"));
                 Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.COD").Checked = true;
                 Type(Bound<TextBox>(form, "ManifestGeneralPanel", "SubShipH.CODAmount"), "40");
                 Bound<CheckBox>(form, "ManifestGeneralPanel", "SubShipH.COD").Checked = false;
@@ -494,6 +496,40 @@ namespace Erp.Tests
                 Answering(Pressing("OK"));
                 Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1002");
                 Assert.Equal(new object[] { "J1002", 0, 0, "GEAR-20" }, new[] { line["JobNum"], line["AssemblySeq"], line["OprSeq"], line["PartNum"] });
+            });
+        }
+
+        [Fact]
+        public void MovingFromAnEditedLineToTheHeaderAsksToSaveTheLineFirst()
+        {
+            Screen("", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "8");
+                Answering(Pressing("Yes"));
+                Type(Bound<TextBox>(form, "SubConCommentsPanel", "SubShipH.ShipComment"), "Fragile");
+                Assert.Equal(8m, SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum).Single()["ShipQty"]);
+                Assert.Equal(trans.subShipHView, trans.LastView);
+            });
+        }
+
+        [Fact]
+        public void AfterMovingToAnotherLineWithNothingToSaveSaveKeepsTheEdit()
+        {
+            Screen("", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                Tests.Screen.Click(form, "EpiAddNewnewLine");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.JobNum"), "J1001");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.OprSeq"), "20");
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "5");
+                Tests.Screen.Click(form, "SaveTool");
+                DataGridView lines = Bound<DataGridView>(form, "LineGridPanel", "SubShipD");
+                lines.CurrentCell = lines.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Type(Bound<TextBox>(form, "SubConDetailPanel", "SubShipD.ShipQty"), "7");
+                Answering(Pressing("No"));
+                Tests.Screen.Click(form, "SaveTool");
+                Assert.Equal(7m, SubConShipEntrySvc.Stored.SubShipD.Select("PackNum = " + packNum + " AND PackLine = 1").Single()["ShipQty"]);
             });
         }
 

@@ -99,6 +99,39 @@ namespace Erp.Tests
             Assert.Equal(TransactionEvent.Close, trans.CurrentEvent);
         }
 
+        [Fact]
+        public void GenerateWithNoCurrencyShowsTheServersMessageAndTheScreenGoesOn()
+        {
+            EpiBaseForm form = Screen.Open(Part);
+            string shown = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (box == null)
+                    return;
+                timer.Dispose();
+                shown = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+                box.Controls.OfType<Button>().First().PerformClick();
+            };
+            timer.Start();
+            Screen.Click(form, "GenerateTool");
+            Assert.Equal("Currency  not found.", shown);
+            Assert.True(form.Visible);
+            form.Close();
+        }
+
+        [Fact]
+        public void FileMenuOffersClearButNoRefreshTheFormDoesNotHandle()
+        {
+            EpiBaseForm form = Screen.Open(Part);
+            var file = (ToolStripMenuItem)form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<MenuStrip>()).SelectMany(m => m.Items.Cast<ToolStripItem>()).First(i => i.Name == "FileMenu");
+            string[] tools = file.DropDownItems.Cast<ToolStripItem>().Select(i => i.Name).ToArray();
+            Assert.Contains("ClearTool", tools);
+            Assert.DoesNotContain("RefreshTool", tools);
+            form.Close();
+        }
+
         private static string CurrencyOf(EpiBaseForm form)
         {
             return Trans(form).CurrencyCode;
