@@ -55,10 +55,10 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void StatisticalJournalTakesNoAmountsAndReverseGetsADate()
+        public void StatisticalJournalTakesNoAmountsMarksAnUnknownAccountAndReverseGetsADate()
         {
             var form = Screen.Open(Part);
-            Answer(form);
+            var seen = Answer(form);
             NewGroup(form, "STATGRP");
             Screen.Click(form, "EpiAddNewNewJournal");
             Control header = Screen.Find<Control>(form, "journalPanel1");
@@ -66,8 +66,13 @@ namespace Erp.Tests
             Assert.NotEqual("", Screen.Find<TextBox>(header, "dteReverseDate").Text);
             Screen.Click(form, "SaveTool");
             Screen.Click(form, "EpiAddNewNewStatJournal");
-            Line(form, "6000", "numStatAmount", "3");
-            Assert.True(Screen.Find<TextBox>(Screen.Find<Control>(form, "lineDetailPanel1"), "cedDebit").ReadOnly);
+            Line(form, "7777", "numStatAmount", "3");
+            Control sheet = Sheet(form, "journalLine");
+            Invoke(Screen.Find<TextBox>(sheet, "glaeGLAccount"), "OnLostFocus", EventArgs.Empty);
+            Assert.True(Screen.Find<Control>(sheet, "eshInvalidGLAccount").Visible);
+            Assert.Empty(seen);
+            Type(sheet, "glaeGLAccount", "6000");
+            Assert.True(Screen.Find<TextBox>(sheet, "cedDebit").ReadOnly);
             Screen.Click(form, "SaveTool");
             DataRow[] journals = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'STATGRP'", "JournalNum");
             Assert.Equal(new[] { false, true }, journals.Select(j => (bool)j["Statistical"]));
@@ -92,9 +97,11 @@ namespace Erp.Tests
             Screen.Click(form, "EpiAddNewNewJournal");
             Type(Screen.Find<Control>(form, "journalPanel1"), "txtDescription", "Office");
             Screen.Click(form, "SaveTool");
+            string description = null;
             OnDialog("AllocationForm", dialog =>
             {
                 Type(dialog, "glaeAllocGLAccount", "1000");
+                description = Screen.Find<TextBox>(dialog, "txtAcctDesc").Text;
                 Type(dialog, "cedAmount", "200");
                 Screen.Find<Button>(dialog, "btnOK").PerformClick();
             });
@@ -103,6 +110,7 @@ namespace Erp.Tests
             Assert.Equal(new[] { "6000", "6100", "1000" }, lines.Select(l => (string)l["GLAccount"]));
             Assert.Equal(new[] { 120m, 80m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
             Assert.Equal(200m, lines.Sum(l => (decimal)l["TotCredit"]));
+            Assert.Equal("Cash", description);
             Assert.All(seen, d => Assert.StartsWith("Save", d));
             form.Close();
         }
@@ -297,7 +305,7 @@ namespace Erp.Tests
             form.Close();
         }
         [Fact]
-        public void DeferredExpenseScheduleIsCreatedSavedAndDeleted()
+        public void DeferredExpenseScheduleIsCreatedEditedSavedAndDeleted()
         {
             var form = Screen.Open(Part);
             var seen = Answer(form, null, "Yes", "Yes", "Yes", "Yes");
@@ -311,11 +319,19 @@ namespace Erp.Tests
             Application.DoEvents();
             Assert.Equal(400m, decimal.Parse(Screen.Find<TextBox>(schedule, "curDistributed").Text));
             Screen.Find<Button>(schedule, "btnGetDefaultDEAAccts").PerformClick();
+            var grid = Screen.Find<DataGridView>(schedule, "grdSchedule");
+            grid.Rows[0].Cells["DispAmortAmt"].Value = 50m;
             Application.DoEvents();
+            Assert.Equal(12.5m, (decimal)grid.Rows[0].Cells["AmortPercent"].Value);
+            Screen.Find<Button>(schedule, "btnDEASchAutocomlete").PerformClick();
             Screen.Click(form, "SaveTool");
-            DataRow[] rows = GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'");
-            Assert.Equal(5, rows.Length);
-            Assert.Equal(400m, rows.Sum(r => (decimal)r["AmortAmt"]));
+            Screen.Click(form, "EpiAddNewNewDEAScheduleLine");
+            Assert.Equal(6, grid.RowCount);
+            Screen.Click(form, "UndoTool");
+            Assert.Equal(5, grid.RowCount);
+            Screen.Click(form, "SaveTool");
+            DataRow[] rows = GLJournalEntrySvc.Journals.GLJrnDtlMnlDEASch.Select("GroupID = 'DEAGRP'", "AmortSeq");
+            Assert.Equal(new[] { 50m, 80m, 80m, 80m, 110m }, rows.Select(r => (decimal)r["AmortAmt"]));
             var trans = (Erp.UI.App.GLJournalEntry.Transaction)form.GetType().GetField("trans", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             Assert.Equal("6200", trans.DEATranGLCView.dataView[0]["GLAccount"]);
 
@@ -426,6 +442,58 @@ namespace Erp.Tests
             Screen.Click(form, "SaveTool");
             DataRow tax = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'TAXGRP' AND TaxLine = true").Single();
             Assert.Equal(new object[] { "GST", "STD", 1, 10m }, new[] { tax["TaxType"], tax["TaxRate"], tax["TaxableLine"], tax["TotDebit"] });
+            Assert.Empty(seen);
+            form.Close();
+        }
+
+        [Fact]
+        public void GroupListsItsYearsPeriodsAfterTheYearAndPeriodChange()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "PERGRP");
+            var periods = Screen.Find<ComboBox>(form, "cmbFiscalPeriod");
+            Assert.Equal(new[] { "1", "2", "3", "4" }, Listed(periods));
+            Pick(form, "cmbPeriodType", "C");
+            PickInSearch("FiscalYear", 2027);
+            Screen.Find<Button>(form, "btnYearSearch").PerformClick();
+            Application.DoEvents();
+            Pick(form, "cmbFiscalPeriod", "1");
+            Assert.Equal(new[] { "1", "2", "3", "4" }, Listed(periods));
+            Screen.Click(form, "SaveTool");
+            DataRow stored = GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'PERGRP'").Single();
+            Assert.Equal(new object[] { 2027, 1 }, new[] { stored["FiscalYear"], stored["FiscalPeriod"] });
+            Assert.StartsWith(": Closing period", seen.Single());
+            form.Close();
+        }
+
+        private static IEnumerable<string> Listed(ComboBox combo)
+        {
+            return ((DataTable)combo.DataSource).Rows.Cast<DataRow>().Select(r => r[combo.ValueMember].ToString());
+        }
+
+        [Fact]
+        public void MultiBookJournalTakesCorrectionAccountingADocumentTypeAndLinesOfAnotherCompany()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "CORRGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Control header = Screen.Find<Control>(form, "journalPanel1");
+            var correction = Screen.Find<CheckBox>(header, "chkCorrAccounting");
+            Assert.True(correction.Enabled && Screen.Find<ComboBox>(header, "cmbTranDocType").Enabled);
+            correction.Checked = true;
+            DropAndPick(header, "cmbTranDocType", "GLJ");
+            Screen.Click(form, "EpiAddNewNewJournalLine");
+            Control line = Screen.Find<Control>(form, "lineDetailPanel1");
+            Screen.Find<CheckBox>(line, "chkMultiCompany").Checked = true;
+            Application.DoEvents();
+            Pick(line, "cboExtCompany", "SECOND");
+            Assert.True(Screen.Find<Control>(line, "glaExternal").Enabled);
+            Screen.Click(form, "SaveTool");
+            DataRow journal = GLJournalEntrySvc.Journals.GLJrnHed.Select("GroupID = 'CORRGRP'").Single();
+            Assert.Equal(new object[] { "GLJ", true }, new[] { journal["TranDocTypeID"], journal["CorrAccounting"] });
+            Assert.Equal("SECOND", GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'CORRGRP'").Single()["ExtCompanyID"]);
             Assert.Empty(seen);
             form.Close();
         }

@@ -62,6 +62,26 @@ namespace Erp.Adapters
             return GLJournalEntrySvc.Find("GLAccount", "COACode = " + Q(coaCode) + " AND (GLAccount = " + Q(account) + " OR SegValue1 = " + Q(account) + ")").FirstOrDefault();
         }
 
+        /// <summary>A change call as the server answers it: worked on a copy of the data, the rows it changed or added merged back as returned rows merge (no column events of the screen's rows).</summary>
+        private T Answer<T>(Func<T> call)
+        {
+            GLJournalEntryDataSet handed = GLJournalEntryData, copy = (GLJournalEntryDataSet)handed.Copy();
+            GLJournalEntryData = copy;
+            T answer;
+            try
+            {
+                answer = call();
+            }
+            finally
+            {
+                GLJournalEntryData = handed;
+            }
+            foreach (DataTable table in copy.Tables.Cast<DataTable>().Where(t => t.PrimaryKey.Length > 0))
+                foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified))
+                    handed.Tables[table.TableName].LoadDataRow(row.ItemArray, LoadOption.Upsert);
+            return answer;
+        }
+
         public void BOConnect()
         {
         }
@@ -99,7 +119,9 @@ namespace Erp.Adapters
                 row[column] = group[column];
             row["JournalNum"] = last + 1;
             row["CorrAccounting"] = book["CorrAccounting"];
-            row["EnableCorrAccounting"] = book["CorrAccounting"];
+            row["EnableCorrAccounting"] = (string)group["BookMode"] == "M" ? GLJournalEntrySvc.Find("GLBook", "CorrAccounting = true").Length > 0 : book["CorrAccounting"];
+            row["EnableTranDocType"] = GLJournalEntrySvc.Find("TranDocType", "SystemTranID = 'GLJournal'").Length > 0;
+            row["EnableMultiCompany"] = GLJournalEntrySvc.Find("ExtCompany", "Company = " + Q(group["Company"])).Length > 0;
             row["CompanyTaxEntryMode"] = GLJournalEntrySvc.Find("Company", "Company = " + Q(group["Company"])).Select(c => c["TaxEntryMode"]).DefaultIfEmpty("0").First();
             row["EnteredBy"] = User;
             row["CreateDate"] = DateTime.Today;
@@ -127,7 +149,7 @@ namespace Erp.Adapters
             DataRow book = GLJournalEntrySvc.Find("GLBook", "BookID = " + Q(bookID)).First();
             int last = GLJournalEntryData.GLJrnDtlMnl.Select(JournalFilter((string)header["FiscalCalendarID"], fiscalYear, suffix, bookID, journalCode, journalNum)).Select(l => (int)l["JournalLine"]).DefaultIfEmpty(0).Max();
             DataRow row = new GLJournalEntryDataSet().GLJrnDtlMnl.NewRow();
-            foreach (string column in new[] { "Company", "GroupID", "BookID", "FiscalCalendarID", "FiscalYear", "FiscalYearSuffix", "FiscalPeriod", "JournalCode", "JournalNum", "JEDate", "CurrencyCode", "Statistical", "StatUOMCode", "DspFiscalPeriod" })
+            foreach (string column in new[] { "Company", "GroupID", "BookID", "FiscalCalendarID", "FiscalYear", "FiscalYearSuffix", "FiscalPeriod", "JournalCode", "JournalNum", "JEDate", "CurrencyCode", "Statistical", "StatUOMCode", "DspFiscalPeriod", "EnableMultiCompany" })
                 row[column] = header[column];
             row["JournalLine"] = last + 1;
             row["COACode"] = book["COACode"];
@@ -266,16 +288,22 @@ namespace Erp.Adapters
         /// <summary>The line's account: its description, currency and whether it may be posted to.</summary>
         public bool ChangeGlAcct1(int journalLine, out bool currAcct)
         {
-            DataRow line = Line(journalLine);
+            currAcct = Answer(() => ChangeGlAcct1(Line(journalLine)));
+            return true;
+        }
+
+        /// <summary>Whether the line's account is a currency account.</summary>
+        private static bool ChangeGlAcct1(DataRow line)
+        {
             DataRow account = Account((string)line["COACode"], (string)line["GLAccount"]);
-            currAcct = account != null && (bool)account["CurrAcct"];
+            bool currAcct = account != null && (bool)account["CurrAcct"];
             line["SegValue1"] = account == null ? line["GLAccount"] : account["SegValue1"];
             line["GLAccountDesc"] = account == null ? string.Empty : account["AccountDesc"];
             line["CurrAcct"] = currAcct;
             line["CurrencyCodeAcct"] = currAcct ? account["CurrencyCode"] : line["CurrencyCode"];
             line["InvalidGLAccount"] = (string)line["GLAccount"] != string.Empty && (account == null || !(bool)account["Active"]);
             line["InvalidGLAccountMessage"] = (bool)line["InvalidGLAccount"] ? "GL Account " + line["GLAccount"] + " is not valid or not active." : string.Empty;
-            return true;
+            return currAcct;
         }
 
         /// <summary>A message when the account cannot be used, else empty.</summary>
@@ -673,12 +701,17 @@ namespace Erp.Adapters
         /// <summary>The last schedule line takes what the others leave of the line's amount.</summary>
         public bool AutocompleteAmortizationSchedule(string calendarID, int fiscalYear, string suffix, string bookID, string journalCode, int journalNum, int journalLine)
         {
+            return Answer(() => Autocomplete(calendarID, fiscalYear, suffix, bookID, journalCode, journalNum, journalLine));
+        }
+
+        private bool Autocomplete(string calendarID, int fiscalYear, string suffix, string bookID, string journalCode, int journalNum, int journalLine)
+        {
             DataRow line = Line(calendarID, fiscalYear, suffix, bookID, journalCode, journalNum, journalLine);
             DataRow[] schedule = Schedule(line).OrderBy(s => (int)s["AmortSeq"]).ToArray();
             if (schedule.Length == 0)
                 return false;
             decimal total = (decimal)line["TotDebit"] + (decimal)line["TotCredit"];
-            schedule.Last()["DispAmortAmt"] = schedule.Last()["AmortAmt"] = total - schedule.Take(schedule.Length - 1).Sum(s => (decimal)s["AmortAmt"]);
+            ScheduleLineAmount(line, (int)schedule.Last()["AmortSeq"], "DispAmortAmt", total - schedule.Take(schedule.Length - 1).Sum(s => (decimal)s["AmortAmt"]));
             return CalculateAmortizationTotals(calendarID, fiscalYear, suffix, bookID, journalCode, journalNum, journalLine);
         }
 
@@ -708,11 +741,19 @@ namespace Erp.Adapters
 
         public void OnChangeDEAScheduleLineAmount(string calendarID, int fiscalYear, string suffix, string bookID, string journalCode, int journalNum, int journalLine, int amortSeq, string column, decimal amount)
         {
-            DataRow line = Line(calendarID, fiscalYear, suffix, bookID, journalCode, journalNum, journalLine);
+            Answer(() => ScheduleLineAmount(Line(calendarID, fiscalYear, suffix, bookID, journalCode, journalNum, journalLine), amortSeq, column, amount));
+        }
+
+        /// <summary>The schedule line's amount, or its percent of the line's amount, and the other from it.</summary>
+        private bool ScheduleLineAmount(DataRow line, int amortSeq, string column, decimal amount)
+        {
             DataRow schedule = Schedule(line).First(s => (int)s["AmortSeq"] == amortSeq);
-            schedule["AmortAmt"] = schedule["DocAmortAmt"] = amount;
             decimal total = (decimal)line["TotDebit"] + (decimal)line["TotCredit"];
+            if (column == "AmortPercent")
+                amount = Math.Round(total * amount / 100, 2);
+            schedule["AmortAmt"] = schedule["DocAmortAmt"] = schedule["DispAmortAmt"] = schedule["DispDocAmortAmt"] = amount;
             schedule["AmortPercent"] = total == 0 ? 0 : Math.Round(amount * 100 / total, 2);
+            return true;
         }
 
         public bool OnChangeDEAScheduleLineFiscalPeriod(string calendarID, int fiscalYear, string suffix, string bookID, string journalCode, int journalNum, int journalLine, int amortSeq, string column)

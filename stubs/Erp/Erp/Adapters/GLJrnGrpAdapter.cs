@@ -86,7 +86,14 @@ namespace Erp.Adapters
             row["FiscalYear"] = period["FiscalYear"];
             row["FiscalYearSuffix"] = period["FiscalYearSuffix"];
             row["FiscalPeriod"] = period["FiscalPeriod"];
-            row["DspFiscalPeriod"] = Convert.ToString(period["FiscalPeriod"]);
+            row["DspFiscalPeriod"] = Periods(row, period["FiscalYear"], period["FiscalYearSuffix"]);
+        }
+
+        /// <summary>The periods of the group's calendar in the fiscal year, "~"-separated, as the period combo lists them.</summary>
+        private static string Periods(DataRow row, object fiscalYear, object suffix)
+        {
+            return string.Join("~", GLJournalEntrySvc.Find("FiscalPer", "FiscalCalendarID = " + GLJournalEntrySvc.Quote(row["FiscalCalendarID"]) + " AND FiscalYear = " + fiscalYear
+                + " AND FiscalYearSuffix = " + GLJournalEntrySvc.Quote(suffix)).Select(p => Convert.ToString(p["FiscalPeriod"])));
         }
 
         /// <summary>Reads the group; false when there is none of that ID.</summary>
@@ -217,13 +224,17 @@ namespace Erp.Adapters
             DataRow row = Row;
             if (GLJournalEntrySvc.Find("FiscalYr", "FiscalCalendarID = " + GLJournalEntrySvc.Quote(row["FiscalCalendarID"]) + " AND FiscalYear = " + fiscalYear).Length == 0)
                 throw new BusinessObjectException("Fiscal year " + fiscalYear + " is not valid.", "ChangeFiscalYear");
+            row["DspFiscalPeriod"] = Periods(row, fiscalYear, row["FiscalYearSuffix"]);
             return true;
         }
 
         public bool ChangeFiscalYearSuffix(string suffix)
         {
             DataRow row = Row;
-            return GLJournalEntrySvc.Find("FiscalYr", "FiscalCalendarID = " + GLJournalEntrySvc.Quote(row["FiscalCalendarID"]) + " AND FiscalYear = " + row["FiscalYear"] + " AND FiscalYearSuffix = " + GLJournalEntrySvc.Quote(suffix)).Length > 0;
+            if (GLJournalEntrySvc.Find("FiscalYr", "FiscalCalendarID = " + GLJournalEntrySvc.Quote(row["FiscalCalendarID"]) + " AND FiscalYear = " + row["FiscalYear"] + " AND FiscalYearSuffix = " + GLJournalEntrySvc.Quote(suffix)).Length == 0)
+                return false;
+            row["DspFiscalPeriod"] = Periods(row, row["FiscalYear"], suffix);
+            return true;
         }
 
         /// <summary>A period of the group's fiscal year; a closed one is refused.</summary>
@@ -234,7 +245,6 @@ namespace Erp.Adapters
                 + " AND FiscalYearSuffix = " + GLJournalEntrySvc.Quote(row["FiscalYearSuffix"]) + " AND FiscalPeriod = " + fiscalPeriod).FirstOrDefault();
             if (period == null || (bool)period["ClosedPeriod"])
                 throw new BusinessObjectException("Fiscal period " + fiscalPeriod + " is not open.", "ChangeFiscalPeriod");
-            row["DspFiscalPeriod"] = fiscalPeriod.ToString();
             return true;
         }
 

@@ -35,6 +35,21 @@ namespace Ice.Lib.Framework
             set { Text = value; }
         }
 
+        /// <summary>The account shown puts its description (the server's account in the row's chart) in the description column of its view, unless read-only.</summary>
+        public override void ShowValue(object value, bool readOnly)
+        {
+            base.ShowValue(value, readOnly);
+            System.Data.DataRow row = BoundView == null ? null : BoundView.CurrentDataRow;
+            string[] description = (EpiBindingDescription ?? "").Split('.'), chart = (EpiCOACodeColumn ?? "").Split('.');
+            if (readOnly || row == null || description.Length != 2 || description[0] != BoundView.ViewName || chart.Length != 2 || !row.Table.Columns.Contains(chart[1]))
+                return;
+            var accounts = (System.Data.DataRow[])System.Type.GetType("Erp.Services.BO.GLJournalEntrySvc, Stubs.Erp").GetMethod("Find").Invoke(null,
+                new object[] { "GLAccount", "COACode = '" + row[chart[1]].ToString().Replace("'", "''") + "' AND GLAccount = '" + Text.Replace("'", "''") + "'" });
+            object text = accounts.Length == 0 ? string.Empty : accounts[0]["AccountDesc"];
+            if (!Equals(row[description[1]], text))
+                row[description[1]] = text;
+        }
+
         protected override void OnTextChanged(System.EventArgs e)
         {
             base.OnTextChanged(e);

@@ -32,6 +32,9 @@ namespace Ice.Lib.Framework
             }
         }
 
+        /// <summary>The view the box is bound to.</summary>
+        protected EpiDataView BoundView { get { return view; } }
+
         public string DBColumn { get; set; }
 
         public string EpiGuid { get; set; }

@@ -11,6 +11,7 @@ namespace Ice.Lib.Framework
     {
         private EpiDataView view;
         private string column;
+        private bool refilling;
 
         /// <summary>The filter with its "?[Column,'default']" parameters filled from the bound view's current row.</summary>
         protected string Filled(string filter)
@@ -103,9 +104,21 @@ namespace Ice.Lib.Framework
             Enabled = !readOnly;
         }
 
+        /// <summary>A new list shows the bound column's value again: filling the list picks nothing.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            refilling = true;
+            base.OnDataSourceChanged(e);
+            refilling = false;
+            if (view != null && !string.IsNullOrEmpty(ValueMember) && view.CurrentDataRow != null && view.CurrentDataRow.Table.Columns.Contains(column))
+                Value = view.CurrentDataRow[column];
+        }
+
         protected override void OnSelectedValueChanged(EventArgs e)
         {
             base.OnSelectedValueChanged(e);
+            if (refilling)
+                return;
             if (view != null && SelectedIndex >= 0)
                 view.SetValue(column, SelectedValue);
             if (view != null && SelectedIndex >= 0 && DescColumnName != null && DescColumnName != column)

@@ -56,7 +56,12 @@ namespace Ice.Lib.Framework
             try
             {
                 if (IsCurrentCellInEditMode && !IsCurrentCellDirty)
+                {
+                    // the grid keeps the focus its closing cell editor held, so no other view is entered
+                    if (EditingControl != null && EditingControl.Focused)
+                        Focus();
                     CancelEdit();
+                }
                 System.Windows.Forms.DataGridViewColumn first = Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
                 if (view.HasRow && view.Row < RowCount && first != null && (CurrentRow == null || CurrentRow.Index != view.Row))
                     CurrentCell = ((System.Windows.Forms.DataGridView)this).Rows[view.Row].Cells[first.Index];
@@ -64,9 +69,9 @@ namespace Ice.Lib.Framework
             catch (InvalidOperationException)
             {
             }
-            catch (ArgumentOutOfRangeException)
+            catch (SystemException e) when (e is ArgumentOutOfRangeException || e is IndexOutOfRangeException)
             {
-                // the grid has not taken the view's new rows yet; it shows them on its next change
+                // the grid has not taken the view's new or dropped rows yet; it shows them on its next change
             }
             finally
             {
