@@ -103,6 +103,16 @@ namespace Ice.Lib.Framework
             Enabled = !readOnly;
         }
 
+        /// <summary>A new list shows the bound column's value again: filling the list picks nothing.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            PickingByCode = true;
+            base.OnDataSourceChanged(e);
+            if (view != null && !string.IsNullOrEmpty(ValueMember) && view.CurrentDataRow != null && view.CurrentDataRow.Table.Columns.Contains(column))
+                Value = view.CurrentDataRow[column];
+            PickingByCode = false;
+        }
+
         /// <summary>The user's pick goes to the bound column (and its description column); a pick made by code does not.</summary>
         protected override void OnSelectedValueChanged(EventArgs e)
         {
