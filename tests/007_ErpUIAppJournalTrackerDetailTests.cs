@@ -148,6 +148,17 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void Open_ShowsMenuBarToolbarAndNavigationWithinTheTopArea()
+        {
+            Open();
+            var top = Screen.Find<Control>(form, "_SonomaForm_Toolbars_Dock_Area_Top");
+            List<MenuStrip> bars = top.Controls.OfType<MenuStrip>().Where(s => s.Visible).ToList();
+            Assert.Equal(new[] { "MainMenu", "Standard Tools", "Navigation Toolbar" }, bars.Select(s => s.Name).Reverse());
+            Assert.Contains(Tool("FileMenu").Owner, bars);
+            Assert.True(bars.All(s => s.Bottom <= top.Height));
+        }
+
+        [Fact]
         public void OpenWithKeys_LoadsTheJournal()
         {
             var keys = new CompoundKeyBinding();

@@ -110,13 +110,14 @@ namespace Infragistics.Win.UltraWinToolbars
             int height = 0;
             foreach (UltraToolbar toolbar in Toolbars.OrderByDescending(t => t.DockedRow).ThenByDescending(t => t.DockedColumn))
             {
-                var strip = new MenuStrip { Name = toolbar.Key, Text = toolbar.Text, Dock = DockStyle.Top, Visible = toolbar.Visible && toolbar.NonInheritedTools.Count > 0 };
+                bool shown = toolbar.Visible && toolbar.NonInheritedTools.Count > 0;
+                var strip = new MenuStrip { Name = toolbar.Key, Text = toolbar.Text, Dock = DockStyle.Top, Visible = shown };
                 toolbar.NonInheritedTools.Changed = Build;
                 foreach (ToolBase tool in toolbar.NonInheritedTools)
                     strip.Items.Add(Held(tool) ?? MakeItem(tool));
                 host.Controls.Add(strip);
                 strips.Add(strip);
-                height += strip.Visible ? strip.PreferredSize.Height : 0;
+                height += shown ? strip.PreferredSize.Height : 0;
             }
             if (host != dockWithinContainer)
             {
