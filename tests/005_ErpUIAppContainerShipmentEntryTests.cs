@@ -214,6 +214,19 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void PlainNewOnTheHeaderDetailSheetMakesANewContainer()
+        {
+            EpiBaseForm form = Screen.Open("Erp.UI.ContainerShipmentEntry");
+            Click(form, "EpiAddNewNewContainer");
+            Type(form, "ContainerHeader.ContainerDescription", "Job 1 New");
+            Click(form, "SaveTool");
+            Enter(form, "ContainerHeader.ContainerDescription");
+            Click(form, "NewTool");
+            Assert.Equal("A", Current(form, "ContainerHeader")["RowMod"]);
+            Answering(form.Close);
+        }
+
+        [Fact]
         public void SaveWithItsPromptsUndoDeleteRefreshClearAndClose()
         {
             EpiBaseForm form = NewContainerWithLine("Job 2", 3);

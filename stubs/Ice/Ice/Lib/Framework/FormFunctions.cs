@@ -1,16 +1,19 @@
 // Stand-in for the framework's form helpers: which sheet is active, whether the client runs in a browser
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Ice.Lib.Framework
 {
     public static class FormFunctions
     {
-        /// <summary>The key of the sheet (tab) shown at the front inside the panel, the innermost one where sheets nest.</summary>
+        /// <summary>The key of the sheet (tab) shown at the front inside the panel, the innermost one where sheets nest
+        /// (a sheet that is a dock panel holds sheets; the tabs inside another sheet's panel are that sheet's own).</summary>
         public static string GetActiveSheetKey(Control panel)
         {
             string key = null;
-            for (TabControl tabs = NearestTabs(panel); tabs != null && tabs.SelectedTab != null; tabs = NearestTabs(tabs.SelectedTab))
+            for (TabControl tabs = NearestTabs(panel); tabs != null && tabs.SelectedTab != null;
+                tabs = tabs.SelectedTab.Controls.OfType<EpiDockManagerPanel>().Any() ? NearestTabs(tabs.SelectedTab) : null)
                 key = tabs.SelectedTab.Name;
             return key;
         }
