@@ -240,10 +240,14 @@ namespace Erp.Tests
             NewGroup(form, "TREEGRP");
             Screen.Click(form, "EpiAddNewNewJournal");
             Line(form, "6000", "cedDebit", "5");
+            // the journal's header stands above its lines: a line made from the header shows beside it
+            Assert.True(Screen.Find<Control>(form, "journalPanel1").Visible && Screen.Find<Control>(form, "journalDetDockPanel1").Visible);
             Screen.Click(form, "SaveTool");
             var tree = Screen.Find<TreeView>(form, "epiTreeView");
             tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
             Assert.True(Screen.Find<Control>(Screen.Find<Control>(form, "lineDetailPanel1"), "glaeGLAccount").Visible);
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            Assert.True(Screen.Find<Control>(form, "journalPanel1").Visible);
             tree.SelectedNode = tree.Nodes[0];
             Assert.True(Screen.Find<Control>(form, "txtGrpID").Visible);
             form.Close();

@@ -178,7 +178,7 @@ namespace Erp.Tests
 
                 Bound<CheckBox>(form, "ManifestUPSPanel", "SubShipH.UPSQuantumView").Checked = true;
                 Tests.Screen.Click(form, "EpiAddNewnewUPSEmail");
-                Type(Bound<TextBox>(form, "manifestUPSInfoPanel", "SubShipUPS.EmailAddress"), "dock@plateco.example");
+                Type(Bound<TextBox>(form, "manifestUPSInfoPanel1", "SubShipUPS.EmailAddress"), "dock@plateco.example");
                 Tests.Screen.Click(form, "EpiAddNewNewShipCOO");
                 Bound<Erp.UI.Controls.Combos.CountryCombo>(form, "cooDetail", "ShipCOO.OrigCountry").Value = 2;
                 Type(Bound<TextBox>(form, "cooDetail", "ShipCOO.QtyPerc"), "100");

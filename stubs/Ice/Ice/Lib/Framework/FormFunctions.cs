@@ -8,7 +8,8 @@ namespace Ice.Lib.Framework
     public static class FormFunctions
     {
         /// <summary>The key of the sheet (tab) shown at the front inside the panel, the innermost one where sheets nest
-        /// (a sheet that is a dock panel holds sheets; the tabs inside another sheet's panel are that sheet's own).</summary>
+        /// (a sheet that is a dock panel holds sheets; the tabs inside another sheet's panel are that sheet's own);
+        /// of panes side by side or stacked, the one holding the focus.</summary>
         public static string GetActiveSheetKey(Control panel)
         {
             string key = null;
@@ -44,7 +45,7 @@ namespace Ice.Lib.Framework
         {
             var queue = new Queue<Control>(new[] { parent });
             while (queue.Count > 0)
-                foreach (Control child in queue.Dequeue().Controls)
+                foreach (Control child in queue.Dequeue().Controls.Cast<Control>().OrderBy(c => !c.ContainsFocus))
                 {
                     if (child is TabControl)
                         return (TabControl)child;

@@ -19,10 +19,10 @@ namespace Infragistics.Win.UltraWinDock
         /// <summary>The tab page that shows this pane once its manager has laid it out.</summary>
         internal TabPage Page { get; set; }
 
-        /// <summary>Brings the pane's tab to the front.</summary>
+        /// <summary>Brings the pane's tab (or the tabs holding a pane that stands beside others) to the front.</summary>
         public void Activate()
         {
-            for (Control page = Page; page != null; page = page.Parent)
+            for (Control page = Page ?? (this as DockableControlPane)?.Control; page != null; page = page.Parent)
                 if (page is TabPage && page.Parent is TabControl)
                     ((TabControl)page.Parent).SelectedTab = (TabPage)page;
         }

@@ -1,4 +1,4 @@
-// Stand-in for Infragistics.Win.UltraWinDock.UltraDockManager: each dock area's panes become the tabs of one TabControl where the panes' windows stand
+// Stand-in for Infragistics.Win.UltraWinDock.UltraDockManager: a tab group's panes become the tabs of one TabControl where the panes' windows stand; other areas stack their panes or set them side by side
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -101,10 +101,37 @@ namespace Infragistics.Win.UltraWinDock
                 panes[0].Control.Dock = DockStyle.Fill;
                 return;
             }
-            var tabs = new TabControl { Dock = DockStyle.Fill, Name = area.Key ?? "" };
+            if (area.ChildPaneStyle == ChildPaneStyle.TabGroup)
+            {
+                Tabs(panes, area.Key, where).Dock = DockStyle.Fill;
+                return;
+            }
+            // panes side by side (horizontal style) or stacked, a tab group as its tabs; the last one fills what the others leave
+            List<DockablePaneBase> parts = area.Panes.Where(p => Flatten(new[] { p }).Intersect(panes).Any()).ToList();
+            bool beside = area.ChildPaneStyle == ChildPaneStyle.HorizontalWithXYSplitters;
+            foreach (DockablePaneBase part in parts)
+            {
+                var pane = part as DockableControlPane;
+                Control shown = pane != null ? pane.Control.Parent
+                    : Tabs(Flatten(((DockableGroupPane)part).Panes).OfType<DockableControlPane>().Intersect(panes), part.Key, where);
+                if (pane != null)
+                    pane.Control.Dock = DockStyle.Fill;
+                shown.Dock = part == parts.Last() ? DockStyle.Fill : beside ? DockStyle.Left : DockStyle.Top;
+                if (beside)
+                    shown.Width = where.Width / parts.Count;
+                shown.BringToFront();
+            }
+        }
+
+        /// <summary>The panes as the tabs of one TabControl where their windows stood, sized as the first window.</summary>
+        private static TabControl Tabs(IEnumerable<DockableControlPane> panes, string key, Control where)
+        {
+            var tabs = new TabControl { Name = key ?? "" };
             foreach (DockableControlPane pane in panes)
             {
                 Control oldWindow = pane.Control.Parent;
+                if (tabs.TabCount == 0 && oldWindow != null)
+                    tabs.Size = new System.Drawing.Size(oldWindow.Right, oldWindow.Bottom);
                 pane.Page = new TabPage(pane.TextTab ?? pane.Text ?? pane.Key ?? pane.Control.Name) { Name = pane.Key ?? "" };
                 pane.Control.Dock = DockStyle.Fill;
                 pane.Page.Controls.Add(pane.Control);
@@ -114,6 +141,7 @@ namespace Infragistics.Win.UltraWinDock
             }
             where.Controls.Add(tabs);
             tabs.BringToFront();
+            return tabs;
         }
     }
 }
