@@ -434,6 +434,42 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void ReferenceTypesOfATaxLineAreListedAsItsReportingModuleAllows_InTheFieldAndInTheGridCell()
+        {
+            var form = Screen.Open(Part);
+            Answer(form);
+            NewGroup(form, "REFTYPEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            DropAndPick(Screen.Find<Control>(form, "journalPanel1"), "cmbTaxHandling", "1");
+            Line(form, "6000", "cedDebit", "100");
+            Control line = Sheet(form, "journalLine");
+            Screen.Find<CheckBox>(line, "chkTaxLine").Checked = true;
+            Pick(line, "cmbReportModule", "0");
+            Func<ComboBox, string[]> dropped = list =>
+            {
+                list.DroppedDown = true;
+                Application.DoEvents();
+                return list.Items.Cast<DataRowView>().Select(r => r["Code"].ToString()).ToArray();
+            };
+            var grid = Screen.Find<DataGridView>(Sheet(form, "journalList"), "grdJournalList");
+            grid.CurrentCell = grid.Rows[0].Cells["LineReferenceType"];
+            grid.BeginEdit(true);
+            var cell = Screen.Find<ComboBox>(grid, "cellList");
+            Assert.Equal(new[] { "AP", "BT" }, dropped(cell));
+            cell.SelectedValue = "BT";
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell, new object[] { EventArgs.Empty });
+            cell.DroppedDown = false;
+            Application.DoEvents();
+            Assert.Equal("BT", ((DataRowView)grid.Rows[0].DataBoundItem)["LineReferenceType"]);
+            var field = Screen.Find<ComboBox>(Sheet(form, "lineReference"), "cmbLineReferenceType");
+            Assert.Equal(new[] { "AP", "BT" }, dropped(field));
+            field.DroppedDown = false;
+            Application.DoEvents();
+            Assert.Equal(new object[] { 3, "BT" }, new[] { field.Items.Count, field.SelectedValue });
+            form.Close();
+        }
+
         private static void DropAndPick(Control parent, string name, object value)
         {
             var combo = Screen.Find<ComboBox>(parent, name);

@@ -26,7 +26,7 @@ namespace Erp.BO
                 if (codes.Length == 0)
                     continue;
                 var list = new DataTable("CodeList");
-                list.Columns.Add("CodeID");
+                list.Columns.Add("Code");
                 list.Columns.Add("CodeDesc");
                 foreach (DataRow code in codes)
                     list.Rows.Add(code["Code"], code["Description"]);

@@ -43,7 +43,25 @@ namespace Ice.Lib.Framework
 
         public object IDataViewer { get; set; }
 
-        public string RowFilter { get; set; }
+        private string rowFilter;
+
+        /// <summary>Which of the list's items show (a DataView filter on the list).</summary>
+        public string RowFilter
+        {
+            get { return rowFilter; }
+            set
+            {
+                rowFilter = value;
+                System.Data.DataView items = DataSource as System.Data.DataView ?? (DataSource is System.Data.DataTable ? ((System.Data.DataTable)DataSource).DefaultView : null);
+                EpiDataView bound = view;
+                object shown = Value;
+                view = null;   // narrowing the list is no pick: the row keeps its value, shown while the list holds it
+                if (items != null)
+                    items.RowFilter = value ?? "";
+                Value = shown;
+                view = bound;
+            }
+        }
 
         public string[] EpiHiddenColumnsAppend { get; set; }
 

@@ -78,6 +78,8 @@ namespace Ice.Lib.Framework
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
+            if (view != null && CurrentCell != null)
+                view.Column = view.dataView.Table.Columns.IndexOf(Columns[CurrentCell.ColumnIndex].DataPropertyName);
             if (showing || listResetting || view == null || CurrentRow == null || CurrentRow.Index >= view.dataView.Count || CurrentRow.Index == view.Row)
                 return;
             try

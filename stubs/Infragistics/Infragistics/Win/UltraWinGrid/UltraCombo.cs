@@ -35,6 +35,15 @@ namespace Infragistics.Win.UltraWinGrid
                 AfterCloseUp(this, e);
         }
 
+        /// <summary>The combo's list drops (or closes) in a grid cell whose value list it is: it does what its own drop (or close) does.</summary>
+        internal void DropInCell(bool closed)
+        {
+            if (closed)
+                OnDropDownClosed(EventArgs.Empty);
+            else
+                OnDropDown(EventArgs.Empty);
+        }
+
         /// <summary>DropDownList lets the user only pick; DropDown lets them type too.</summary>
         public new UltraComboStyle DropDownStyle
         {

@@ -109,6 +109,65 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>The list that drops in a cell whose column takes its values from a combo (its value list), that combo and the cell.</summary>
+        private ComboBox cellList;
+        private UltraCombo cellValues;
+        private DataGridViewCell listCell;
+
+        /// <summary>A cell whose column takes its values from a combo is edited by picking in that combo's list, shown in the cell.</summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            UltraGridColumn designed = Designed(e.ColumnIndex);
+            if (e.Cancel || designed == null || !(designed.ValueList is UltraCombo))
+                return;
+            e.Cancel = true;
+            cellValues = (UltraCombo)designed.ValueList;
+            listCell = this[e.ColumnIndex, e.RowIndex];
+            if (cellList == null)
+            {
+                cellList = new ComboBox { Name = "cellList", DropDownStyle = ComboBoxStyle.DropDownList };
+                cellList.DropDown += (s, a) => DropCellList();
+                cellList.DropDownClosed += (s, a) =>
+                {
+                    cellValues.DropInCell(true);
+                    Focus();
+                };
+                cellList.SelectionChangeCommitted += (s, a) =>
+                {
+                    listCell.Value = cellList.SelectedValue;
+                    OnCellEndEdit(new DataGridViewCellEventArgs(listCell.ColumnIndex, listCell.RowIndex));
+                };
+                cellList.Leave += (s, a) => cellList.Visible = false;
+                Controls.Add(cellList);
+            }
+            ShowList();
+            cellList.SelectedValue = listCell.Value;
+            cellList.Bounds = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            cellList.Visible = true;
+            cellList.Focus();
+        }
+
+        /// <summary>The cell's list drops: the combo lists anew as its own drop does, then the grid's handlers may narrow it.</summary>
+        private void DropCellList()
+        {
+            cellValues.DropInCell(false);
+            ShowList();
+            if (BeforeCellListDropDown != null)
+                BeforeCellListDropDown(this, new CancelableCellEventArgs(new UltraGridCell(listCell.OwningRow.DataBoundItem as System.Data.DataRowView, listCell.OwningColumn.DataPropertyName, this, listCell.RowIndex)));
+        }
+
+        /// <summary>The cell's list shows the items of the combo's list.</summary>
+        private void ShowList()
+        {
+            if (cellList.DataSource == cellValues.DataSource)
+                return;
+            cellList.DataSource = null;
+            cellList.ValueMember = cellValues.ValueMember;
+            cellList.DisplayMember = cellValues.DisplayMember;
+            cellList.DataSource = cellValues.DataSource;
+        }
+
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
