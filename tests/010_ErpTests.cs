@@ -127,7 +127,7 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void RelaunchFromAProcessSetOrTheAgentLoadsTheSavedParameters()
+        public void RelaunchFromAProcessSetOrTheAgentLoadsTheSavedParameters_OrNewOnesForATaskTheAgentDoesNotHold()
         {
             Form form = Screen.Open(Part);
             Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue = "WEST";
@@ -145,6 +145,11 @@ namespace Erp.Tests
             form = Screen.Open(Part, new ReportArgs { agentID = "", angetSchedNum = 1, agentTaskNum = submitted });
             Assert.Equal("EAST", Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue);
             Assert.Equal(1, Screen.Find<ComboBox>(form, "cboSchedule").SelectedValue);
+            form.Close();
+            form = Screen.Open(Part, new ReportArgs { agentID = "", angetSchedNum = 1, agentTaskNum = int.MaxValue });
+            Screen.Find<ComboBox>(form, "cmbPlant").SelectedValue = "EAST";
+            Screen.Click(form, "GenerateTool");
+            DataRowAssert(LastRun, "RunDirect", "EAST", "", "");
             form.Close();
         }
 

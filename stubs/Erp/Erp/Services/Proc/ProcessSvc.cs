@@ -23,10 +23,11 @@ namespace Erp.Services.Proc
             return ds;
         }
 
-        /// <summary>The parameters of the task the agent holds under this schedule and task number.</summary>
+        /// <summary>The parameters of the task the agent holds under this schedule and task number; new parameters for a task it does not hold.</summary>
         public TDataSet GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            return Load(runs.LastOrDefault(r => r.Action == "SubmitToAgent" && r.AgentSchedNum == agentSchedNum && r.TaskNum == agentTaskNum));
+            ProcessRun run = runs.LastOrDefault(r => r.Action == "SubmitToAgent" && r.AgentSchedNum == agentSchedNum && r.TaskNum == agentTaskNum);
+            return run == null ? GetNewParameters() : Load(run);
         }
 
         /// <summary>The tokens a parameter of this data type may hold, from the types of the parameter columns.</summary>
