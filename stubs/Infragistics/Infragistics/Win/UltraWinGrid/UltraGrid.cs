@@ -1,4 +1,4 @@
-// Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid, on a DataGridView: its band's columns hidden, formatted and shown through their value lists as designed; Insert asks for a new row, Delete for deleting the current one
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid, on a DataGridView: its band's columns hidden, formatted and shown through their value lists as designed, a combo value list dropping in its cells; Insert asks for a new row, Delete for deleting the current one
 using System;
 using System.ComponentModel;
 using System.Linq;
