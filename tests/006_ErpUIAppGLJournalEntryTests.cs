@@ -248,10 +248,14 @@ namespace Erp.Tests
             NewGroup(form, "TREEGRP");
             Screen.Click(form, "EpiAddNewNewJournal");
             Line(form, "6000", "cedDebit", "5");
+            // the journal's header stands above its lines: a line made from the header shows beside it
+            Assert.True(Screen.Find<Control>(form, "journalPanel1").Visible && Screen.Find<Control>(form, "journalDetDockPanel1").Visible);
             Screen.Click(form, "SaveTool");
             var tree = Screen.Find<TreeView>(form, "epiTreeView");
             tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
             Assert.True(Screen.Find<Control>(Screen.Find<Control>(form, "lineDetailPanel1"), "glaeGLAccount").Visible);
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            Assert.True(Screen.Find<Control>(form, "journalPanel1").Visible);
             tree.SelectedNode = tree.Nodes[0];
             Assert.True(Screen.Find<Control>(form, "txtGrpID").Visible);
             form.Close();
@@ -495,6 +499,42 @@ namespace Erp.Tests
             Assert.Equal(new object[] { "GLJ", true }, new[] { journal["TranDocTypeID"], journal["CorrAccounting"] });
             Assert.Equal("SECOND", GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'CORRGRP'").Single()["ExtCompanyID"]);
             Assert.Empty(seen);
+            form.Close();
+        }
+
+        [Fact]
+        public void ReferenceTypesOfATaxLineAreListedAsItsReportingModuleAllows_InTheFieldAndInTheGridCell()
+        {
+            var form = Screen.Open(Part);
+            Answer(form);
+            NewGroup(form, "REFTYPEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            DropAndPick(Screen.Find<Control>(form, "journalPanel1"), "cmbTaxHandling", "1");
+            Line(form, "6000", "cedDebit", "100");
+            Control line = Sheet(form, "journalLine");
+            Screen.Find<CheckBox>(line, "chkTaxLine").Checked = true;
+            Pick(line, "cmbReportModule", "0");
+            Func<ComboBox, string[]> dropped = list =>
+            {
+                list.DroppedDown = true;
+                Application.DoEvents();
+                return list.Items.Cast<DataRowView>().Select(r => r["Code"].ToString()).ToArray();
+            };
+            var grid = Screen.Find<DataGridView>(Sheet(form, "journalList"), "grdJournalList");
+            grid.CurrentCell = grid.Rows[0].Cells["LineReferenceType"];
+            grid.BeginEdit(true);
+            var cell = Screen.Find<ComboBox>(grid, "cellList");
+            Assert.Equal(new[] { "AP", "BT" }, dropped(cell));
+            cell.SelectedValue = "BT";
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell, new object[] { EventArgs.Empty });
+            cell.DroppedDown = false;
+            Application.DoEvents();
+            Assert.Equal("BT", ((DataRowView)grid.Rows[0].DataBoundItem)["LineReferenceType"]);
+            var field = Screen.Find<ComboBox>(Sheet(form, "lineReference"), "cmbLineReferenceType");
+            Assert.Equal(new[] { "AP", "BT" }, dropped(field));
+            field.DroppedDown = false;
+            Application.DoEvents();
+            Assert.Equal(new object[] { 3, "BT" }, new[] { field.Items.Count, field.SelectedValue });
             form.Close();
         }
 
