@@ -44,6 +44,22 @@ namespace Ice.Lib.Framework
             view.dataView.ListChanged += (s, e) => listResetting = false;
         }
 
+        /// <summary>Set while the focus leaves the grid: the edit it ends goes to the row, and the focus goes on.</summary>
+        private bool leaving;
+
+        protected override void OnLeave(EventArgs e)
+        {
+            leaving = true;
+            try
+            {
+                base.OnLeave(e);
+            }
+            finally
+            {
+                leaving = false;
+            }
+        }
+
         /// <summary>Set while the rows are shown anew (the view's filter changed): the grid's row then follows the view, not the other way.</summary>
         private bool listResetting;
 
@@ -57,8 +73,8 @@ namespace Ice.Lib.Framework
             {
                 if (IsCurrentCellInEditMode && !IsCurrentCellDirty)
                 {
-                    // the grid keeps the focus its closing cell editor held, so no other view is entered
-                    if (EditingControl != null && EditingControl.Focused)
+                    // the grid keeps the focus its closing cell editor held, so no other view is entered (unless the focus is leaving it)
+                    if (!leaving && EditingControl != null && EditingControl.Focused)
                         Focus();
                     CancelEdit();
                 }
