@@ -159,14 +159,9 @@ namespace Erp.Tests
             Form form = Screen.Open(Part);
             Screen.Find<CheckBox>(form, "chkContinuous").Checked = true;
             Type(form, "txtContinuous", "15");
-            string shown = null;
-            Answer(box =>
-            {
-                shown = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
-                box.Controls.OfType<Button>().First().PerformClick();
-            });
+            var shown = Screen.AnswerMessage();
             Type(form, "txtContinuous", "abc");
-            Assert.Equal("Input string was not in a correct format.", shown);
+            Assert.Equal("Input string was not in a correct format.", shown());
             Assert.Equal("15", Screen.Find<TextBox>(form, "txtContinuous").Text);
             form.Close();
         }

@@ -103,20 +103,9 @@ namespace Erp.Tests
         public void GenerateWithNoCurrencyShowsTheServersMessageAndTheScreenGoesOn()
         {
             EpiBaseForm form = Screen.Open(Part);
-            string shown = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (box == null)
-                    return;
-                timer.Dispose();
-                shown = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
-                box.Controls.OfType<Button>().First().PerformClick();
-            };
-            timer.Start();
+            var shown = Screen.AnswerMessage();
             Screen.Click(form, "GenerateTool");
-            Assert.Equal("Currency  not found.", shown);
+            Assert.Equal("Currency  not found.", shown());
             Assert.True(form.Visible);
             form.Close();
         }

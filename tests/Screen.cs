@@ -31,6 +31,24 @@ namespace Erp.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Presses the first button of the next message box once it shows, as a user at the screen would; the getter gives its text.</summary>
+        public static System.Func<string> AnswerMessage()
+        {
+            string shown = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (box == null)
+                    return;
+                timer.Dispose();
+                shown = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+                box.Controls.OfType<Button>().First().PerformClick();
+            };
+            timer.Start();
+            return () => shown;
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).First();
