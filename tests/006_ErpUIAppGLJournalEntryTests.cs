@@ -664,5 +664,19 @@ namespace Erp.Tests
                     yield return sub;
             }
         }
+
+        [Fact]
+        public void StandardGroupOffersTheBooksNotMarkedManual()
+        {
+            var form = Screen.Open(Part);
+            Answer(form);
+            NewGroup(form, "BOOKGRP");
+            var books = Screen.Find<ComboBox>(form, "cboGLBook");
+            books.DroppedDown = true;
+            Application.DoEvents();
+            Assert.Equal(new[] { "MAIN", "LOCAL", "CORR" }, Listed(books));
+            books.DroppedDown = false;
+            form.Close();
+        }
     }
 }

@@ -34,10 +34,10 @@ namespace Erp.Adapters
             return GLBookData;
         }
 
-        /// <summary>The filter of the books journals are entered in by hand.</summary>
+        /// <summary>The filter of the books marked manual ("" when none is); the screen's journal books are the others.</summary>
         public string GetListManual()
         {
-            return string.Join(" or ", GLJournalEntrySvc.Seed.Tables["GLBook"].Rows.Cast<DataRow>().Select(b => "BookID = " + GLJournalEntrySvc.Quote(b["BookID"])));
+            return string.Join(" or ", GLJournalEntrySvc.Find("GLBook", "Manual = true").Select(b => "BookID = " + GLJournalEntrySvc.Quote(b["BookID"])));
         }
 
         /// <summary>The codes of a column as "code`description~...".</summary>

@@ -5,7 +5,7 @@ namespace Erp.Services.BO
 {
     public static class GLRecords
     {
-        public static DataTable Books { get { return SeedTable.Load("GLBook.txt", "BookID Description MainBook:Boolean CurrencyCode FiscalCalendarID COACode OpenBalUpdateOpt CorrAccounting:Boolean"); } }
+        public static DataTable Books { get { return SeedTable.Load("GLBook.txt", "BookID Description MainBook:Boolean CurrencyCode FiscalCalendarID COACode OpenBalUpdateOpt CorrAccounting:Boolean Manual:Boolean"); } }
 
         public static DataTable JournalCodes { get { return SeedTable.Load("JrnlCode.txt", "JournalCode JrnlDescription SystemJournal:Boolean AllowStatJournals:Boolean LegalNumberID"); } }
 
