@@ -678,5 +678,18 @@ namespace Erp.Tests
             books.DroppedDown = false;
             form.Close();
         }
+
+        [Fact]
+        public void StandardGroupIsStoredInTheYearAndPeriodOfItsApplyDate()
+        {
+            var form = Screen.Open(Part);
+            Answer(form, null, "Yes");
+            NewGroup(form, "DATEGRP");
+            Type(form, "dtpJournalDate", new DateTime(2027, 8, 20).ToShortDateString());
+            Screen.Click(form, "SaveTool");
+            DataRow stored = GLJournalEntrySvc.Groups.GLJrnGrp.Select("GroupID = 'DATEGRP'").Single();
+            Assert.Equal(new object[] { 2027, 3 }, new[] { stored["FiscalYear"], stored["FiscalPeriod"] });
+            form.Close();
+        }
     }
 }

@@ -138,7 +138,7 @@ namespace Erp.Adapters
             return true;
         }
 
-        /// <summary>Stores the changed groups: a group needs its ID, a journal code of the list and a date in an open period.</summary>
+        /// <summary>Stores the changed groups: a group needs its ID, a journal code of the list and a date in an open period; a standard group takes the year and period of its date.</summary>
         public void Update()
         {
             foreach (DataRow row in GLJrnGrpData.GLJrnGrp.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified).ToList())
@@ -149,6 +149,8 @@ namespace Erp.Adapters
                     throw new BusinessObjectException("Journal Code is not valid.", "Update");
                 if (row.RowState == DataRowState.Added && Stored((string)row["GroupID"]) != null)
                     throw new BusinessObjectException("Group " + row["GroupID"] + " already exists.", "Update");
+                if ((string)row["FiscalPeriodType"] == "S")
+                    SetDate(row, (DateTime)row["JEDate"]);
                 row["RowMod"] = string.Empty;
                 row["ActiveUserID"] = User;
                 GLJournalEntrySvc.Groups.GLJrnGrp.LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);
