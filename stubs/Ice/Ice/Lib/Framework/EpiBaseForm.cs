@@ -227,19 +227,20 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>The tools every form has though its designer does not make them: Clear and Refresh in the File menu where the form handles them,
-        /// Memo and Change Log in the Tools menu, EpiAddNew{name} in the New menu for each view with a new-record action;
+        /// Memo and Change Log in the Tools menu (captioned by the toolbars with their key in words), EpiAddNew{name} in the New menu
+        /// for each view with a new-record action, captioned with that name's text in the part's string table;
         /// the Actions menu shows when it holds tools.</summary>
         private void AddStandardTools(UltraToolbarsManager manager)
         {
             IEnumerable<EpiDataView> views = trans == null ? new EpiDataView[0] : trans.Views().Where(v => v.AddNewName != null).OrderBy(v => v.AddNewName.Length);
             foreach (string key in new[] { "ClearTool", "RefreshTool" })
                 if (GetType().GetMethod("OnClick" + key.Substring(0, key.Length - 4), BindingFlags.Instance | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).DeclaringType != typeof(EpiBaseForm))
-                    AddTool(manager, key, key.Substring(0, key.Length - 4), "FileMenu");
+                    AddTool(manager, key, null, "FileMenu");
             if (MemoHelper != null || ChangeLogHelper != null || trans is EpiMultiViewTransaction)
                 foreach (string key in new[] { "MemoTool", "ChangeLogTool" })
-                    AddTool(manager, key, key.Substring(0, key.Length - 4), "ToolsMenu");
+                    AddTool(manager, key, null, "ToolsMenu");
             foreach (EpiDataView view in views)
-                AddTool(manager, "EpiAddNew" + view.AddNewName, view.AddNewText + " " + view.ViewName, "NewMenuTool");
+                AddTool(manager, "EpiAddNew" + view.AddNewName, EpiString.Text(GetType().Assembly, view.AddNewName), "NewMenuTool");
             if (manager.Tools.Exists("ActionsMenu") && ((PopupMenuTool)manager.Tools["ActionsMenu"]).Tools.Count > 0)
                 manager.Tools["ActionsMenu"].SharedPropsInternal.Visible = true;
         }

@@ -32,7 +32,6 @@ namespace Ice.Lib.Framework
         public EpiDataView(bool addNew, string newName, string newText)
         {
             AddNewName = addNew ? newName : null;
-            AddNewText = newText;
         }
 
         public EpiDataView(bool addNew, string newName) : this(addNew, newName, null)
@@ -46,8 +45,6 @@ namespace Ice.Lib.Framework
         public event EpiRowChanged EpiRowChanged;
 
         public string AddNewName { get; private set; }
-
-        public string AddNewText { get; private set; }
 
         public string ViewName { get; set; }
 
