@@ -456,7 +456,7 @@ namespace Erp.Tests
             Enter(form, "ContainerHeader.LCDisburseMethod");
             Named<EpiUltraCombo>(form, "ContainerHeader.LCDisburseMethod").Value = "VOLUME";
             Assert.Equal("VOLUME", ContainerTrackingSvc.Db.Tables["ContainerHeader"].Rows.Find(Current(form, "ContainerHeader")["ContainerID"])["LCDisburseMethod"]);
-            Answering(form.Close, "No");
+            Answering(form.Close);
         }
 
         [Fact]

@@ -554,5 +554,21 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "BOL SubShip " + packNum + " ", "Packing SubShip " + packNum + " " }, ProcessCaller.Launched.Skip(launched + 1).Select(l => l.Value.ToString()));
             });
         }
+
+        [Fact]
+        public void LeavingTheWeightUnchangedKeepsTheServersWeight()
+        {
+            Screen("", (form, trans) =>
+            {
+                int packNum = NewSlipWithLine(form, trans);
+                Stored(packNum)["Weight"] = 12.5m;
+                Tests.Screen.Click(form, "RefreshTool");
+                TextBox weight = Bound<TextBox>(form, "SubConHeaderPanel", "SubShipH.Weight");
+                Type(weight, weight.Text);
+                Assert.Equal(new object[] { "13", 12.5m }, new[] { weight.Text, trans.subShipHView.dataView[0]["Weight"] });
+                Type(weight, "20");
+                Assert.Equal(20m, trans.subShipHView.dataView[0]["Weight"]);
+            });
+        }
     }
 }

@@ -10,6 +10,8 @@ namespace Ice.Lib.Framework
         private EpiDataView view;
         private string column;
         private string binding;
+        /// <summary>Whether the text changed since the view last showed its value: only then does leaving the box write it.</summary>
+        private bool edited;
 
         public EpiTextBox()
         {
@@ -56,6 +58,7 @@ namespace Ice.Lib.Framework
         public virtual void ShowValue(object value, bool readOnly)
         {
             Text = FormatValue(value);
+            edited = false;
             ReadOnly = readOnly;
         }
 
@@ -71,10 +74,16 @@ namespace Ice.Lib.Framework
             return text;
         }
 
+        protected override void OnTextChanged(EventArgs e)
+        {
+            edited = true;
+            base.OnTextChanged(e);
+        }
+
         protected override void OnValidated(EventArgs e)
         {
             base.OnValidated(e);
-            if (view != null && !ReadOnly)
+            if (view != null && !ReadOnly && edited)
                 view.SetValue(column, ParseText(Text));
         }
 
