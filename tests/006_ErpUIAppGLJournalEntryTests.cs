@@ -664,5 +664,35 @@ namespace Erp.Tests
                     yield return sub;
             }
         }
+
+        [Fact]
+        public void TaxRateCellListClosedWithNoPickKeepsTheRate()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "RATEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            DropAndPick(Screen.Find<Control>(form, "journalPanel1"), "cmbTaxHandling", "1");
+            Line(form, "6000", "cedDebit", "100");
+            Line(form, "2000", "cedDebit", "5");
+            Control line = Sheet(form, "journalLine");
+            Screen.Find<CheckBox>(line, "chkTaxLine").Checked = true;
+            Pick(line, "cmbTaxLiability", "DOM");
+            DropAndPick(line, "cmbTaxType", "VAT");
+            DropAndPick(line, "cmbTaxRate", "RED");
+            DropAndPick(line, "cmbTaxableLine", "1");
+            var grid = Screen.Find<DataGridView>(Sheet(form, "journalList"), "grdJournalList");
+            grid.CurrentCell = grid.Rows[1].Cells["TaxRate"];
+            grid.BeginEdit(true);
+            var cell = Screen.Find<ComboBox>(grid, "cellList");
+            cell.DroppedDown = true;
+            Application.DoEvents();
+            cell.DroppedDown = false;
+            Application.DoEvents();
+            Assert.Equal("RED", ((DataRowView)grid.Rows[1].DataBoundItem)["TaxRate"]);
+            Assert.Empty(seen);
+            form.Close();
+        }
+
     }
 }

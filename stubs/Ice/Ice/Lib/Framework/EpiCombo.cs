@@ -61,10 +61,11 @@ namespace Ice.Lib.Framework
             object value = Value;
             if (string.IsNullOrEmpty(ValueMember))
                 ValueMember = string.IsNullOrEmpty(DisplayMember) ? ListName : DisplayMember;
+            bool byCode = PickingByCode;
             PickingByCode = true;
             DataSource = ds.Tables[0];
             Value = value;
-            PickingByCode = false;
+            PickingByCode = byCode;
             if (DataRetrieved != null)
                 DataRetrieved(ds);
         }

@@ -54,11 +54,12 @@ namespace Ice.Lib.Framework
                 rowFilter = value;
                 System.Data.DataView items = DataSource as System.Data.DataView ?? (DataSource is System.Data.DataTable ? ((System.Data.DataTable)DataSource).DefaultView : null);
                 object shown = Value;
+                bool byCode = PickingByCode;
                 PickingByCode = true;   // narrowing the list is no pick: the row keeps its value, shown while the list holds it
                 if (items != null)
                     items.RowFilter = value ?? "";
                 Value = shown;
-                PickingByCode = false;
+                PickingByCode = byCode;
             }
         }
 
@@ -123,11 +124,12 @@ namespace Ice.Lib.Framework
         /// <summary>A new list shows the bound column's value again: filling the list picks nothing.</summary>
         protected override void OnDataSourceChanged(EventArgs e)
         {
+            bool byCode = PickingByCode;
             PickingByCode = true;
             base.OnDataSourceChanged(e);
             if (view != null && !string.IsNullOrEmpty(ValueMember) && view.CurrentDataRow != null && view.CurrentDataRow.Table.Columns.Contains(column))
                 Value = view.CurrentDataRow[column];
-            PickingByCode = false;
+            PickingByCode = byCode;
         }
 
         /// <summary>The user's pick goes to the bound column (and its description column); a pick made by code does not.</summary>

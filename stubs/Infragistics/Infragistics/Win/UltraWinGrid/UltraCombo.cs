@@ -86,9 +86,10 @@ namespace Infragistics.Win.UltraWinGrid
             get { return SelectedIndex < 0 ? null : Rows[SelectedIndex]; }
             set
             {
+                bool byCode = PickingByCode;
                 PickingByCode = true;
                 SelectedIndex = value == null ? -1 : value.Index;
-                PickingByCode = false;
+                PickingByCode = byCode;
             }
         }
 
