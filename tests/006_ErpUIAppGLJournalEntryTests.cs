@@ -694,5 +694,28 @@ namespace Erp.Tests
             form.Close();
         }
 
+        [Fact]
+        public void NewGroupAfterAClearedGroupWithAJournalSwitchesEntryMode()
+        {
+            string multipleBooks = Erp.License.ErpLicensableModules.MultipleBooks.ToString();
+            Host.Shell.Session.LicensedModules.Add(multipleBooks);
+            try
+            {
+                var form = Screen.Open(Part);
+                var seen = Answer(form);
+                NewGroup(form, "MODEGRP");
+                Screen.Click(form, "EpiAddNewNewJournal");
+                Screen.Click(form, "SaveTool");
+                Screen.Click(form, "ClearTool");
+                Screen.Click(form, "EpiAddNewNewGroup");
+                Assert.True(Screen.Find<RadioButton>(form, "rbtnSingleBook").Enabled);
+                Assert.Empty(seen);
+                form.Close();
+            }
+            finally
+            {
+                Host.Shell.Session.LicensedModules.Remove(multipleBooks);
+            }
+        }
     }
 }

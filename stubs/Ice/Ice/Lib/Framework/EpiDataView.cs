@@ -296,7 +296,10 @@ namespace Ice.Lib.Framework
             if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset && view.RowFilter != appliedFilter)
                 return;
             if (view.Count == 0)
+            {
                 row = -1;
+                currentRowSettings.Clear();
+            }
             else if (row < 0 || row >= view.Count)
                 row = 0;
             FilterChildren();
