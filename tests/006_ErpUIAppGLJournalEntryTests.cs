@@ -691,5 +691,58 @@ namespace Erp.Tests
             Assert.Equal(new object[] { 2027, 3 }, new[] { stored["FiscalYear"], stored["FiscalPeriod"] });
             form.Close();
         }
+
+        [Fact]
+        public void TaxRateCellListClosedWithNoPickKeepsTheRate()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "RATEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            DropAndPick(Screen.Find<Control>(form, "journalPanel1"), "cmbTaxHandling", "1");
+            Line(form, "6000", "cedDebit", "100");
+            Line(form, "2000", "cedDebit", "5");
+            Control line = Sheet(form, "journalLine");
+            Screen.Find<CheckBox>(line, "chkTaxLine").Checked = true;
+            Pick(line, "cmbTaxLiability", "DOM");
+            DropAndPick(line, "cmbTaxType", "VAT");
+            DropAndPick(line, "cmbTaxRate", "RED");
+            DropAndPick(line, "cmbTaxableLine", "1");
+            var grid = Screen.Find<DataGridView>(Sheet(form, "journalList"), "grdJournalList");
+            grid.CurrentCell = grid.Rows[1].Cells["TaxRate"];
+            grid.BeginEdit(true);
+            var cell = Screen.Find<ComboBox>(grid, "cellList");
+            cell.DroppedDown = true;
+            Application.DoEvents();
+            cell.DroppedDown = false;
+            Application.DoEvents();
+            Assert.Equal("RED", ((DataRowView)grid.Rows[1].DataBoundItem)["TaxRate"]);
+            Assert.Empty(seen);
+            form.Close();
+        }
+
+        [Fact]
+        public void NewGroupAfterAClearedGroupWithAJournalSwitchesEntryMode()
+        {
+            string multipleBooks = Erp.License.ErpLicensableModules.MultipleBooks.ToString();
+            Host.Shell.Session.LicensedModules.Add(multipleBooks);
+            try
+            {
+                var form = Screen.Open(Part);
+                var seen = Answer(form);
+                NewGroup(form, "MODEGRP");
+                Screen.Click(form, "EpiAddNewNewJournal");
+                Screen.Click(form, "SaveTool");
+                Screen.Click(form, "ClearTool");
+                Screen.Click(form, "EpiAddNewNewGroup");
+                Assert.True(Screen.Find<RadioButton>(form, "rbtnSingleBook").Enabled);
+                Assert.Empty(seen);
+                form.Close();
+            }
+            finally
+            {
+                Host.Shell.Session.LicensedModules.Remove(multipleBooks);
+            }
+        }
     }
 }
