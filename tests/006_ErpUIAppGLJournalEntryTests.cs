@@ -664,5 +664,28 @@ namespace Erp.Tests
                     yield return sub;
             }
         }
+
+        [Fact]
+        public void AccountsOfSavedLinesChangeOneAfterAnotherAndACurrencyLineConverts()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "IDXGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            Line(form, "1000", "cedDebit", "10");
+            Line(form, "6000", "cedDebit", "20");
+            Screen.Click(form, "SaveTool");
+            var tree = Screen.Find<TreeView>(form, "epiTreeView");
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+            Control line = Sheet(form, "journalLine");
+            Type(line, "glaeGLAccount", "6000");
+            tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[1];
+            line = Sheet(form, "journalLine");
+            Type(line, "glaeGLAccount", "1200");
+            Type(line, "cedDebitAcct", "200");
+            Assert.Equal(220m, decimal.Parse(Screen.Find<TextBox>(line, "cedDebit").Text));
+            Assert.Empty(seen);
+            form.Close();
+        }
     }
 }

@@ -77,8 +77,12 @@ namespace Erp.Adapters
                 GLJournalEntryData = handed;
             }
             foreach (DataTable table in copy.Tables.Cast<DataTable>().Where(t => t.PrimaryKey.Length > 0))
+            {
+                handed.Tables[table.TableName].BeginLoadData();
                 foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified))
                     handed.Tables[table.TableName].LoadDataRow(row.ItemArray, LoadOption.Upsert);
+                handed.Tables[table.TableName].EndLoadData();
+            }
             return answer;
         }
 

@@ -35,7 +35,8 @@ namespace Ice.Lib.Framework
             set { Text = value; }
         }
 
-        /// <summary>The account shown puts its description (the server's account in the row's chart) in the description column of its view, unless read-only.</summary>
+        /// <summary>The account shown puts its description (the server's account in the row's chart) in the description column of its view, unless read-only,
+        /// once the change that showed it is through (a screen's column handler may still be applying the account to the row).</summary>
         public override void ShowValue(object value, bool readOnly)
         {
             base.ShowValue(value, readOnly);
@@ -46,8 +47,12 @@ namespace Ice.Lib.Framework
             var accounts = (System.Data.DataRow[])System.Type.GetType("Erp.Services.BO.GLJournalEntrySvc, Stubs.Erp").GetMethod("Find").Invoke(null,
                 new object[] { "GLAccount", "COACode = '" + row[chart[1]].ToString().Replace("'", "''") + "' AND GLAccount = '" + Text.Replace("'", "''") + "'" });
             object text = accounts.Length == 0 ? string.Empty : accounts[0]["AccountDesc"];
-            if (!Equals(row[description[1]], text))
-                row[description[1]] = text;
+            if (!Equals(row[description[1]], text) && IsHandleCreated)
+                BeginInvoke((System.Action)(() =>
+                {
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.RowState != System.Data.DataRowState.Detached && !Equals(row[description[1]], text))
+                        row[description[1]] = text;
+                }));
         }
 
         protected override void OnTextChanged(System.EventArgs e)
