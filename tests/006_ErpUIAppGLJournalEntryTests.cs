@@ -70,7 +70,7 @@ namespace Erp.Tests
             Control sheet = Sheet(form, "journalLine");
             Invoke(Screen.Find<TextBox>(sheet, "glaeGLAccount"), "OnLostFocus", EventArgs.Empty);
             Assert.True(Screen.Find<Control>(sheet, "eshInvalidGLAccount").Visible);
-            Assert.Empty(seen);
+            Assert.Equal(new[] { "BusinessObjectException: GL Account 7777 is not valid." }, seen);
             Type(sheet, "glaeGLAccount", "6000");
             Assert.True(Screen.Find<TextBox>(sheet, "cedDebit").ReadOnly);
             Screen.Click(form, "SaveTool");

@@ -55,6 +55,23 @@ namespace Ice.Lib.Framework
                 }));
         }
 
+        /// <summary>A changed account goes first to the segment columns EpiBindingSegments names (SegValue1...: its '|'-separated parts, as the screens read them),
+        /// where the screen's segment handlers check it, then to the account column, whose handlers (the server's account check) follow.</summary>
+        protected override void OnValidated(System.EventArgs e)
+        {
+            string account = Text;
+            string[] segments = (EpiBindingSegments ?? "").Split('.');
+            System.Data.DataRow row = BoundView == null ? null : BoundView.CurrentDataRow;
+            if (!ReadOnly && row != null && segments.Length == 2 && segments[0] == BoundView.ViewName && !Equals(row[EpiBinding.Split('.')[1]], account))
+            {
+                string[] values = account.Split('|');
+                for (int i = 0; i < values.Length; i++)
+                    BoundView.SetValue(segments[1] + (i + 1), values[i]);
+                Text = account;   // the segment's change showed the row's account again
+            }
+            base.OnValidated(e);
+        }
+
         protected override void OnTextChanged(System.EventArgs e)
         {
             base.OnTextChanged(e);
