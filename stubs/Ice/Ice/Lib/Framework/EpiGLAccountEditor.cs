@@ -35,7 +35,8 @@ namespace Ice.Lib.Framework
             set { Text = value; }
         }
 
-        /// <summary>The account shown puts its description (the server's account in the row's chart) in the description column of its view, unless read-only.</summary>
+        /// <summary>The account shown puts its description (the server's account in the row's chart) in the description column of its view, unless read-only,
+        /// once the change that showed it is through (a screen's column handler may still be applying the account to the row).</summary>
         public override void ShowValue(object value, bool readOnly)
         {
             base.ShowValue(value, readOnly);
@@ -46,8 +47,29 @@ namespace Ice.Lib.Framework
             var accounts = (System.Data.DataRow[])System.Type.GetType("Erp.Services.BO.GLJournalEntrySvc, Stubs.Erp").GetMethod("Find").Invoke(null,
                 new object[] { "GLAccount", "COACode = '" + row[chart[1]].ToString().Replace("'", "''") + "' AND GLAccount = '" + Text.Replace("'", "''") + "'" });
             object text = accounts.Length == 0 ? string.Empty : accounts[0]["AccountDesc"];
-            if (!Equals(row[description[1]], text))
-                row[description[1]] = text;
+            if (!Equals(row[description[1]], text) && IsHandleCreated)
+                BeginInvoke((System.Action)(() =>
+                {
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.RowState != System.Data.DataRowState.Detached && !Equals(row[description[1]], text))
+                        row[description[1]] = text;
+                }));
+        }
+
+        /// <summary>A changed account goes first to the segment columns EpiBindingSegments names (SegValue1...: its '|'-separated parts, as the screens read them),
+        /// where the screen's segment handlers check it, then to the account column, whose handlers (the server's account check) follow.</summary>
+        protected override void OnValidated(System.EventArgs e)
+        {
+            string account = Text;
+            string[] segments = (EpiBindingSegments ?? "").Split('.');
+            System.Data.DataRow row = BoundView == null ? null : BoundView.CurrentDataRow;
+            if (!ReadOnly && row != null && segments.Length == 2 && segments[0] == BoundView.ViewName && !Equals(row[EpiBinding.Split('.')[1]], account))
+            {
+                string[] values = account.Split('|');
+                for (int i = 0; i < values.Length; i++)
+                    BoundView.SetValue(segments[1] + (i + 1), values[i]);
+                Text = account;   // the segment's change showed the row's account again
+            }
+            base.OnValidated(e);
         }
 
         protected override void OnTextChanged(System.EventArgs e)
