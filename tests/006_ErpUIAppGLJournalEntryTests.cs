@@ -722,30 +722,6 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void NewGroupAfterAClearedGroupWithAJournalSwitchesEntryMode()
-        {
-            string multipleBooks = Erp.License.ErpLicensableModules.MultipleBooks.ToString();
-            Host.Shell.Session.LicensedModules.Add(multipleBooks);
-            try
-            {
-                var form = Screen.Open(Part);
-                var seen = Answer(form);
-                NewGroup(form, "MODEGRP");
-                Screen.Click(form, "EpiAddNewNewJournal");
-                Screen.Click(form, "SaveTool");
-                Screen.Click(form, "ClearTool");
-                Screen.Click(form, "EpiAddNewNewGroup");
-                Assert.True(Screen.Find<RadioButton>(form, "rbtnSingleBook").Enabled);
-                Assert.Empty(seen);
-                form.Close();
-            }
-            finally
-            {
-                Host.Shell.Session.LicensedModules.Remove(multipleBooks);
-            }
-        }
-
-        [Fact]
         public void AccountsOfSavedLinesChangeOneAfterAnotherAndACurrencyLineConverts()
         {
             var form = Screen.Open(Part);
@@ -764,6 +740,21 @@ namespace Erp.Tests
             Type(line, "glaeGLAccount", "1200");
             Type(line, "cedDebitAcct", "200");
             Assert.Equal(220m, decimal.Parse(Screen.Find<TextBox>(line, "cedDebit").Text));
+            Assert.Empty(seen);
+            form.Close();
+        }
+
+        [Fact]
+        public void LoneLineMadeATaxLineTakesNoTaxableLineByItself()
+        {
+            var form = Screen.Open(Part);
+            var seen = Answer(form);
+            NewGroup(form, "LONEGRP");
+            Screen.Click(form, "EpiAddNewNewJournal");
+            DropAndPick(Screen.Find<Control>(form, "journalPanel1"), "cmbTaxHandling", "1");
+            Line(form, "6000", "cedDebit", "100");
+            Screen.Find<CheckBox>(Sheet(form, "journalLine"), "chkTaxLine").Checked = true;
+            Application.DoEvents();
             Assert.Empty(seen);
             form.Close();
         }

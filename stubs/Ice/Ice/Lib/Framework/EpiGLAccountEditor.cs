@@ -47,12 +47,15 @@ namespace Ice.Lib.Framework
             var accounts = (System.Data.DataRow[])System.Type.GetType("Erp.Services.BO.GLJournalEntrySvc, Stubs.Erp").GetMethod("Find").Invoke(null,
                 new object[] { "GLAccount", "COACode = '" + row[chart[1]].ToString().Replace("'", "''") + "' AND GLAccount = '" + Text.Replace("'", "''") + "'" });
             object text = accounts.Length == 0 ? string.Empty : accounts[0]["AccountDesc"];
-            if (!Equals(row[description[1]], text) && IsHandleCreated)
-                BeginInvoke((System.Action)(() =>
-                {
-                    if (row.RowState != System.Data.DataRowState.Deleted && row.RowState != System.Data.DataRowState.Detached && !Equals(row[description[1]], text))
-                        row[description[1]] = text;
-                }));
+            System.Action write = () =>
+            {
+                if (row.RowState != System.Data.DataRowState.Deleted && row.RowState != System.Data.DataRowState.Detached && !Equals(row[description[1]], text))
+                    row[description[1]] = text;
+            };
+            if (IsHandleCreated)
+                BeginInvoke(write);
+            else
+                write();
         }
 
         /// <summary>A changed account goes first to the segment columns EpiBindingSegments names (SegValue1...: its '|'-separated parts, as the screens read them),

@@ -19,7 +19,8 @@ namespace Ice.Lib.Framework
             return key;
         }
 
-        /// <summary>Fills the table with the "code`description~..." list and makes it the combo's list.</summary>
+        /// <summary>Fills the table with the "code`description~..." list and makes it the combo's list; a table that holds the list
+        /// already (one list shared by two combos) is left as it is, so the combo showing it picks nothing.</summary>
         public static void ComboFillDescrp(string list, System.Data.DataTable table, EpiUltraCombo combo, bool showCode)
         {
             if (!table.Columns.Contains("Code"))
@@ -27,9 +28,13 @@ namespace Ice.Lib.Framework
                 table.Columns.Add("Code");
                 table.Columns.Add("Description");
             }
-            table.Rows.Clear();
-            foreach (string pair in list.Split('~'))
-                table.Rows.Add(pair.Split('`')[0], pair.Contains("`") ? pair.Split('`')[1] : pair);
+            if (!Equals(table.ExtendedProperties["List"], list))
+            {
+                table.Rows.Clear();
+                foreach (string pair in list.Split('~'))
+                    table.Rows.Add(pair.Split('`')[0], pair.Contains("`") ? pair.Split('`')[1] : pair);
+                table.ExtendedProperties["List"] = list;
+            }
             combo.DisplayMember = "Description";
             combo.ValueMember = "Code";
             combo.DataSource = table;

@@ -56,6 +56,14 @@ namespace Infragistics.Win.UltraWinToolbars
                 Changed();
         }
 
+        /// <summary>Takes out the placement of that tool's key (a menu's placement is its own object).</summary>
+        public new void Remove(ToolBase tool)
+        {
+            RemoveAll(t => t.Key == tool.Key);
+            if (Changed != null)
+                Changed();
+        }
+
         public new void AddRange(IEnumerable<ToolBase> tools)
         {
             foreach (ToolBase tool in tools)
