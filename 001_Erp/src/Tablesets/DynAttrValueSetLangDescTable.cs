@@ -76,8 +76,8 @@ namespace Erp.Tablesets
         public Ice.Tableset.TableRelation DynAttrValueSetToDynAttrValueSetLangDescRelation {
             get {
                 return new Ice.Tableset.TableRelation(
+                            this.Tableset.GetTable("DynAttrValueSet"),
                             this,
-                            this.Tableset.GetTable("DynAttrValueSetLangDesc"),
                             new Ice.Tableset.ColumnRelation("Company", "Company"),
                             new Ice.Tableset.ColumnRelation("AttributeSetID", "AttributeSetID"));
             }
