@@ -843,7 +843,7 @@ namespace Erp.Tablesets
             }
             set
             {
-                value = System.Math.Round(value, 0, System.MidpointRounding.AwayFromZero);
+                value = System.Math.Round(value, 8, System.MidpointRounding.AwayFromZero);
                 this._PackJobQty = value;
                 if (this._trackChanges)
                 {
