@@ -3942,6 +3942,8 @@ namespace Erp.UI.App.ContainerShipmentEntry
                 }
                 catch (Exception ex)
                 {
+                    codeChangingDetail = false;
+                    settingRowMod = false;
                     ExceptionBox.Show(ex);
                     throw new UIException("");
                 }
@@ -3962,6 +3964,7 @@ namespace Erp.UI.App.ContainerShipmentEntry
                     // inserted lines are not counted as unsaved edits afterwards.
                     adapter.ContainerTrackingData.AcceptChanges();
                     Refresh();
+                    MultiSelectMode = false;
                 }
             }
 
