@@ -99,6 +99,8 @@ namespace Erp.UI.App.GLJournalEntry {
             // 
             // windowDockingArea1
             // 
+            this.windowDockingArea1.Controls.Add(this.dockableWindow2);
+            this.windowDockingArea1.Controls.Add(this.dockableWindow1);
             this.windowDockingArea1.Dock = System.Windows.Forms.DockStyle.Top;
             this.windowDockingArea1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.windowDockingArea1.Location = new System.Drawing.Point(0, 0);
@@ -109,6 +111,7 @@ namespace Erp.UI.App.GLJournalEntry {
             // 
             // dockableWindow2
             // 
+            this.dockableWindow2.Controls.Add(this.groupSummaryDockPanel1);
             this.dockableWindow2.Location = new System.Drawing.Point(-10000, 24);
             this.dockableWindow2.Name = "dockableWindow2";
             this.dockableWindow2.Owner = this.baseDockManager;
@@ -117,6 +120,7 @@ namespace Erp.UI.App.GLJournalEntry {
             // 
             // dockableWindow1
             // 
+            this.dockableWindow1.Controls.Add(this.journalDockPanel1);
             this.dockableWindow1.Location = new System.Drawing.Point(0, 24);
             this.dockableWindow1.Name = "dockableWindow1";
             this.dockableWindow1.Owner = this.baseDockManager;
