@@ -155,7 +155,7 @@ namespace Erp.UI.App.GLJournalEntry
 				{
 					EpiMessageBox.Show(legalNumberMessage);
 					GLJrnHedView.dataView[GLJrnHedView.Row]["LegalNumMessage"] = string.Empty;
-					adapter.GLJournalEntryData.AcceptChanges();
+					GLJrnHedView.dataView[GLJrnHedView.Row].Row.AcceptChanges();
 				}
 				
 				NotifyAllExceptTree();
