@@ -438,6 +438,8 @@ namespace Erp.Tests
             Pick(line, "cmbTaxLiability", "DOM");
             DropAndPick(line, "cmbTaxType", "GST");
             DropAndPick(line, "cmbTaxRate", "STD");
+            Type(line, "dteTaxPointDate", DateTime.Today.ToShortDateString());
+            Type(line, "dteTaxPointDate", "");
             DropAndPick(line, "cmbTaxableLine", "1");
             Pick(line, "cmbReportModule", "0");
             Screen.Find<Button>(line, "btnAutoComplete").PerformClick();

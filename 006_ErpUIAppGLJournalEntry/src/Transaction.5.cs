@@ -201,7 +201,7 @@ namespace Erp.UI.App.GLJournalEntry
 
                 case "TaxPointDate":
                     //Set Tax Date less or equal to document date and greater or equal to tax rate start date
-                    if (!adapter.CheckTaxPointDate(GLJrnDetView.dataView[GLJrnDetView.Row]["TaxType"].ToString(), GLJrnDetView.dataView[GLJrnDetView.Row]["TaxRate"].ToString(), Convert.ToDateTime(e.ProposedValue), out message))
+                    if (!(e.ProposedValue is DBNull) && !adapter.CheckTaxPointDate(GLJrnDetView.dataView[GLJrnDetView.Row]["TaxType"].ToString(), GLJrnDetView.dataView[GLJrnDetView.Row]["TaxRate"].ToString(), Convert.ToDateTime(e.ProposedValue), out message))
                     {
                         throw new UIException();
                     }
