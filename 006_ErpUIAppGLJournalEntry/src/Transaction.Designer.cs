@@ -735,9 +735,11 @@ namespace Erp.UI.App.GLJournalEntry
 			}
 			catch (Ice.Lib.Framework.UIException ex) {
 				Ice.Lib.ExceptionBox.Show(ex);
+				value = false;
 			} 
 			catch (Exception exception) {
 				Ice.Lib.ExceptionBox.Show(exception);
+				value = false;
 			}
 						
 			if (value && Convert.ToBoolean(GLJrnHedView.DataView[GLJrnHedView.Row]["CorrAccounting"]) && GLJrnDetView.DataView.Count > 1)
