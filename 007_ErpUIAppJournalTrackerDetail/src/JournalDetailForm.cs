@@ -1016,7 +1016,7 @@ private void setDefaultBook()
     if (!mainBookFound){
         // Falls back to the first book when none is flagged main. This assumes the book list has
         // at least one row.
-        this.mainPanel1.journalPanel1.cmbBook.Rows[0].Selected = true;
+        this.mainPanel1.journalPanel1.cmbBook.SelectedRow = this.mainPanel1.journalPanel1.cmbBook.Rows[0];
     }
 
     // Book ID and description are read back from the combo, so they reflect whichever row was
