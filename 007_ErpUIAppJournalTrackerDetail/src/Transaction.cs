@@ -479,13 +479,15 @@ namespace Erp.UI.App.JournalTrackerDetail
                 }
                 else
                 {
-                    // Any exception here is swallowed by the empty catch below. A failed load then
-                    // continues with whatever data is present, and the method still returns true.
-                    throw new Ice.Lib.Framework.UIException();
+                    // The server's message, like any exception here, is reported by the catch
+                    // below, and the method then returns false.
+                    throw new Ice.Lib.Framework.UIException(errMsg);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                ExceptionBox.Show(ex);
+                return false;
             }
             finally
             {
