@@ -44,7 +44,7 @@ namespace Erp.UI.App.SubConShipEntry
 
         private void InitializeComponent()
         {
-            Infragistics.Win.UltraWinDock.DockAreaPane dockAreaPane1 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.Floating, new System.Guid("7ecaeb40-1f01-4bd9-affa-712b9f7bd07b"));
+            Infragistics.Win.UltraWinDock.DockAreaPane dockAreaPane1 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedLeft, new System.Guid("7ecaeb40-1f01-4bd9-affa-712b9f7bd07b"));
             Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane1 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("d29fb41a-94a4-4c1a-b155-c8427144b5de"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("7ecaeb40-1f01-4bd9-affa-712b9f7bd07b"), -1);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainPanel));
             Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane2 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("f40e6448-f697-49b3-873c-11274c00b517"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("7ecaeb40-1f01-4bd9-affa-712b9f7bd07b"), -1);
