@@ -1714,11 +1714,11 @@ private int currentPackLine()
             ok = false;
             ExceptionBox.Show(ex, "Get New error.");
          }
-          // Subscribers learn whether the new header was created. The method itself returns true
-          // even after an error.
+          // Subscribers learn whether the new header was created. The method returns the same
+          // result.
           OnSubConShipChanged(ok);
          PopStatus();
-	      return true;
+	      return ok;
       }
 
       /// <summary>
