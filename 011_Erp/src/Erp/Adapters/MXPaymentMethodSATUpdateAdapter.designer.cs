@@ -149,7 +149,7 @@ namespace Erp.Adapters
 			{
 				newProcessData = processBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
 
-				if (processData.MXPaymentMethodSATUpdateParam.Count > 0)
+				if (newProcessData.MXPaymentMethodSATUpdateParam.Count > 0)
 				{
 					processData.Clear();
 					processData.Merge(newProcessData, false, MissingSchemaAction.Ignore);
