@@ -119,9 +119,7 @@ namespace Erp.Adapters
          try
          {
             tmpProcData = procBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
-            // The check reads the current dataset, not the fetched one, so if no parameter rows
-            // are loaded yet the agent parameters are discarded and the dataset is left unchanged.
-            if (procData.ImportLaborSchedParam.Count > 0) // clear and merge only if there is more than zero parameter rows
+            if (tmpProcData.ImportLaborSchedParam.Count > 0) // clear and merge only if there is more than zero parameter rows
             {
                this.procData.Clear();
                this.procData.Merge(tmpProcData, false, MissingSchemaAction.Ignore);

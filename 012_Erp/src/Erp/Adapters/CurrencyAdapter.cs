@@ -138,9 +138,7 @@ namespace Erp.Adapters
 			try
 			{
                 dsTemp = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // Agent parameters replace the current ones only when procData already holds
-                // parameter rows; with none loaded, the fetched set is discarded.
-                if (procData.CurrencyReportProcessParam.Count > 0)
+                if (dsTemp.CurrencyReportProcessParam.Count > 0)
                 {
                     procData.Clear();
                     procData.Merge(dsTemp, false, MissingSchemaAction.Ignore);
