@@ -138,7 +138,7 @@ namespace Erp.Tablesets
         {
             get
             {
-                return new Ice.Tableset.TableRelation(this, Tableset.GetTable("MasterPackAttch"), new Ice.Tableset.ColumnRelation("Company", "Company"), new Ice.Tableset.ColumnRelation("PackNum", "PackNum"));;
+                return new Ice.Tableset.TableRelation(Tableset.GetTable("MasterPack"), this, new Ice.Tableset.ColumnRelation("Company", "Company"), new Ice.Tableset.ColumnRelation("PackNum", "PackNum"));;
             }
         }
     }
@@ -804,7 +804,7 @@ namespace Erp.Tablesets
         {
             get
             {
-                return new Ice.Tableset.TableRelation(this, Tableset.GetTable("MasterPackDtl"), new Ice.Tableset.ColumnRelation("Company", "Company"), new Ice.Tableset.ColumnRelation("PackNum", "PackNum"));;
+                return new Ice.Tableset.TableRelation(Tableset.GetTable("MasterPack"), this, new Ice.Tableset.ColumnRelation("Company", "Company"), new Ice.Tableset.ColumnRelation("PackNum", "PackNum"));;
             }
         }
         

@@ -94,7 +94,7 @@ namespace Erp.Tablesets
         {
             get
             {
-                return new Ice.Tableset.TableRelation(this, Tableset.GetTable("MasterPackUPS"), new Ice.Tableset.ColumnRelation[] {
+                return new Ice.Tableset.TableRelation(Tableset.GetTable("MasterPack"), this, new Ice.Tableset.ColumnRelation[] {
                                 new Ice.Tableset.ColumnRelation("Company", "Company"),
                                 new Ice.Tableset.ColumnRelation("PackNum", "PackNum")});
             }
