@@ -50,7 +50,7 @@ namespace Erp.UI.Proc.ReportCurrencyProcess
             trans.StatusPanel = this.baseStatusBar.Panels["sbpStatus"];
 
             //Set Image on toolbars buttons
-            this.SetupToolbarImages((UltraToolbarsManager)this.baseToolbarsManager);
+            this.SetupToolbarImages(this.baseToolbarsManager);
 			
 			// Allocate retrievals
 			this.retrieverSet = new EpiRetrievalSequencer(this.trans);
