@@ -83,7 +83,7 @@ namespace Erp.UI.Proc.ReportCurrencyProcess
 			PreTransactionLoad(this);
 
 			//give access to the ReportParam table to the UI view
-			loadEpiDataView(ReportParmsView, "ReportParam", (DataTable)adapter.ProcData.CurrencyReportProcessParam, false);
+			loadEpiDataView(ReportParmsView, "ReportParam", adapter.ProcData.CurrencyReportProcessParam, false);
 
 			//this is a report, BOConnects in all cases
 			adapter.BOConnect();
@@ -226,8 +226,8 @@ namespace Erp.UI.Proc.ReportCurrencyProcess
         private void SetExtendedProp()
         {
             // Set the Extended Properties
-			((DataTable)adapter.ProcData.CurrencyReportProcessParam).Columns["CurrencyCode"].ExtendedProperties["ReadOnly"] = true;
-			((DataTable)adapter.ProcData.CurrencyReportProcessParam).Columns["SetAction"].ExtendedProperties["ReadOnly"] = true;
+			adapter.ProcData.CurrencyReportProcessParam.Columns["CurrencyCode"].ExtendedProperties["ReadOnly"] = true;
+			adapter.ProcData.CurrencyReportProcessParam.Columns["SetAction"].ExtendedProperties["ReadOnly"] = true;
         }
 
 	}
