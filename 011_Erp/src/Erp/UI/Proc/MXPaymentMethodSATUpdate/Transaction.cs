@@ -93,11 +93,8 @@ namespace Erp.UI.Proc.MXPaymentMethodSATUpdate {
       private void preSubmit() { }
 
       protected override bool adapterGetNewParameters() {
-         bool retval = true;
          clearFilters();            
-         // The initial true is always overwritten; the adapter's result is returned as is.
-         retval = adapter.GetNewParameters();
-         return retval;
+         return adapter.GetNewParameters();
       }
 
       protected override void adapterGetParamTaskDef() {

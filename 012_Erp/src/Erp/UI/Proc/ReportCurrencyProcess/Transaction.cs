@@ -160,9 +160,7 @@ namespace Erp.UI.Proc.ReportCurrencyProcess
 
 		protected override bool adapterGetNewParameters()
 		{
-			bool retVal = true;
-			retVal = adapter.GetNewParameters();
-			return retVal;
+			return adapter.GetNewParameters();
 		}
 
 		/// <summary>
