@@ -37,9 +37,9 @@ namespace Examples
             bool morePages;
             Print("GetList(AttrClassID = 'FABRIC')", proxy.GetList("AttrClassID = 'FABRIC'", 10, 1, out morePages).Tables["DynAttrValueSetList"], "AttributeSetID", "ShortDescription", "Description");
             Print("GetByID(" + id + ")", proxy.GetByID(id).Tables["DynAttrValue"], "AttributeID", "FieldValue");
-            Guid setRow = (Guid)ds.Tables["DynAttrValueSet"].Rows[0]["SysRowID"];
-            Print("GetBySysRowID", proxy.GetBySysRowID(setRow).Tables["DynAttrValueSet"], "AttributeSetID", "SysRowID");
-            Print("GetBySysRowIDs", proxy.GetBySysRowIDs(new List<Guid> { setRow, Guid.NewGuid() }).Tables["DynAttrValueSet"], "AttributeSetID");
+            Guid setRowID = (Guid)ds.Tables["DynAttrValueSet"].Rows[0]["SysRowID"];
+            Print("GetBySysRowID", proxy.GetBySysRowID(setRowID).Tables["DynAttrValueSet"], "AttributeSetID", "SysRowID");
+            Print("GetBySysRowIDs", proxy.GetBySysRowIDs(new List<Guid> { setRowID, Guid.NewGuid() }).Tables["DynAttrValueSet"], "AttributeSetID");
             Print("GetRows(values: AttributeID = 'Width')", proxy.GetRows("AttrClassID = 'FABRIC'", "AttributeID = 'Width'", "", "", 0, 0, out morePages).Tables["DynAttrValue"], "AttributeID", "FieldValue");
 
             var other = new DynAttrValueSetDataSet();
