@@ -3919,18 +3919,18 @@ namespace Erp.UI.App.ContainerShipmentEntry
             {
                 try
                 {
-                    foreach (DataRow severalPlusDr in poRelAdapter.PORelSearchList.PORelList)
+                    foreach (DataRow poRelRow in poRelAdapter.PORelSearchList.PORelList)
                     {
                         DataRow dr = containerDetailView.dataView.Table.NewRow();
                         codeChangingDetail = true;
                         settingRowMod = true;
 
-                        dr["Company"] = severalPlusDr["Company"];
-                        dr["PONum"] = severalPlusDr["PONum"];
-                        dr["POLine"] = severalPlusDr["POLine"];
-                        dr["PORelNum"] = severalPlusDr["PORelNum"];
+                        dr["Company"] = poRelRow["Company"];
+                        dr["PONum"] = poRelRow["PONum"];
+                        dr["POLine"] = poRelRow["POLine"];
+                        dr["PORelNum"] = poRelRow["PORelNum"];
                         dr["RowMod"] = "A";
-                        dr["SysRowID"] = severalPlusDr["SysRowID"];
+                        dr["SysRowID"] = poRelRow["SysRowID"];
                         dr["Volume"] = 0;
                         dr["ContainerID"] = Convert.ToInt32(containerHeaderView.dataView[containerHeaderView.Row]["ContainerID"].ToString());
                         containerDetailView.dataView.Table.Rows.Add(dr);
