@@ -1032,13 +1032,11 @@ namespace Erp.UI.App.ContainerShipmentEntry
                     break;
                 case "ContainerHeader.DisburseBtn":
 
-                    bool tmpRet = true;
                     decimal totLCDisbursements = 0.0m;
 
                     // Pending edits are saved before disbursing, because the server spreads costs
                     // over the stored lines.
-                    tmpRet = Update();
-                    if (!tmpRet)
+                    if (!Update())
                     {
                         return;
                     }
@@ -1065,11 +1063,9 @@ namespace Erp.UI.App.ContainerShipmentEntry
                     break;
                 case "ContainerHeader.ApplyLCBtn":
                     {
-                        bool tmpRetOk = true;
                         string lcDiffCostMessage = "";
 
-                        tmpRetOk = Update();
-                        if (!tmpRetOk)
+                        if (!Update())
                         {
                             return;
                         }
