@@ -79,7 +79,6 @@ namespace Erp.UI.App.ContainerShipmentEntry
 								 "ContainerDetail.POLine",
 								 "ContainerDetail.PORelNum"};
 			string[] fStringsCaption = { "PO ", "Line ", "Release "};
-			string[] fStrings = { "PO ", "Line ", "Release "};
 
 			// Binding order sets tree depth and the indexes used below: 0 is the header, 1 is
 			// contents lines, 2 is duties, 3 is indirect costs.
