@@ -1032,13 +1032,11 @@ namespace Erp.UI.App.ContainerShipmentEntry
                     break;
                 case "ContainerHeader.DisburseBtn":
 
-                    bool tmpRet = true;
                     decimal totLCDisbursements = 0.0m;
 
                     // Pending edits are saved before disbursing, because the server spreads costs
                     // over the stored lines.
-                    tmpRet = Update();
-                    if (!tmpRet)
+                    if (!Update())
                     {
                         return;
                     }
@@ -1065,11 +1063,9 @@ namespace Erp.UI.App.ContainerShipmentEntry
                     break;
                 case "ContainerHeader.ApplyLCBtn":
                     {
-                        bool tmpRetOk = true;
                         string lcDiffCostMessage = "";
 
-                        tmpRetOk = Update();
-                        if (!tmpRetOk)
+                        if (!Update())
                         {
                             return;
                         }
@@ -3919,18 +3915,18 @@ namespace Erp.UI.App.ContainerShipmentEntry
             {
                 try
                 {
-                    foreach (DataRow severalPlusDr in poRelAdapter.PORelSearchList.PORelList)
+                    foreach (DataRow poRelRow in poRelAdapter.PORelSearchList.PORelList)
                     {
                         DataRow dr = containerDetailView.dataView.Table.NewRow();
                         codeChangingDetail = true;
                         settingRowMod = true;
 
-                        dr["Company"] = severalPlusDr["Company"];
-                        dr["PONum"] = severalPlusDr["PONum"];
-                        dr["POLine"] = severalPlusDr["POLine"];
-                        dr["PORelNum"] = severalPlusDr["PORelNum"];
+                        dr["Company"] = poRelRow["Company"];
+                        dr["PONum"] = poRelRow["PONum"];
+                        dr["POLine"] = poRelRow["POLine"];
+                        dr["PORelNum"] = poRelRow["PORelNum"];
                         dr["RowMod"] = "A";
-                        dr["SysRowID"] = severalPlusDr["SysRowID"];
+                        dr["SysRowID"] = poRelRow["SysRowID"];
                         dr["Volume"] = 0;
                         dr["ContainerID"] = Convert.ToInt32(containerHeaderView.dataView[containerHeaderView.Row]["ContainerID"].ToString());
                         containerDetailView.dataView.Table.Rows.Add(dr);
