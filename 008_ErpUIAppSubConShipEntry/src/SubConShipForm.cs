@@ -1310,7 +1310,7 @@ namespace Erp.UI.App.SubConShipEntry
                 if (trans.subShipHView.HasRow)
                 {
                     Int32 CurrentPkNum =
-                    System.Int32.Parse(trans.subShipHView.dataView[(Int32)trans.subShipHView.Row]["PackNum"].ToString());
+                    System.Int32.Parse(trans.subShipHView.dataView[trans.subShipHView.Row]["PackNum"].ToString());
 
                     // Searching away from a packing slip is allowed only when its COO percents
                     // pass the check. Otherwise no search opens. Exceptions are swallowed, so a
@@ -1340,7 +1340,7 @@ namespace Erp.UI.App.SubConShipEntry
                 if (trans.subShipHView.HasRow)
                 {
                     Int32 CurrentPkNum =
-                    System.Int32.Parse(trans.subShipHView.dataView[(Int32)trans.subShipHView.Row]["PackNum"].ToString());
+                    System.Int32.Parse(trans.subShipHView.dataView[trans.subShipHView.Row]["PackNum"].ToString());
 
                     if (trans.CheckCOOPercents(CurrentPkNum))
                     {
@@ -1482,7 +1482,7 @@ namespace Erp.UI.App.SubConShipEntry
             if (trans.subShipHView.HasRow)
             {
                 Int32 CurrentPkNum =
-                System.Int32.Parse(trans.subShipHView.dataView[(int)trans.subShipHView.Row]["PackNum"].ToString());
+                System.Int32.Parse(trans.subShipHView.dataView[trans.subShipHView.Row]["PackNum"].ToString());
 
                 // Clearing is refused, with nothing else done, while the current packing slip
                 // fails the COO percent check.
@@ -1518,7 +1518,7 @@ namespace Erp.UI.App.SubConShipEntry
                 if (trans.subShipHView.HasRow)
                 {
                     Int32 CurrentPkNum =
-                        System.Int32.Parse(trans.subShipHView.dataView[(Int32)trans.subShipHView.Row]["PackNum"].ToString());
+                        System.Int32.Parse(trans.subShipHView.dataView[trans.subShipHView.Row]["PackNum"].ToString());
 
                     if (trans.CheckCOOPercents(CurrentPkNum))
                     {

@@ -206,7 +206,7 @@ private int currentPackLine()
             get
             {
               // False when no workstation row is loaded.
-              return (this.workStationAdapter.WorkstationData.Tables["Workstation"].Rows.Count > 0 ? Convert.ToBoolean(((System.Data.DataRow)(this.workStationAdapter.WorkstationData.WorkStation[0]))["UseManifest"].ToString()) : false);
+              return (this.workStationAdapter.WorkstationData.Tables["Workstation"].Rows.Count > 0 ? Convert.ToBoolean(this.workStationAdapter.WorkstationData.WorkStation[0]["UseManifest"].ToString()) : false);
             }
       }
         /// <summary>
@@ -951,9 +951,9 @@ private int currentPackLine()
              this.workStationAdapter.GetByID(workstation.WorkstationID);
              if (workStationAdapter.WorkstationData.WorkStation.Count > 0)
              {
-                 weightoption = ((DataRow)workStationAdapter.WorkstationData.WorkStation[0])["WeightType"].ToString();
-                 CapturePoint = ((DataRow)workStationAdapter.WorkstationData.WorkStation[0])["WeightCaptPt"].ToString();
-                    this.manifestWebServiceUrl = ((DataRow)this.workStationAdapter.WorkstationData.WorkStation[0])["WebServiceUrl"].ToString();
+                 weightoption = workStationAdapter.WorkstationData.WorkStation[0]["WeightType"].ToString();
+                 CapturePoint = workStationAdapter.WorkstationData.WorkStation[0]["WeightCaptPt"].ToString();
+                    this.manifestWebServiceUrl = this.workStationAdapter.WorkstationData.WorkStation[0]["WebServiceUrl"].ToString();
              }
  			 
              if (this.weightoption != "S")
@@ -972,29 +972,29 @@ private int currentPackLine()
                //Retrieve Scale Properties
                for (int i = 0; i < this.workStationAdapter.WorkstationData.Device.Count; i++)
                {
-                   if (((DataRow)this.workStationAdapter.WorkstationData.Device[i])["Description"].ToString() == device)
+                   if (this.workStationAdapter.WorkstationData.Device[i]["Description"].ToString() == device)
                    {
                        // Comport is stored as a number and becomes the port name. For example, 3
                        // gives "COM3".
-                       this.port.PortName = "COM" + (Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["Comport"].ToString()));
-                       this.port.BaudRate = Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["BaudRate"].ToString());
+                       this.port.PortName = "COM" + (Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["Comport"].ToString()));
+                       this.port.BaudRate = Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["BaudRate"].ToString());
                        //This Section converts Integer value into Parity Type, used in SerialPort Class.
-                       if (Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["Parity"].ToString()) == 1)
+                       if (Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["Parity"].ToString()) == 1)
                            this.port.Parity = Parity.Odd;
-                       else if (Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["Parity"].ToString()) == 2)
+                       else if (Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["Parity"].ToString()) == 2)
                            this.port.Parity = Parity.Even;
                        else
                            this.port.Parity = Parity.None;
                        //This Section converts Integer value into StopBit Type, used in SerialPort Class.
-                       if (Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["StopBits"].ToString()) == 1)
+                       if (Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["StopBits"].ToString()) == 1)
                            this.port.StopBits = StopBits.One;
                        else
                            this.port.StopBits = StopBits.Two;
                        //
-                      this.port.DataBits = Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["DataBits"].ToString());
-                      this.port.ReadTimeout = Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["TimeOut"].ToString());
-                      this.ScaleRequiresNewLine = Convert.ToBoolean(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["AppendCR"].ToString());
-                      this.writeCommand = ((DataRow)this.workStationAdapter.WorkstationData.Device[i])["InquireMsg"].ToString();
+                      this.port.DataBits = Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["DataBits"].ToString());
+                      this.port.ReadTimeout = Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["TimeOut"].ToString());
+                      this.ScaleRequiresNewLine = Convert.ToBoolean(this.workStationAdapter.WorkstationData.Device[i]["AppendCR"].ToString());
+                      this.writeCommand = this.workStationAdapter.WorkstationData.Device[i]["InquireMsg"].ToString();
                       //This handles configuring the SerialPort for NewLine config and if NewLine is required.
                       if (this.ScaleRequiresNewLine)
                       {
@@ -2128,7 +2128,7 @@ private int currentPackLine()
             setRowModForLegalNumGenOpts();
             if (requiresUserInput)
             {
-               if (!fromUpdate || ((DataRow)this.subConShipEntryAdapter.SubConShipEntryData.LegalNumGenOpts[0])["GenerationOption"].ToString().Equals("Save", StringComparison.OrdinalIgnoreCase))
+               if (!fromUpdate || this.subConShipEntryAdapter.SubConShipEntryData.LegalNumGenOpts[0]["GenerationOption"].ToString().Equals("Save", StringComparison.OrdinalIgnoreCase))
                {
                   DialogResult lnRes = (DialogResult)Erp.UI.App.LegalNumberPromptEntry.LegalNumberPromptArgs.Start(this, this.subConShipEntryAdapter.SubConShipEntryData.LegalNumGenOpts, true);
                   if (lnRes != DialogResult.OK)
@@ -2635,9 +2635,9 @@ private int currentPackLine()
          {
 		 	if(poRelSearchAdapter.PORelSearchData.PORel.Count > 0)
 			{
-				subShipDRow["PONum"] = ((DataTable)poRelSearchAdapter.PORelSearchData.PORel).Rows[0]["PONum"].ToString();
-				subShipDRow["POLine"] = ((DataTable)poRelSearchAdapter.PORelSearchData.PORel).Rows[0]["POLine"].ToString();
-				subShipDRow["PORelNum"] = ((DataTable)poRelSearchAdapter.PORelSearchData.PORel).Rows[0]["PORelNum"].ToString();
+				subShipDRow["PONum"] = poRelSearchAdapter.PORelSearchData.PORel.Rows[0]["PONum"].ToString();
+				subShipDRow["POLine"] = poRelSearchAdapter.PORelSearchData.PORel.Rows[0]["POLine"].ToString();
+				subShipDRow["PORelNum"] = poRelSearchAdapter.PORelSearchData.PORel.Rows[0]["PORelNum"].ToString();
 			}
          }
       }

@@ -14,7 +14,7 @@ namespace Ice.Lib.App
         {
             // The transaction is built first because the form's constructor takes it.
             lTrans = new Erp.UI.App.SubConShipEntry.Transaction(this);
-            lForm = new Erp.UI.App.SubConShipEntry.SubConShipForm((EpiTransaction)lTrans);
+            lForm = new Erp.UI.App.SubConShipEntry.SubConShipForm(lTrans);
         }
     }
 }
