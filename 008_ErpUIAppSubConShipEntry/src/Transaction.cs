@@ -3426,10 +3426,10 @@ private int currentPackLine()
             }
             try
             {
-                bool weightExists = false;
+                bool weightMissing = false;
                 if ((Convert.ToDecimal(this.subShipHView.dataView[this.subShipHView.Row]["Weight"].ToString()) == 0))
-                    weightExists = true;
-                if (weightExists)
+                    weightMissing = true;
+                if (weightMissing)
                 {
                     EpiMessageBox.Show(EpiString.GetString("FreightCartonWeightError"));
                     return false;
