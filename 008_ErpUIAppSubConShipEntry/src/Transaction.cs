@@ -4056,8 +4056,8 @@ private int currentPackLine()
             {
                 DataSet dsShipVia = this.shipViaAdapter.ShipViaList;
                 SearchOptions opts = new SearchOptions(SearchMode.AutoSearch);
-                string partNumFilter = "ShipViaCode = '" + subShipHView.dataView[subShipHView.Row]["ShipViaCode"].ToString().Replace("'", "''") + "'";
-                opts.NamedSearch.WhereClauses["BaseList"] = partNumFilter;
+                string shipViaFilter = "ShipViaCode = '" + subShipHView.dataView[subShipHView.Row]["ShipViaCode"].ToString().Replace("'", "''") + "'";
+                opts.NamedSearch.WhereClauses["BaseList"] = shipViaFilter;
                 opts.DataSetMode = DataSetMode.RowsDataSet;
                 opts.SelectMode = SelectMode.SingleSelect;
                 //Get the ship via data which contains the tracking info
