@@ -4126,17 +4126,17 @@ private int currentPackLine()
         /// </summary>
         public string GetAvailTranDocTypes()
         {
-            string userInput = string.Empty;
+            string availTypes = string.Empty;
             try
             {
-                this.subConShipEntryAdapter.GetAvailTranDocTypes(ref userInput);
+                this.subConShipEntryAdapter.GetAvailTranDocTypes(ref availTypes);
             }
             catch
             {
-                userInput = string.Empty;
+                availTypes = string.Empty;
             }
 
-            return userInput;
+            return availTypes;
         }//
 
         public void RefreshTranDocTypeList()
