@@ -3403,7 +3403,7 @@ private int currentPackLine()
         public bool FreightCarton()
         {
             bool success = true;
-            TimeSpan timeOut60 = TimeSpan.FromSeconds(60);
+            TimeSpan timeOut = TimeSpan.FromSeconds(60);
 
             if (!subShipHView.HasRow)
                 return true;
@@ -3455,8 +3455,8 @@ private int currentPackLine()
                 if (packingSlipShipDS == null)
                     return false;
                 // The adapter may replace the 60-second default timeout.
-                this.freightAdapter.UpdateTimeOut(ref timeOut60);
-                responseDS = this.LibManifestSvc.FreightCarton(manifestWebServiceUrl, packingSlipShipDS, workstation.WorkstationID, timeOut60);
+                this.freightAdapter.UpdateTimeOut(ref timeOut);
+                responseDS = this.LibManifestSvc.FreightCarton(manifestWebServiceUrl, packingSlipShipDS, workstation.WorkstationID, timeOut);
 
                 if (responseDS != null)
                 {
@@ -3527,7 +3527,7 @@ private int currentPackLine()
         public bool UnfreightCarton()
         {
             bool success = false;
-            TimeSpan timeOut60 = TimeSpan.FromSeconds(60);
+            TimeSpan timeOut = TimeSpan.FromSeconds(60);
 
             if (!subShipHView.HasRow)
                 return true;
@@ -3552,8 +3552,8 @@ private int currentPackLine()
                     return success;
                 try
                 {
-                    this.freightAdapter.UpdateTimeOut(ref timeOut60);
-                    responseDS = this.LibManifestSvc.UnfreightCarton(this.manifestWebServiceUrl, this.subConShipEntryAdapter.SubConShipEntryData, workstation.WorkstationID, timeOut60);
+                    this.freightAdapter.UpdateTimeOut(ref timeOut);
+                    responseDS = this.LibManifestSvc.UnfreightCarton(this.manifestWebServiceUrl, this.subConShipEntryAdapter.SubConShipEntryData, workstation.WorkstationID, timeOut);
                     try
                     {
 
