@@ -1246,10 +1246,10 @@ private int currentPackLine()
 			 return true;
 		
        //convert packNum Text to NUMBER
-       int packNum1;
+       int enteredPackNum;
        try
        {
-         packNum1 = Int32.Parse(tb.Text);
+         enteredPackNum = Int32.Parse(tb.Text);
       }
       catch
       {
@@ -1264,7 +1264,7 @@ private int currentPackLine()
          return false;
        }
       
-      tb.Text = packNum1.ToString();
+      tb.Text = enteredPackNum.ToString();
       //Set the note to notify subShipHListView to now show the new Packing Slip...
       int r = -1;
       int curr = -1;
@@ -1273,7 +1273,7 @@ private int currentPackLine()
       foreach (System.Data.DataRowView drv in this.subShipHListView.dataView)
       {
          r++;
-         if (drv.Row["PackNum"].ToString() == packNum1.ToString())
+         if (drv.Row["PackNum"].ToString() == enteredPackNum.ToString())
             curr = r;
       }
       if (curr >= 0)
@@ -1284,7 +1284,7 @@ private int currentPackLine()
       //Remember just because we can't find the packnum doesn't mean we were clicked on a new row option
       //or when PackNum not found, the binders don't know the diff just setup so hacking here..
 
-      bool success = GetByID(packNum1);
+      bool success = GetByID(enteredPackNum);
       // GetByID failed, so the number is treated as a request for a new shipment.
       if (!isNewRow() && !success)
       {
