@@ -3699,11 +3699,11 @@ private int currentPackLine()
 		/// </summary>
 		public decimal PromptForWeight()
 		{
-			decimal returnVal = 0;
-			returnVal = this.CalculateWeight();
+			decimal calculatedWeight = 0;
+			calculatedWeight = this.CalculateWeight();
 			Ice.Lib.Framework.LaunchFormOptions opts = new LaunchFormOptions();
 			string msg = EpiString.GetString("ScaleError");
-			opts.ValueIn = returnVal + "~" + msg;
+			opts.ValueIn = calculatedWeight + "~" + msg;
 			opts.SuppressFormSearch = true;
 			opts.IsModal = true;
 			object rtn = ProcessCaller.LaunchForm(this, "Erp.UI.WeightPromptEntry", opts);
