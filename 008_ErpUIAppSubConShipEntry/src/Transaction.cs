@@ -1327,8 +1327,7 @@ private int currentPackLine()
       /// <returns>The result string list.</returns>
       public string fillDescrpList(string tableName, string fieldName)
       {
-         string lst = "";
-         return lst;
+         return "";
       }
       
       /// <summary>
@@ -1475,8 +1474,7 @@ private int currentPackLine()
             {
                subConShipEntryAdapter.SubConShipEntryData.AcceptChanges();
                base.NotifyAll(NotifyType.Initialize, subShipHListView);
-               String skinnyPackNum = subShipHListView.dataView[0]["PackNum"].ToString();
-               int packNum = Int32.Parse(skinnyPackNum);
+               int packNum = Int32.Parse(subShipHListView.dataView[0]["PackNum"].ToString());
                this.GetByID(packNum);
                OnDataChanged();
             }
@@ -2792,7 +2790,6 @@ private int currentPackLine()
       /// </summary>
       private string buildCommentAddress(string[] addressArray)
       {
-         string commentString = "";
          StringBuilder builderString = new StringBuilder("");
          builderString.Append(EpiString.GetString("sentTo") + Environment.NewLine);
          int i = 0;
@@ -2808,8 +2805,7 @@ private int currentPackLine()
             }
             i ++;
          }
-         commentString = builderString.ToString();
-         return commentString;
+         return builderString.ToString();
       }
 
       #region Search Methods
@@ -3159,8 +3155,7 @@ private int currentPackLine()
     {
       if(ea.CurrentRow > -1)
       {
-         string packNum = this.subShipHListView.dataView[ea.CurrentRow]["PackNum"].ToString();
-         int iPackNum = int.Parse(packNum);
+         int iPackNum = int.Parse(this.subShipHListView.dataView[ea.CurrentRow]["PackNum"].ToString());
          
 		   GetByID(iPackNum);
       }
@@ -3223,8 +3218,7 @@ private int currentPackLine()
 					{
 						if (Undo())
 						{
-							String cs = this.subShipHListView.dataView[this.subShipHListView.Row]["PackNum"].ToString();
-							int packNum = Int32.Parse(cs);
+							int packNum = Int32.Parse(this.subShipHListView.dataView[this.subShipHListView.Row]["PackNum"].ToString());
 							this.GetByID(packNum);
 							this.NotifyAll();
 						}
