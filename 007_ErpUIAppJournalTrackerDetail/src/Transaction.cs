@@ -526,8 +526,7 @@ namespace Erp.UI.App.JournalTrackerDetail
             newGLTracker["GLBookDesc"] = ipGLBookDesc;
             // Defaults to the calendar year, not the fiscal year of the book. For a book whose
             // fiscal year differs, the user has to correct it.
-            int fiscalYear = System.DateTime.Now.Year;
-            newGLTracker["FiscalYear"] = fiscalYear;
+            newGLTracker["FiscalYear"] = System.DateTime.Now.Year;
             newGLTracker["FiscalYearSuffix"] = string.Empty;
             newGLTracker["JournalNum"] = 0;
             // "A" marks the row as newly added for the adapter. RetrieveGLDetail switches it to
