@@ -206,7 +206,7 @@ private int currentPackLine()
             get
             {
               // False when no workstation row is loaded.
-              return (this.workStationAdapter.WorkstationData.Tables["Workstation"].Rows.Count > 0 ? Convert.ToBoolean(((System.Data.DataRow)(this.workStationAdapter.WorkstationData.WorkStation[0]))["UseManifest"].ToString()) : false);
+              return (this.workStationAdapter.WorkstationData.Tables["Workstation"].Rows.Count > 0 ? Convert.ToBoolean(this.workStationAdapter.WorkstationData.WorkStation[0]["UseManifest"].ToString()) : false);
             }
       }
         /// <summary>
@@ -951,9 +951,9 @@ private int currentPackLine()
              this.workStationAdapter.GetByID(workstation.WorkstationID);
              if (workStationAdapter.WorkstationData.WorkStation.Count > 0)
              {
-                 weightoption = ((DataRow)workStationAdapter.WorkstationData.WorkStation[0])["WeightType"].ToString();
-                 CapturePoint = ((DataRow)workStationAdapter.WorkstationData.WorkStation[0])["WeightCaptPt"].ToString();
-                    this.manifestWebServiceUrl = ((DataRow)this.workStationAdapter.WorkstationData.WorkStation[0])["WebServiceUrl"].ToString();
+                 weightoption = workStationAdapter.WorkstationData.WorkStation[0]["WeightType"].ToString();
+                 CapturePoint = workStationAdapter.WorkstationData.WorkStation[0]["WeightCaptPt"].ToString();
+                    this.manifestWebServiceUrl = this.workStationAdapter.WorkstationData.WorkStation[0]["WebServiceUrl"].ToString();
              }
  			 
              if (this.weightoption != "S")
@@ -972,29 +972,29 @@ private int currentPackLine()
                //Retrieve Scale Properties
                for (int i = 0; i < this.workStationAdapter.WorkstationData.Device.Count; i++)
                {
-                   if (((DataRow)this.workStationAdapter.WorkstationData.Device[i])["Description"].ToString() == device)
+                   if (this.workStationAdapter.WorkstationData.Device[i]["Description"].ToString() == device)
                    {
                        // Comport is stored as a number and becomes the port name. For example, 3
                        // gives "COM3".
-                       this.port.PortName = "COM" + (Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["Comport"].ToString()));
-                       this.port.BaudRate = Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["BaudRate"].ToString());
+                       this.port.PortName = "COM" + (Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["Comport"].ToString()));
+                       this.port.BaudRate = Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["BaudRate"].ToString());
                        //This Section converts Integer value into Parity Type, used in SerialPort Class.
-                       if (Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["Parity"].ToString()) == 1)
+                       if (Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["Parity"].ToString()) == 1)
                            this.port.Parity = Parity.Odd;
-                       else if (Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["Parity"].ToString()) == 2)
+                       else if (Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["Parity"].ToString()) == 2)
                            this.port.Parity = Parity.Even;
                        else
                            this.port.Parity = Parity.None;
                        //This Section converts Integer value into StopBit Type, used in SerialPort Class.
-                       if (Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["StopBits"].ToString()) == 1)
+                       if (Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["StopBits"].ToString()) == 1)
                            this.port.StopBits = StopBits.One;
                        else
                            this.port.StopBits = StopBits.Two;
                        //
-                      this.port.DataBits = Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["DataBits"].ToString());
-                      this.port.ReadTimeout = Convert.ToInt32(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["TimeOut"].ToString());
-                      this.ScaleRequiresNewLine = Convert.ToBoolean(((DataRow)this.workStationAdapter.WorkstationData.Device[i])["AppendCR"].ToString());
-                      this.writeCommand = ((DataRow)this.workStationAdapter.WorkstationData.Device[i])["InquireMsg"].ToString();
+                      this.port.DataBits = Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["DataBits"].ToString());
+                      this.port.ReadTimeout = Convert.ToInt32(this.workStationAdapter.WorkstationData.Device[i]["TimeOut"].ToString());
+                      this.ScaleRequiresNewLine = Convert.ToBoolean(this.workStationAdapter.WorkstationData.Device[i]["AppendCR"].ToString());
+                      this.writeCommand = this.workStationAdapter.WorkstationData.Device[i]["InquireMsg"].ToString();
                       //This handles configuring the SerialPort for NewLine config and if NewLine is required.
                       if (this.ScaleRequiresNewLine)
                       {
@@ -1246,10 +1246,10 @@ private int currentPackLine()
 			 return true;
 		
        //convert packNum Text to NUMBER
-       int packNum1;
+       int enteredPackNum;
        try
        {
-         packNum1 = Int32.Parse(tb.Text);
+         enteredPackNum = Int32.Parse(tb.Text);
       }
       catch
       {
@@ -1264,7 +1264,7 @@ private int currentPackLine()
          return false;
        }
       
-      tb.Text = packNum1.ToString();
+      tb.Text = enteredPackNum.ToString();
       //Set the note to notify subShipHListView to now show the new Packing Slip...
       int r = -1;
       int curr = -1;
@@ -1273,7 +1273,7 @@ private int currentPackLine()
       foreach (System.Data.DataRowView drv in this.subShipHListView.dataView)
       {
          r++;
-         if (drv.Row["PackNum"].ToString() == packNum1.ToString())
+         if (drv.Row["PackNum"].ToString() == enteredPackNum.ToString())
             curr = r;
       }
       if (curr >= 0)
@@ -1284,7 +1284,7 @@ private int currentPackLine()
       //Remember just because we can't find the packnum doesn't mean we were clicked on a new row option
       //or when PackNum not found, the binders don't know the diff just setup so hacking here..
 
-      bool success = GetByID(packNum1);
+      bool success = GetByID(enteredPackNum);
       // GetByID failed, so the number is treated as a request for a new shipment.
       if (!isNewRow() && !success)
       {
@@ -1327,8 +1327,7 @@ private int currentPackLine()
       /// <returns>The result string list.</returns>
       public string fillDescrpList(string tableName, string fieldName)
       {
-         string lst = "";
-         return lst;
+         return "";
       }
       
       /// <summary>
@@ -1475,8 +1474,7 @@ private int currentPackLine()
             {
                subConShipEntryAdapter.SubConShipEntryData.AcceptChanges();
                base.NotifyAll(NotifyType.Initialize, subShipHListView);
-               String skinnyPackNum = subShipHListView.dataView[0]["PackNum"].ToString();
-               int packNum = Int32.Parse(skinnyPackNum);
+               int packNum = Int32.Parse(subShipHListView.dataView[0]["PackNum"].ToString());
                this.GetByID(packNum);
                OnDataChanged();
             }
@@ -2128,7 +2126,7 @@ private int currentPackLine()
             setRowModForLegalNumGenOpts();
             if (requiresUserInput)
             {
-               if (!fromUpdate || ((DataRow)this.subConShipEntryAdapter.SubConShipEntryData.LegalNumGenOpts[0])["GenerationOption"].ToString().Equals("Save", StringComparison.OrdinalIgnoreCase))
+               if (!fromUpdate || this.subConShipEntryAdapter.SubConShipEntryData.LegalNumGenOpts[0]["GenerationOption"].ToString().Equals("Save", StringComparison.OrdinalIgnoreCase))
                {
                   DialogResult lnRes = (DialogResult)Erp.UI.App.LegalNumberPromptEntry.LegalNumberPromptArgs.Start(this, this.subConShipEntryAdapter.SubConShipEntryData.LegalNumGenOpts, true);
                   if (lnRes != DialogResult.OK)
@@ -2635,9 +2633,9 @@ private int currentPackLine()
          {
 		 	if(poRelSearchAdapter.PORelSearchData.PORel.Count > 0)
 			{
-				subShipDRow["PONum"] = ((DataTable)poRelSearchAdapter.PORelSearchData.PORel).Rows[0]["PONum"].ToString();
-				subShipDRow["POLine"] = ((DataTable)poRelSearchAdapter.PORelSearchData.PORel).Rows[0]["POLine"].ToString();
-				subShipDRow["PORelNum"] = ((DataTable)poRelSearchAdapter.PORelSearchData.PORel).Rows[0]["PORelNum"].ToString();
+				subShipDRow["PONum"] = poRelSearchAdapter.PORelSearchData.PORel.Rows[0]["PONum"].ToString();
+				subShipDRow["POLine"] = poRelSearchAdapter.PORelSearchData.PORel.Rows[0]["POLine"].ToString();
+				subShipDRow["PORelNum"] = poRelSearchAdapter.PORelSearchData.PORel.Rows[0]["PORelNum"].ToString();
 			}
          }
       }
@@ -2792,7 +2790,6 @@ private int currentPackLine()
       /// </summary>
       private string buildCommentAddress(string[] addressArray)
       {
-         string commentString = "";
          StringBuilder builderString = new StringBuilder("");
          builderString.Append(EpiString.GetString("sentTo") + Environment.NewLine);
          int i = 0;
@@ -2808,8 +2805,7 @@ private int currentPackLine()
             }
             i ++;
          }
-         commentString = builderString.ToString();
-         return commentString;
+         return builderString.ToString();
       }
 
       #region Search Methods
@@ -3159,8 +3155,7 @@ private int currentPackLine()
     {
       if(ea.CurrentRow > -1)
       {
-         string packNum = this.subShipHListView.dataView[ea.CurrentRow]["PackNum"].ToString();
-         int iPackNum = int.Parse(packNum);
+         int iPackNum = int.Parse(this.subShipHListView.dataView[ea.CurrentRow]["PackNum"].ToString());
          
 		   GetByID(iPackNum);
       }
@@ -3223,8 +3218,7 @@ private int currentPackLine()
 					{
 						if (Undo())
 						{
-							String cs = this.subShipHListView.dataView[this.subShipHListView.Row]["PackNum"].ToString();
-							int packNum = Int32.Parse(cs);
+							int packNum = Int32.Parse(this.subShipHListView.dataView[this.subShipHListView.Row]["PackNum"].ToString());
 							this.GetByID(packNum);
 							this.NotifyAll();
 						}
@@ -3403,7 +3397,7 @@ private int currentPackLine()
         public bool FreightCarton()
         {
             bool success = true;
-            TimeSpan timeOut60 = TimeSpan.FromSeconds(60);
+            TimeSpan timeOut = TimeSpan.FromSeconds(60);
 
             if (!subShipHView.HasRow)
                 return true;
@@ -3426,10 +3420,10 @@ private int currentPackLine()
             }
             try
             {
-                bool weightExists = false;
+                bool weightMissing = false;
                 if ((Convert.ToDecimal(this.subShipHView.dataView[this.subShipHView.Row]["Weight"].ToString()) == 0))
-                    weightExists = true;
-                if (weightExists)
+                    weightMissing = true;
+                if (weightMissing)
                 {
                     EpiMessageBox.Show(EpiString.GetString("FreightCartonWeightError"));
                     return false;
@@ -3455,8 +3449,8 @@ private int currentPackLine()
                 if (packingSlipShipDS == null)
                     return false;
                 // The adapter may replace the 60-second default timeout.
-                this.freightAdapter.UpdateTimeOut(ref timeOut60);
-                responseDS = this.LibManifestSvc.FreightCarton(manifestWebServiceUrl, packingSlipShipDS, workstation.WorkstationID, timeOut60);
+                this.freightAdapter.UpdateTimeOut(ref timeOut);
+                responseDS = this.LibManifestSvc.FreightCarton(manifestWebServiceUrl, packingSlipShipDS, workstation.WorkstationID, timeOut);
 
                 if (responseDS != null)
                 {
@@ -3527,7 +3521,7 @@ private int currentPackLine()
         public bool UnfreightCarton()
         {
             bool success = false;
-            TimeSpan timeOut60 = TimeSpan.FromSeconds(60);
+            TimeSpan timeOut = TimeSpan.FromSeconds(60);
 
             if (!subShipHView.HasRow)
                 return true;
@@ -3552,8 +3546,8 @@ private int currentPackLine()
                     return success;
                 try
                 {
-                    this.freightAdapter.UpdateTimeOut(ref timeOut60);
-                    responseDS = this.LibManifestSvc.UnfreightCarton(this.manifestWebServiceUrl, this.subConShipEntryAdapter.SubConShipEntryData, workstation.WorkstationID, timeOut60);
+                    this.freightAdapter.UpdateTimeOut(ref timeOut);
+                    responseDS = this.LibManifestSvc.UnfreightCarton(this.manifestWebServiceUrl, this.subConShipEntryAdapter.SubConShipEntryData, workstation.WorkstationID, timeOut);
                     try
                     {
 
@@ -3699,11 +3693,11 @@ private int currentPackLine()
 		/// </summary>
 		public decimal PromptForWeight()
 		{
-			decimal returnVal = 0;
-			returnVal = this.CalculateWeight();
+			decimal calculatedWeight = 0;
+			calculatedWeight = this.CalculateWeight();
 			Ice.Lib.Framework.LaunchFormOptions opts = new LaunchFormOptions();
 			string msg = EpiString.GetString("ScaleError");
-			opts.ValueIn = returnVal + "~" + msg;
+			opts.ValueIn = calculatedWeight + "~" + msg;
 			opts.SuppressFormSearch = true;
 			opts.IsModal = true;
 			object rtn = ProcessCaller.LaunchForm(this, "Erp.UI.WeightPromptEntry", opts);
@@ -4056,8 +4050,8 @@ private int currentPackLine()
             {
                 DataSet dsShipVia = this.shipViaAdapter.ShipViaList;
                 SearchOptions opts = new SearchOptions(SearchMode.AutoSearch);
-                string partNumFilter = "ShipViaCode = '" + subShipHView.dataView[subShipHView.Row]["ShipViaCode"].ToString().Replace("'", "''") + "'";
-                opts.NamedSearch.WhereClauses["BaseList"] = partNumFilter;
+                string shipViaFilter = "ShipViaCode = '" + subShipHView.dataView[subShipHView.Row]["ShipViaCode"].ToString().Replace("'", "''") + "'";
+                opts.NamedSearch.WhereClauses["BaseList"] = shipViaFilter;
                 opts.DataSetMode = DataSetMode.RowsDataSet;
                 opts.SelectMode = SelectMode.SingleSelect;
                 //Get the ship via data which contains the tracking info
@@ -4126,17 +4120,17 @@ private int currentPackLine()
         /// </summary>
         public string GetAvailTranDocTypes()
         {
-            string userInput = string.Empty;
+            string availTypes = string.Empty;
             try
             {
-                this.subConShipEntryAdapter.GetAvailTranDocTypes(ref userInput);
+                this.subConShipEntryAdapter.GetAvailTranDocTypes(ref availTypes);
             }
             catch
             {
-                userInput = string.Empty;
+                availTypes = string.Empty;
             }
 
-            return userInput;
+            return availTypes;
         }//
 
         public void RefreshTranDocTypeList()
