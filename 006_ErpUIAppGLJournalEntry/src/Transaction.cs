@@ -134,19 +134,19 @@ namespace Erp.UI.App.GLJournalEntry
 
         #region Events
 
-        // public delegate void JrnGrpChangedHandler(object sender, JrnGrpChangedEventArgs JrnGrpChangedEventArgs); (declared in Transaction.6.cs)	
+        // public delegate void JrnGrpChangedHandler(object sender, JrnGrpChangedEventArgs JrnGrpChangedEventArgs); (declared in Transaction.TaxAndAmortization.cs)	
         public event JrnGrpChangedHandler JrnGrpChanged;
 
-        // public delegate void JrnHeadChangedHandler(object sender, JrnHeadChangedEventArgs JrnHeadChangedEventArgs); (declared in Transaction.6.cs)	
+        // public delegate void JrnHeadChangedHandler(object sender, JrnHeadChangedEventArgs JrnHeadChangedEventArgs); (declared in Transaction.TaxAndAmortization.cs)	
         public event JrnHeadChangedHandler JrnHeadChanged;
 
-        // public delegate void JrnDetailChangedHandler(object sender, JrnDetailChangedEventArgs JrnDetailChangedEventArgs); (declared in Transaction.6.cs)
+        // public delegate void JrnDetailChangedHandler(object sender, JrnDetailChangedEventArgs JrnDetailChangedEventArgs); (declared in Transaction.TaxAndAmortization.cs)
         public event JrnDetailChangedHandler JrnDetailChanged;			
 
-        // public delegate void GrpLockStatusChangedHandler(object sender, GrpLockStatusChangedEventArgs GrpLockStatusChangedEventArgs); (declared in Transaction.6.cs)
+        // public delegate void GrpLockStatusChangedHandler(object sender, GrpLockStatusChangedEventArgs GrpLockStatusChangedEventArgs); (declared in Transaction.TaxAndAmortization.cs)
         public event GrpLockStatusChangedHandler GrpLockStatusChanged;                
 
-        // public delegate void SetFocusOnGLAccountHandler(object sender, SetFocusOnGLAccountEventArgs SetFocusOnGLAccountEventArgs); (declared in Transaction.6.cs)
+        // public delegate void SetFocusOnGLAccountHandler(object sender, SetFocusOnGLAccountEventArgs SetFocusOnGLAccountEventArgs); (declared in Transaction.TaxAndAmortization.cs)
         public event SetFocusOnGLAccountHandler SetFocusOnGLAccount;
 
         public event EventHandler AllocationFormClose;
