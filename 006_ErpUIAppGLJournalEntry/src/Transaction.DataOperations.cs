@@ -55,7 +55,7 @@ namespace Erp.UI.App.GLJournalEntry
 				return true;
 			}
 
-			bool hasErrors = true;
+			bool canSave = true;
 			Boolean newLegalNumberGenerated = false;
 			string message = "";
 			string prevMessage = "";
@@ -69,19 +69,19 @@ namespace Erp.UI.App.GLJournalEntry
 					// The current message is kept so that, after the save, only a message the save
 					// itself produced is shown to the user.
 					prevMessage = GLJrnHedView.dataView[GLJrnHedView.Row]["LegalNumMessage"].ToString();
-					hasErrors = adapter.PreUpdate(out newLegalNumberGenerated);
+					canSave = adapter.PreUpdate(out newLegalNumberGenerated);
 					// PreUpdate returns true when the save may proceed; when it also says a new
 					// number was generated, the user must confirm the options, and any answer
 					// other than OK cancels the save.
-					if (newLegalNumberGenerated && hasErrors)
+					if (newLegalNumberGenerated && canSave)
 					{
 						DialogResult dlgResult = (DialogResult)LegalNumberPromptArgs.Start(this, adapter.GLJournalEntryData.LegalNumGenOpts, true);
 						if (dlgResult != System.Windows.Forms.DialogResult.OK)
 						{
-							hasErrors = false;
+							canSave = false;
 						}
 					}
-					if(!hasErrors)
+					if(!canSave)
 						return false;
 				}
 			}
