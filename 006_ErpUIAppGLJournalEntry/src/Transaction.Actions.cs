@@ -17,11 +17,11 @@ namespace Erp.UI.App.GLJournalEntry
             this.GLJrnHedView.dataView[this.GLJrnHedView.Row].BeginEdit();
             this.GLJrnHedView.dataView[this.GLJrnHedView.Row]["RowMod"] = "U";
             this.GLJrnHedView.dataView[this.GLJrnHedView.Row].EndEdit();
-            bool _ruleresult = false;
+            bool requiresUserInput = false;
             // The pre-check can report that the user must choose numbering options. In that case
             // the prompt dialog must return OK, or nothing is generated.
-            bool result = this.adapter.PreGenLegalNum(out _ruleresult);
-            if ((_ruleresult == true) && (result == true))
+            bool result = this.adapter.PreGenLegalNum(out requiresUserInput);
+            if ((requiresUserInput == true) && (result == true))
             {
                 DialogResult dialogResult = (DialogResult)Erp.UI.App.LegalNumberPromptEntry.LegalNumberPromptArgs.Start(this, (DataTable)this.adapter.GLJournalEntryData.LegalNumGenOpts, true);
                 if (dialogResult != DialogResult.OK)
