@@ -283,9 +283,9 @@ namespace Erp.UI.App.GLJournalEntry
                 if (!GLJrnDetView.HasRow)
                     break;
                 string resultGLAccount = string.Empty;
-                string resultDescription = string.Empty;
+                string resultSegValue = string.Empty;
                 string inactiveGLAccount = string.Empty;
-                this.getREAccountFromSearch(out resultGLAccount, out resultDescription, out inactiveGLAccount);
+                this.getREAccountFromSearch(out resultGLAccount, out resultSegValue, out inactiveGLAccount);
                 // A chosen account is applied only if it differs from the current one and the
                 // search reported no inactive account. An inactive account is shown as an error
                 // instead.
