@@ -33,7 +33,7 @@ namespace Erp.UI.App.GLJournalEntry
             decimal calcTaxableAmt;
             int debitCreditFlag = 0;
 
-            int lineInvolvingTax = 0;
+            int taxAmountDebitCreditFlag = 0;
 
             switch (e.Column.ColumnName)
             {
@@ -347,11 +347,11 @@ namespace Erp.UI.App.GLJournalEntry
                 {
                     if (e.Column.ColumnName == "TotDebit" || e.Column.ColumnName == "TotCurrDebit")
                     {
-                        lineInvolvingTax = 1;
+                        taxAmountDebitCreditFlag = 1;
                     }
                     else
                     {
-                        lineInvolvingTax = -1;
+                        taxAmountDebitCreditFlag = -1;
                     }
                     calcTaxableAmt = Convert.ToDecimal(GLJrnDetView.dataView[GLJrnDetView.Row]["TaxableAmtInBookCurr"]);
                     // If the taxable amount is 0, neither condition matches and the flag stays 0.
@@ -385,11 +385,11 @@ namespace Erp.UI.App.GLJournalEntry
                     // Set Debit or Credit Flag
                     if (Convert.ToInt32(GLJrnDetView.dataView[GLJrnDetView.Row]["TotDebit"]) != 0)
                     {
-                        lineInvolvingTax = 1;
+                        taxAmountDebitCreditFlag = 1;
                     }
                     if (Convert.ToInt32(GLJrnDetView.dataView[GLJrnDetView.Row]["TotCredit"]) != 0)
                     {
-                        lineInvolvingTax = -1;
+                        taxAmountDebitCreditFlag = -1;
                     }
                
                     calcTaxableAmt = Convert.ToDecimal(e.ProposedValue);
@@ -403,7 +403,7 @@ namespace Erp.UI.App.GLJournalEntry
                         debitCreditFlag = -1;
                     }
 
-                    CheckTaxAmountSign(debitCreditFlag, lineInvolvingTax);
+                    CheckTaxAmountSign(debitCreditFlag, taxAmountDebitCreditFlag);
                 }
             }
         }
