@@ -833,9 +833,9 @@ namespace Erp.UI.App.GLJournalEntry
 		
 		public bool ClearWithConfirmation()
 		{
-		    bool changes1 = this.adapter.GLJournalEntryData.HasChanges();
-		    bool changes2 = this.GLJrnGrpViewAdapter.GLJrnGrpData.HasChanges();
-		    if((changes1 || changes2) && !ConfirmUpdate(false))
+		    bool journalChanges = this.adapter.GLJournalEntryData.HasChanges();
+		    bool groupChanges = this.GLJrnGrpViewAdapter.GLJrnGrpData.HasChanges();
+		    if((journalChanges || groupChanges) && !ConfirmUpdate(false))
 				return false;
 			
 			if(isNewRow(GLJrnGrpView) || UnlockGroup()){
