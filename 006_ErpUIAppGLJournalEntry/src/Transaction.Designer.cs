@@ -640,11 +640,11 @@ namespace Erp.UI.App.GLJournalEntry
 		
 		private object ExtGLAcctSearchCall(object sender, object currentValue)
 		{
-			string segValue = getExtREAccountFromSearch();
+			string extGLAccount = getExtREAccountFromSearch();
 			
-			if (segValue.Length > 0 && segValue != this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["ExtGLAccount"].ToString())
+			if (extGLAccount.Length > 0 && extGLAccount != this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["ExtGLAccount"].ToString())
 			{
-				return segValue;
+				return extGLAccount;
 			}
 			else
 			{
