@@ -289,9 +289,9 @@ namespace Erp.UI.App.GLJournalEntry
 					return true;
 				}
 				
-				DataRowView dataView = this.GLJrnGrpView.DataView[this.GLJrnGrpView.Row];
+				DataRowView drvJrnGrp = this.GLJrnGrpView.DataView[this.GLJrnGrpView.Row];
 				
-				return dataView["FiscalPeriodType"].Equals("O") || dataView["HasDetails"].Equals(true);
+				return drvJrnGrp["FiscalPeriodType"].Equals("O") || drvJrnGrp["HasDetails"].Equals(true);
 			}
 			
 			return false;
