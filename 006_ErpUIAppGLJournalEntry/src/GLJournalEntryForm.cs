@@ -2522,15 +2522,15 @@ namespace Erp.UI.App.GLJournalEntry
 		{
 			// hide / display the tax columns in the grid
 			bool bNoTax = false;
-			string stax = "0";
-			string stax2 = "0";
+			string companyTaxEntryMode = "0";
+			string taxHandling = "0";
 
 			if (trans.GLJrnHedHR())
 			{
-				stax = this.trans.GLJrnHedView.dataView[this.trans.GLJrnHedView.Row]["CompanyTaxEntryMode"].ToString();
-				stax2 = this.trans.GLJrnHedView.dataView[this.trans.GLJrnHedView.Row]["TaxHandling"].ToString();
+				companyTaxEntryMode = this.trans.GLJrnHedView.dataView[this.trans.GLJrnHedView.Row]["CompanyTaxEntryMode"].ToString();
+				taxHandling = this.trans.GLJrnHedView.dataView[this.trans.GLJrnHedView.Row]["TaxHandling"].ToString();
 			}
-			if ((stax.Equals("0", StringComparison.OrdinalIgnoreCase) && stax2.Equals("0", StringComparison.OrdinalIgnoreCase)))
+			if ((companyTaxEntryMode.Equals("0", StringComparison.OrdinalIgnoreCase) && taxHandling.Equals("0", StringComparison.OrdinalIgnoreCase)))
 			{
 				bNoTax = true;
 			}
