@@ -23,7 +23,7 @@ namespace Erp.UI.App.GLJournalEntry
             bool result = this.adapter.PreGenLegalNum(out requiresUserInput);
             if ((requiresUserInput == true) && (result == true))
             {
-                DialogResult dialogResult = (DialogResult)Erp.UI.App.LegalNumberPromptEntry.LegalNumberPromptArgs.Start(this, (DataTable)this.adapter.GLJournalEntryData.LegalNumGenOpts, true);
+                DialogResult dialogResult = (DialogResult)Erp.UI.App.LegalNumberPromptEntry.LegalNumberPromptArgs.Start(this, this.adapter.GLJournalEntryData.LegalNumGenOpts, true);
                 if (dialogResult != DialogResult.OK)
                     result = false;
             }

@@ -383,7 +383,7 @@ namespace Erp.UI.App.GLJournalEntry
 					ClearDataSets();
 					// Only the first selected row is used, since the search returns a single
 					// group.
-					GetJournalData(((DataRow)GLJrnGrpViewAdapter.GLJrnGrpList.GLJrnGrpList[0])["GroupID"].ToString());
+					GetJournalData(GLJrnGrpViewAdapter.GLJrnGrpList.GLJrnGrpList[0]["GroupID"].ToString());
 					disableDate();
 				}
 			}

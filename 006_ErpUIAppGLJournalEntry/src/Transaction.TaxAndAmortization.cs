@@ -87,7 +87,7 @@ namespace Erp.UI.App.GLJournalEntry
                 // adapter's data.
                 if (bookIDGLBookSearch.CompareTo(bookIDGLJrnGrp) != 0) // If current book id and Searched GLBook bookID are not equal then get GLBook.
                 {
-                    bookDs = (Erp.BO.GLBookDataSet)glBookAdapter.GetData(bookIDGLJrnGrp);
+                    bookDs = glBookAdapter.GetData(bookIDGLJrnGrp);
                 }
                 else
                 {
