@@ -463,8 +463,7 @@ namespace Erp.UI.App.GLJournalEntry
 
             // Each group field is validated by its own adapter call. On failure, throwing rejects
             // the value.
-            string columnName = e.Column.ColumnName;
-            switch (columnName)
+            switch (e.Column.ColumnName)
             {
                 case "RateGrpCode":
 
