@@ -1470,7 +1470,7 @@ namespace Erp.UI.App.GLJournalEntry
             // Validation is turned off while the insert runs. It is turned back on in GridPasted.
             mainPanel1.journalDockPanel1.journalDetDockPanel1.journalListPanel1.glaeGLAccount.EpiDisableValidation = true;
 
-			//[Fix - 2008/10/27] For the Transaction Details grid if I scroll over and hit an Editor (Debit, Credit, or Statistical) followed by the Tab key to jump to a previous Editor actually invokes BeforeRowInsert
+			//For the Transaction Details grid if I scroll over and hit an Editor (Debit, Credit, or Statistical) followed by the Tab key to jump to a previous Editor actually invokes BeforeRowInsert
 			//This is causing an issue with the MaskInput for the Statistical Amount due to the Edit Mask rule
 			//When this happens make sure we set the MaskInput to a very very large number with no decimal places to allow any editor component to set the value to any allowable value
 			e.Band.Columns["StatAmount"].MaskInput = "-nnn,nnn,nnn,nnn.nnnnnn";
@@ -1997,7 +1997,7 @@ namespace Erp.UI.App.GLJournalEntry
 			// so move it to sit right after the new journal tool in the "NewMenuTool" list
 			Infragistics.Win.UltraWinToolbars.ButtonTool ngAddNew = (Infragistics.Win.UltraWinToolbars.ButtonTool)(this.baseToolbarsManager.Tools["EpiAddNewNewStatJournal"]);
 			Infragistics.Win.UltraWinToolbars.PopupMenuTool newMenus = (Infragistics.Win.UltraWinToolbars.PopupMenuTool)(this.baseToolbarsManager.Tools["NewMenuTool"]);
-			// The next line is added for BUG 60309. This is a kludge to eliminate a subsequent Error
+			// The next line is a kludge to eliminate a subsequent Error
 			// Dictionary collection has been modified. Enumeration operation may not execute.
 			newMenus.Tools.Remove(ngAddNew);
 			// The tool is removed before it is inserted again after the new journal tool. If
@@ -2016,7 +2016,7 @@ namespace Erp.UI.App.GLJournalEntry
 
 		private void GLJrnHedView_EpiViewNotification(EpiDataView view, EpiNotifyArgs args)
         {
-			//Bug 208660 - Exception occurs when using Paste Inserts due to the business-rule not 
+			//Exception occurs when using Paste Inserts due to the business-rule not 
 			//    being cleared and reevaluated while the paste insert process is pending.
 			//Suspend the Notification on the Grid, this will be resumed after the pasting operation is complete.
 			if ( this.trans.GridPastingInProcess )
@@ -2067,7 +2067,7 @@ namespace Erp.UI.App.GLJournalEntry
 
 		private void GLJrnDetView_EpiViewNotification(EpiDataView view, EpiNotifyArgs args)
 		{
-			//Bug 208660 - Exception occurs when using Paste Inserts due to the business-rule not 
+			//Exception occurs when using Paste Inserts due to the business-rule not 
 			//    being cleared and reevaluated while the paste insert process is pending.
 			//Suspend the Notification on the Grid, this will be resumed after the pasting operation is complete.
 			if ( this.trans.GridPastingInProcess )
@@ -2124,7 +2124,7 @@ namespace Erp.UI.App.GLJournalEntry
 
 		private void GLJrnGrpView_EpiViewNotification(EpiDataView view, EpiNotifyArgs args)
 		{
-			//Bug 208660 - Exception occurs when using Paste Inserts due to the business-rule not 
+			//Exception occurs when using Paste Inserts due to the business-rule not 
 			//    being cleared and reevaluated while the paste insert process is pending.
 			//Suspend the Notification on the Grid, this will be resumed after the pasting operation is complete.
 			if ( this.trans.GridPastingInProcess )
