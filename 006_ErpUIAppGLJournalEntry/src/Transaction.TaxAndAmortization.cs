@@ -238,7 +238,7 @@ namespace Erp.UI.App.GLJournalEntry
                     EpiMessageBox.Show(EpiBaseForm, EpiString.GetString("UpdateLinkedDetails"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // The journal line is read back from the view as text and narrowed through
                     // Int16, so a line number above 32767 would overflow here.
-                    if (!adapter.ChangeLinkedLineAmnts((int)Convert.ToInt16(jrnLine)))
+                    if (!adapter.ChangeLinkedLineAmnts(Convert.ToInt16(jrnLine)))
                     {
                         // An empty UIException aborts the current column change; the adapter call
                         // is expected to have shown its own message already.
@@ -260,7 +260,7 @@ namespace Erp.UI.App.GLJournalEntry
             adapter.CheckTaxAmountSign(
                 GLJrnDetView.dataView[GLJrnDetView.Row]["BookID"].ToString(),
                 GLJrnDetView.dataView[GLJrnDetView.Row]["JournalCode"].ToString(),
-                (int)Convert.ToInt16(GLJrnDetView.dataView[GLJrnDetView.Row]["FiscalYear"]),
+                Convert.ToInt16(GLJrnDetView.dataView[GLJrnDetView.Row]["FiscalYear"]),
                 GLJrnDetView.dataView[GLJrnDetView.Row]["FiscalYearSuffix"].ToString(),
                 GLJrnDetView.dataView[GLJrnDetView.Row]["FiscalCalendarID"].ToString(),
                 Convert.ToInt32(GLJrnDetView.dataView[GLJrnDetView.Row]["JournalNum"]),
