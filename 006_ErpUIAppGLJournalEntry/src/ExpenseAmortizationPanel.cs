@@ -89,17 +89,17 @@ namespace Erp.UI.App.GLJournalEntry
         {
             this.components = new System.ComponentModel.Container();
 
-            Infragistics.Win.Appearance app1 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app2 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app3 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app4 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app5 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ExpenseAmortizationPanel));
-            Infragistics.Win.Appearance app7 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app8 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app9 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
 
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("GLJrnDtlMnlDEASch", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Company");
@@ -137,13 +137,13 @@ namespace Erp.UI.App.GLJournalEntry
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn33 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("HasReverseLines");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn34 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BitFlag");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn35 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RowMod");
-            Infragistics.Win.Appearance app11 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app12 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app13 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app14 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app15 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app16 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance app17 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
             this.grpTotals = new Ice.Lib.Framework.EpiGroupBox();
             this.curRemaining = new Ice.Lib.Framework.EpiCurrencyEditor();
             this.curDistributed = new Ice.Lib.Framework.EpiCurrencyEditor();
@@ -211,8 +211,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // curRemaining
             // 
-            app1.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
-            this.curRemaining.Appearance = app1;
+            appearance1.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
+            this.curRemaining.Appearance = appearance1;
             this.curRemaining.DBColumn = "Remaining";
             this.curRemaining.EpiBinding = "GLJournalDetail.Remaining";
             this.curRemaining.EpiGuid = "4b82619b-a40b-4aab-a635-939eb03c0ec2";
@@ -226,8 +226,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // curDistributed
             // 
-            app2.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
-            this.curDistributed.Appearance = app2;
+            appearance2.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
+            this.curDistributed.Appearance = appearance2;
             this.curDistributed.DBColumn = "Distributed";
             this.curDistributed.EpiBinding = "GLJournalDetail.Distributed";
             this.curDistributed.EpiGuid = "0b23dd3e-d845-425d-9e3c-560310c9e8b0";
@@ -241,8 +241,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // curUnrecognized
             // 
-            app3.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
-            this.curUnrecognized.Appearance = app3;
+            appearance3.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
+            this.curUnrecognized.Appearance = appearance3;
             this.curUnrecognized.DBColumn = "Unrecognized";
             this.curUnrecognized.EpiBinding = "GLJournalDetail.Unrecognized";
             this.curUnrecognized.EpiGuid = "fca1d8a8-93b3-43a9-95b0-c10baead57cb";
@@ -256,8 +256,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // curExpense
             // 
-            app4.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
-            this.curExpense.Appearance = app4;
+            appearance4.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
+            this.curExpense.Appearance = appearance4;
             this.curExpense.DBColumn = "Expense";
             this.curExpense.EpiBinding = "GLJournalDetail.Expense";
             this.curExpense.EpiGuid = "0438a21c-5e7a-4016-b8a6-e287c7a0553c";
@@ -271,8 +271,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // curRecognized
             // 
-            app5.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
-            this.curRecognized.Appearance = app5;
+            appearance5.ForeColorDisabled = System.Drawing.SystemColors.ControlText;
+            this.curRecognized.Appearance = appearance5;
             this.curRecognized.DBColumn = "Recognized";
             this.curRecognized.EpiBinding = "GLJournalDetail.Recognized";
             this.curRecognized.EpiGuid = "7d1097b8-6f2a-45dc-8e83-1505086df8a4";
@@ -286,8 +286,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblExpense
             // 
-            resources.ApplyResources(app6, "appearance6");
-            this.lblExpense.Appearance = app6;
+            resources.ApplyResources(appearance6, "appearance6");
+            this.lblExpense.Appearance = appearance6;
             this.lblExpense.EpiGuid = "d8faa9d9-3c22-4cff-aeca-98ca327ba48f";
             this.lblExpense.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblExpense.Location = new System.Drawing.Point(24, 20);
@@ -298,8 +298,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblRemaining
             // 
-            resources.ApplyResources(app7, "appearance7");
-            this.lblRemaining.Appearance = app7;
+            resources.ApplyResources(appearance7, "appearance7");
+            this.lblRemaining.Appearance = appearance7;
             this.lblRemaining.EpiGuid = "7f240b05-19f6-4bc4-a828-f8003ff68078";
             this.lblRemaining.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblRemaining.Location = new System.Drawing.Point(13, 74);
@@ -310,8 +310,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblDistributed
             // 
-            resources.ApplyResources(app8, "appearance8");
-            this.lblDistributed.Appearance = app8;
+            resources.ApplyResources(appearance8, "appearance8");
+            this.lblDistributed.Appearance = appearance8;
             this.lblDistributed.EpiGuid = "ae2aad05-be05-428d-9ede-816354926141";
             this.lblDistributed.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblDistributed.Location = new System.Drawing.Point(13, 47);
@@ -322,8 +322,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblUnrecognized
             // 
-            resources.ApplyResources(app9, "appearance9");
-            this.lblUnrecognized.Appearance = app9;
+            resources.ApplyResources(appearance9, "appearance9");
+            this.lblUnrecognized.Appearance = appearance9;
             this.lblUnrecognized.EpiGuid = "6eb81eba-6eea-461a-bf65-f47df68f0fff";
             this.lblUnrecognized.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblUnrecognized.Location = new System.Drawing.Point(391, 47);
@@ -334,8 +334,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblRecognized
             // 
-            resources.ApplyResources(app10, "appearance10");
-            this.lblRecognized.Appearance = app10;
+            resources.ApplyResources(appearance10, "appearance10");
+            this.lblRecognized.Appearance = appearance10;
             this.lblRecognized.EpiGuid = "8b6323d7-484a-414b-b677-52c8c0aa71c5";
             this.lblRecognized.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblRecognized.Location = new System.Drawing.Point(391, 20);
@@ -511,8 +511,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblDEAAccts
             // 
-            resources.ApplyResources(app11, "appearance11");
-            this.lblDEAAccts.Appearance = app11;
+            resources.ApplyResources(appearance11, "appearance11");
+            this.lblDEAAccts.Appearance = appearance11;
             this.lblDEAAccts.EpiGuid = "fcea467a-bf65-4c5d-a6cc-f4c5c30fd102";
             this.lblDEAAccts.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblDEAAccts.Location = new System.Drawing.Point(11, 84);
@@ -535,8 +535,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // dteDEAEndDate
             // 
-            app12.ForeColorDisabled = System.Drawing.SystemColors.WindowText;
-            this.dteDEAEndDate.Appearance = app12;
+            appearance12.ForeColorDisabled = System.Drawing.SystemColors.WindowText;
+            this.dteDEAEndDate.Appearance = appearance12;
             this.dteDEAEndDate.AutoFillDate = Infragistics.Win.UltraWinMaskedEdit.AutoFillDate.Month;
             this.dteDEAEndDate.DBColumn = "DEAEndDate";
             this.dteDEAEndDate.EpiBinding = "GLJournalDetail.DEAEndDate";
@@ -550,8 +550,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // dteDEAStartDate
             // 
-            app13.ForeColorDisabled = System.Drawing.SystemColors.WindowText;
-            this.dteDEAStartDate.Appearance = app13;
+            appearance13.ForeColorDisabled = System.Drawing.SystemColors.WindowText;
+            this.dteDEAStartDate.Appearance = appearance13;
             this.dteDEAStartDate.AutoFillDate = Infragistics.Win.UltraWinMaskedEdit.AutoFillDate.Month;
             this.dteDEAStartDate.DBColumn = "DEAStartDate";
             this.dteDEAStartDate.EpiBinding = "GLJournalDetail.DEAStartDate";
@@ -565,8 +565,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblDEAEndDate
             // 
-            resources.ApplyResources(app14, "appearance14");
-            this.lblDEAEndDate.Appearance = app14;
+            resources.ApplyResources(appearance14, "appearance14");
+            this.lblDEAEndDate.Appearance = appearance14;
             this.lblDEAEndDate.EpiGuid = "78bf63ae-13b9-4c97-830a-c3e586d4bc98";
             this.lblDEAEndDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblDEAEndDate.Location = new System.Drawing.Point(467, 48);
@@ -577,8 +577,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblDEAStartDate
             // 
-            resources.ApplyResources(app15, "appearance15");
-            this.lblDEAStartDate.Appearance = app15;
+            resources.ApplyResources(appearance15, "appearance15");
+            this.lblDEAStartDate.Appearance = appearance15;
             this.lblDEAStartDate.EpiGuid = "f079cbbc-6ba2-41e3-a969-d5fc072cc535";
             this.lblDEAStartDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblDEAStartDate.Location = new System.Drawing.Point(467, 20);
@@ -622,8 +622,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblDEACode
             // 
-            resources.ApplyResources(app16, "appearance16");
-            this.lblDEACode.Appearance = app16;
+            resources.ApplyResources(appearance16, "appearance16");
+            this.lblDEACode.Appearance = appearance16;
             this.lblDEACode.EpiGuid = "caeae9a1-157b-41a6-b845-92b5f487f6ce";
             this.lblDEACode.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblDEACode.Location = new System.Drawing.Point(69, 48);
@@ -634,8 +634,8 @@ namespace Erp.UI.App.GLJournalEntry
             // 
             // lblDeferredExpense
             // 
-            resources.ApplyResources(app17, "appearance17");
-            this.lblDeferredExpense.Appearance = app17;
+            resources.ApplyResources(appearance17, "appearance17");
+            this.lblDeferredExpense.Appearance = appearance17;
             this.lblDeferredExpense.EpiGuid = "7571557d-8c55-4c16-9319-583ab0a793f9";
             this.lblDeferredExpense.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblDeferredExpense.Location = new System.Drawing.Point(69, 20);
