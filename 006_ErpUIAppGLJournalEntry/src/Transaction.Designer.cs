@@ -289,9 +289,9 @@ namespace Erp.UI.App.GLJournalEntry
 					return true;
 				}
 				
-				DataRowView dataView = this.GLJrnGrpView.DataView[this.GLJrnGrpView.Row];
+				DataRowView drvJrnGrp = this.GLJrnGrpView.DataView[this.GLJrnGrpView.Row];
 				
-				return dataView["FiscalPeriodType"].Equals("O") || dataView["HasDetails"].Equals(true);
+				return drvJrnGrp["FiscalPeriodType"].Equals("O") || drvJrnGrp["HasDetails"].Equals(true);
 			}
 			
 			return false;
@@ -640,11 +640,11 @@ namespace Erp.UI.App.GLJournalEntry
 		
 		private object ExtGLAcctSearchCall(object sender, object currentValue)
 		{
-			string segValue = getExtREAccountFromSearch();
+			string extGLAccount = getExtREAccountFromSearch();
 			
-			if (segValue.Length > 0 && segValue != this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["ExtGLAccount"].ToString())
+			if (extGLAccount.Length > 0 && extGLAccount != this.GLJrnDetView.DataView[this.GLJrnDetView.Row]["ExtGLAccount"].ToString())
 			{
-				return segValue;
+				return extGLAccount;
 			}
 			else
 			{
@@ -833,9 +833,9 @@ namespace Erp.UI.App.GLJournalEntry
 		
 		public bool ClearWithConfirmation()
 		{
-		    bool changes1 = this.adapter.GLJournalEntryData.HasChanges();
-		    bool changes2 = this.GLJrnGrpViewAdapter.GLJrnGrpData.HasChanges();
-		    if((changes1 || changes2) && !ConfirmUpdate(false))
+		    bool journalChanges = this.adapter.GLJournalEntryData.HasChanges();
+		    bool groupChanges = this.GLJrnGrpViewAdapter.GLJrnGrpData.HasChanges();
+		    if((journalChanges || groupChanges) && !ConfirmUpdate(false))
 				return false;
 			
 			if(isNewRow(GLJrnGrpView) || UnlockGroup()){

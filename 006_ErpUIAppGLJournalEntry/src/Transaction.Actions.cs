@@ -17,13 +17,13 @@ namespace Erp.UI.App.GLJournalEntry
             this.GLJrnHedView.dataView[this.GLJrnHedView.Row].BeginEdit();
             this.GLJrnHedView.dataView[this.GLJrnHedView.Row]["RowMod"] = "U";
             this.GLJrnHedView.dataView[this.GLJrnHedView.Row].EndEdit();
-            bool _ruleresult = false;
+            bool requiresUserInput = false;
             // The pre-check can report that the user must choose numbering options. In that case
             // the prompt dialog must return OK, or nothing is generated.
-            bool result = this.adapter.PreGenLegalNum(out _ruleresult);
-            if ((_ruleresult == true) && (result == true))
+            bool result = this.adapter.PreGenLegalNum(out requiresUserInput);
+            if ((requiresUserInput == true) && (result == true))
             {
-                DialogResult dialogResult = (DialogResult)Erp.UI.App.LegalNumberPromptEntry.LegalNumberPromptArgs.Start(this, (DataTable)this.adapter.GLJournalEntryData.LegalNumGenOpts, true);
+                DialogResult dialogResult = (DialogResult)Erp.UI.App.LegalNumberPromptEntry.LegalNumberPromptArgs.Start(this, this.adapter.GLJournalEntryData.LegalNumGenOpts, true);
                 if (dialogResult != DialogResult.OK)
                     result = false;
             }
@@ -283,9 +283,9 @@ namespace Erp.UI.App.GLJournalEntry
                 if (!GLJrnDetView.HasRow)
                     break;
                 string resultGLAccount = string.Empty;
-                string resultDescription = string.Empty;
+                string resultSegValue = string.Empty;
                 string inactiveGLAccount = string.Empty;
-                this.getREAccountFromSearch(out resultGLAccount, out resultDescription, out inactiveGLAccount);
+                this.getREAccountFromSearch(out resultGLAccount, out resultSegValue, out inactiveGLAccount);
                 // A chosen account is applied only if it differs from the current one and the
                 // search reported no inactive account. An inactive account is shown as an error
                 // instead.
@@ -463,8 +463,7 @@ namespace Erp.UI.App.GLJournalEntry
 
             // Each group field is validated by its own adapter call. On failure, throwing rejects
             // the value.
-            string columnName = e.Column.ColumnName;
-            switch (columnName)
+            switch (e.Column.ColumnName)
             {
                 case "RateGrpCode":
 
