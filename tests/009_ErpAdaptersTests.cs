@@ -202,7 +202,10 @@ namespace Erp.Tests
         public void DuplicateStoresTheCopyUnderTheNewID()
         {
             AddLayer("T8-A", "T8", "one", "two");
+            DataRow original = Header.Select("ImageLayerID = 'T8-A'").Single();
+            original["Description"] = "edited before the copy";
             Assert.True(adapter.DuplicateImageLayerID("MAIN", "T8-A", "T8-COPY", "copy of A"));
+            Assert.Equal(DataRowState.Modified, original.RowState);
             DataRow copy = Header.Select("ImageLayerID = 'T8-COPY'").Single();
             Assert.Equal(new object[] { "copy of A", DataRowState.Unchanged }, new[] { copy["Description"], copy.RowState });
             ImageLayerAdapter other = Connected();

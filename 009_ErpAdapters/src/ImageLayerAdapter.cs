@@ -235,14 +235,15 @@ namespace Erp.Adapters
 			        try 
 			        {
                 tmpDS = imageLayerBO.DuplicateImageLayerID(company, imageLayerID, newImageLayerID, newImageLayerDesc);
+			        // The copy already exists on the server, so its rows are marked unchanged before
+			        // the merge; otherwise the next Update would send them again as new rows. The
+			        // other rows keep their pending changes.
+			        tmpDS.AcceptChanges();
 			        // MissingSchemaAction.Ignore drops any table or column the server returns that
 			        // the local dataset lacks, so the copy cannot change the screen's schema.
 			        // Passing false for preserveChanges lets server values overwrite the matching
 			        // local rows.
 			        this.imageLayerData.Merge(tmpDS,false, System.Data.MissingSchemaAction.Ignore);
-			        // The copy already exists on the server, so its merged rows are marked
-			        // unchanged; otherwise the next Update would send them again as new rows.
-			        this.imageLayerData.AcceptChanges();
 			        } 
 			        catch (System.Exception ex) 
 			        {
