@@ -407,11 +407,24 @@ namespace Erp.Tests
             var grid = Screen.Find<DataGridView>(Sheet(form, "journalList"), "grdJournalList");
             Clipboard.SetText(Pasted(grid, "GLAccount=6100", "TotDebit=250", "TaxableLine=1") + "\r\n" + Pasted(grid, "GLAccount=1000", "TotCredit=250"));
             grid.Focus();
-            Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
+            Screen.Press(form, Keys.Control | Keys.V);
             DataRow[] lines = GLJournalEntrySvc.Journals.GLJrnDtlMnl.Select("GroupID = 'PASTEGRP'", "JournalLine");
             Assert.Equal(new[] { "6100", "1000" }, lines.Select(l => (string)l["GLAccount"]));
             Assert.Equal(new[] { 250m, 0m }, lines.Select(l => (decimal)l["TotDebit"]));
             Assert.StartsWith(": Journal line 1: the taxable line reference is not valid.", seen.Single());
+
+            // Pasted with no journal to take the lines: the paste makes none, and the group's
+            // lists still follow its period type afterwards (the book filter reads the type the
+            // group held before each change).
+            NewGroup(form, "PASTENONE");
+            Sheet(form, "journalList");
+            grid.Focus();
+            Screen.Press(form, Keys.Control | Keys.V);
+            Pick(form, "cmbPeriodType", "C");
+            Pick(form, "cmbPeriodType", "O");
+            var books = Screen.Find<EpiCombo>(form, "cboGLBook");
+            books.Retrieve();
+            Assert.Contains("IFRS", Listed(books));
             form.Close();
         }
 

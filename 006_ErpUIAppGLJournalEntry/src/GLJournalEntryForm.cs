@@ -1595,15 +1595,16 @@ namespace Erp.UI.App.GLJournalEntry
 		 
 
 		/// <summary>
-		/// This runs once after the whole paste and mirrors GridPasting. It clears the paste flag
-		/// and re-enables GL account validation. It shows any warnings gathered per cell in
-		/// grdJournalList_BeforeCellUpdate, then saves. Both the warning text and
-		/// PasteInsertUpdateFailed are reset, so the next paste starts clean.
+		/// This runs once after the whole paste and mirrors GridPasting. It clears the paste flag,
+		/// resumes the view notifications and re-enables GL account validation. It shows any
+		/// warnings gathered per cell in grdJournalList_BeforeCellUpdate, then saves. Both the
+		/// warning text and PasteInsertUpdateFailed are reset, so the next paste starts clean.
 		/// </summary>
 		void grdJournalList_GridPasted( object sender, EventArgs e )
 		{
 			 trans.neededRefresh = false;
 			 trans.GridPastingInProcess  = false;
+			 trans.NotifyAll();
              mainPanel1.journalDockPanel1.journalDetDockPanel1.journalListPanel1.glaeGLAccount.EpiDisableValidation = false;
 			 if(sPasteInsertWarning.Length > 0) 
 			 {

@@ -205,6 +205,7 @@ namespace Ice.Lib.Framework
                 case "ClearTool": OnClickClear(); break;
                 case "RefreshTool": OnClickRefresh(); break;
                 case "ExitTool": Close(); break;
+                case "PasteTool": PasteIntoFocusedGrid(); break;
                 case "PrimarySearchTool": OnClickSearch(new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog)); break;
                 case "MemoTool": if (MemoHelper != null) MemoHelper.Launch(); break;
                 case "ChangeLogTool": if (ChangeLogHelper != null) ChangeLogHelper.Show(); break;
@@ -215,6 +216,16 @@ namespace Ice.Lib.Framework
                         OnClickMiscTool(key);
                     break;
             }
+        }
+
+        /// <summary>Paste (Ctrl+V) in a grid that takes pasted rows makes them of the clipboard's lines.</summary>
+        private void PasteIntoFocusedGrid()
+        {
+            Control focused = ActiveControl;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+                focused = ((ContainerControl)focused).ActiveControl;
+            if (focused is EpiUltraGrid)
+                ((EpiUltraGrid)focused).PasteClipboard();
         }
 
         /// <summary>The toolbars managers the form holds in its fields (the designer's baseToolbarsManager).</summary>

@@ -134,15 +134,21 @@ namespace Ice.Lib.Framework
         /// <summary>Ctrl+V where the grid takes pasted rows: the clipboard's lines become new rows.</summary>
         protected override void OnKeyDown(System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyData == (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V) && EpiAllowPasteInsert && view != null && System.Windows.Forms.Clipboard.ContainsText())
-            {
-                Paste(System.Windows.Forms.Clipboard.GetText());
-                e.Handled = true;
-            }
+            if (e.KeyData == (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V))
+                e.Handled = PasteClipboard();
             base.OnKeyDown(e);
         }
 
-        /// <summary>Each line (tab-separated cells, in the shown columns' order) asks for a new row and fills its editable cells the handlers let through; notifications resume at the end.</summary>
+        /// <summary>The clipboard's lines become new rows where the grid takes pasted rows (the Paste tool's work too); false where it does not.</summary>
+        internal bool PasteClipboard()
+        {
+            if (!EpiAllowPasteInsert || view == null || !System.Windows.Forms.Clipboard.ContainsText())
+                return false;
+            Paste(System.Windows.Forms.Clipboard.GetText());
+            return true;
+        }
+
+        /// <summary>Each line (tab-separated cells, in the shown columns' order) asks for a new row and fills its editable cells the handlers let through.</summary>
         private void Paste(string text)
         {
             string[] shown = Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.DataPropertyName).ToArray();
@@ -163,8 +169,6 @@ namespace Ice.Lib.Framework
                 }
             }
             OnGridPasted();
-            if (view.Transaction.NotificationsSuspended)
-                view.Transaction.NotifyAll();
         }
 
         /// <summary>Pasted rows: the handlers of GridPasting hear of each, GridPasted of the end.</summary>
