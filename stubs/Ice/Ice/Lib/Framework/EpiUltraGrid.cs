@@ -131,21 +131,11 @@ namespace Ice.Lib.Framework
                 ExceptionBox.Show(e.Exception);
         }
 
-        /// <summary>Ctrl+V where the grid takes pasted rows: the clipboard's lines become new rows.</summary>
-        protected override void OnKeyDown(System.Windows.Forms.KeyEventArgs e)
+        /// <summary>The Paste tool (Ctrl+V) where the grid takes pasted rows: the clipboard's lines become new rows.</summary>
+        internal void PasteClipboard()
         {
-            if (e.KeyData == (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V))
-                e.Handled = PasteClipboard();
-            base.OnKeyDown(e);
-        }
-
-        /// <summary>The clipboard's lines become new rows where the grid takes pasted rows (the Paste tool's work too); false where it does not.</summary>
-        internal bool PasteClipboard()
-        {
-            if (!EpiAllowPasteInsert || view == null || !System.Windows.Forms.Clipboard.ContainsText())
-                return false;
-            Paste(System.Windows.Forms.Clipboard.GetText());
-            return true;
+            if (EpiAllowPasteInsert && view != null && System.Windows.Forms.Clipboard.ContainsText())
+                Paste(System.Windows.Forms.Clipboard.GetText());
         }
 
         /// <summary>Each line (tab-separated cells, in the shown columns' order) asks for a new row and fills its editable cells the handlers let through.</summary>
